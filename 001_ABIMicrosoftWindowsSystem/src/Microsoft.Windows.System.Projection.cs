@@ -9,6 +9,51 @@ namespace ABI.Microsoft.Windows.System
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
 
+        static unsafe IEnvironmentManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IEnvironmentManager), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetEnvironmentVariables_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetEnvironmentVariable_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetEnvironmentVariable_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_AppendToPath_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_RemoveFromPath_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_AddExecutableFileExtension_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_RemoveExecutableFileExtension_6;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetEnvironmentVariables_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.System.IEnvironmentManager>(thisPtr).GetEnvironmentVariables());
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetEnvironmentVariable_1(global::System.IntPtr thisPtr, global::System.IntPtr name, global::System.IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.System.IEnvironmentManager>(thisPtr).GetEnvironmentVariable(global::WinRT.MarshalString.FromAbi(name)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         /// <summary>
         /// Native callers reach the managed implementation through this stdcall entry. Every
         /// exception is caught and turned into an HRESULT with error info, because an exception
@@ -101,6 +146,64 @@ namespace ABI.Microsoft.Windows.System
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
 
+        static unsafe IEnvironmentManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IEnvironmentManagerStatics), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetForProcess_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetForUser_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetForMachine_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_IsSupported_3;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetForProcess_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInspectable<global::Microsoft.Windows.System.EnvironmentManager>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.System.IEnvironmentManagerStatics>(thisPtr).GetForProcess());
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetForUser_1(global::System.IntPtr thisPtr, global::System.IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInspectable<global::Microsoft.Windows.System.EnvironmentManager>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.System.IEnvironmentManagerStatics>(thisPtr).GetForUser());
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetForMachine_2(global::System.IntPtr thisPtr, global::System.IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInspectable<global::Microsoft.Windows.System.EnvironmentManager>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.System.IEnvironmentManagerStatics>(thisPtr).GetForMachine());
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         /// <summary>
         /// The out value is zeroed before the call, so a failing call still leaves 0 (false) in the
         /// caller's buffer rather than uninitialized memory.
@@ -121,6 +224,115 @@ namespace ABI.Microsoft.Windows.System
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+    }
+
+    internal static class IEnvironmentManagerMethods
+    {
+        public static unsafe global::System.Collections.Generic.IReadOnlyDictionary<string, string> GetEnvironmentVariables(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string GetEnvironmentVariable(global::WinRT.IObjectReference _obj, string name)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __name = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __name = global::WinRT.MarshalString.FromManaged(name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __name, &__retval));
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__name);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void SetEnvironmentVariable(global::WinRT.IObjectReference _obj, string name, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __name = default;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __name = global::WinRT.MarshalString.FromManaged(name);
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, __name, __value));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__name);
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+
+        public static void AppendToPath(global::WinRT.IObjectReference _obj, string path) => InvokeWithString(_obj, 9, path);
+
+        public static void RemoveFromPath(global::WinRT.IObjectReference _obj, string path) => InvokeWithString(_obj, 10, path);
+
+        public static void AddExecutableFileExtension(global::WinRT.IObjectReference _obj, string pathExt) => InvokeWithString(_obj, 11, pathExt);
+
+        public static void RemoveExecutableFileExtension(global::WinRT.IObjectReference _obj, string pathExt) => InvokeWithString(_obj, 12, pathExt);
+
+        private static unsafe void InvokeWithString(global::WinRT.IObjectReference _obj, int slot, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[slot](ThisPtr, __value));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+    }
+
+    internal static class IEnvironmentManagerStaticsMethods
+    {
+        public static global::Microsoft.Windows.System.EnvironmentManager GetForProcess(global::WinRT.IObjectReference _obj) => GetForScope(_obj, 6);
+
+        public static global::Microsoft.Windows.System.EnvironmentManager GetForUser(global::WinRT.IObjectReference _obj) => GetForScope(_obj, 7);
+
+        public static global::Microsoft.Windows.System.EnvironmentManager GetForMachine(global::WinRT.IObjectReference _obj) => GetForScope(_obj, 8);
+
+        public static unsafe bool get_IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            return __retval != 0;
+        }
+
+        private static unsafe global::Microsoft.Windows.System.EnvironmentManager GetForScope(global::WinRT.IObjectReference _obj, int slot)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[slot](ThisPtr, &__retval));
+                return global::Microsoft.Windows.System.EnvironmentManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
         }
     }
 }
@@ -161,7 +373,15 @@ namespace Microsoft.Windows.System
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.System.EnvironmentManagerContract), 65536u)]
     internal interface IEnvironmentManagerStatics
     {
+        global::Microsoft.Windows.System.EnvironmentManager GetForProcess();
+        global::Microsoft.Windows.System.EnvironmentManager GetForUser();
+        global::Microsoft.Windows.System.EnvironmentManager GetForMachine();
         bool IsSupported { get; }
+    }
+
+    [WinRT.WindowsRuntimeType("Microsoft.Windows.System")]
+    public enum EnvironmentManagerContract
+    {
     }
 }
 
@@ -189,6 +409,11 @@ namespace Microsoft.Windows.System
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.System.EnvironmentManagerContract), 65536u)]
     public sealed partial class EnvironmentManager : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private WinRT.IObjectReference _inner = null;
+        private static WinRT.IObjectReference ___objRef_global__Microsoft_Windows_System_IEnvironmentManagerStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
         /// <summary>
         /// _inner is set only by the constructor, so the fallback through NativeObject runs only
         /// when that field is null; NativeObject itself returns _inner, so callers should not
