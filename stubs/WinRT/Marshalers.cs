@@ -77,6 +77,8 @@ namespace WinRT
     /// </summary>
     public static class MarshalInterface<T>
     {
+        private static readonly Guid IID = GuidGenerator.GetIID(typeof(T));
+
         public static T FromAbi(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
@@ -93,7 +95,7 @@ namespace WinRT
         public static IntPtr FromManaged(T value) => value switch
         {
             null => IntPtr.Zero,
-            _ => ComWrappersSupport.CreateCCWForObject(value, GuidGenerator.GetIID(typeof(T))),
+            _ => ComWrappersSupport.CreateCCWForObject(value, IID),
         };
 
         public static void DisposeAbi(IntPtr ptr) => MarshalInspectable<object>.DisposeAbi(ptr);
