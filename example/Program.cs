@@ -13,8 +13,12 @@ switch (args.Length > 0 ? args[0] : null)
         RunEnvironmentJobs("user", EnvironmentManager.GetForUser());
         RunEnvironmentJobs("machine", EnvironmentManager.GetForMachine());
         return 0;
+    case "power":
+        return PowerExample.Run();
+    case "deployment":
+        return DeploymentExample.Run();
     default:
-        Console.Error.WriteLine("usage: dotnet run --project example -- system");
+        Console.Error.WriteLine("usage: dotnet run --project example -- system|power|deployment");
         return 2;
 }
 

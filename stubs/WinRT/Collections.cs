@@ -11,7 +11,7 @@ using WinRT.Interop;
 
 namespace WinRT
 {
-    internal static unsafe class Collections
+    internal static unsafe partial class Collections
     {
         private static readonly Guid MapIID = GuidGenerator.GetIID(typeof(IReadOnlyDictionary<string, string>));
         private static readonly Guid IterableIID = GuidGenerator.GetIID(typeof(IEnumerable<KeyValuePair<string, string>>));
@@ -34,7 +34,7 @@ namespace WinRT
 
         internal static bool TryGetVtable(Type type, out Guid iid, out IntPtr vtable)
         {
-            bool found = Vtables.TryGetValue(type, out (Guid, IntPtr) entry);
+            bool found = Vtables.TryGetValue(type, out (Guid, IntPtr) entry) || TryGetMutableVtable(type, out entry);
             (iid, vtable) = entry;
             return found;
         }
@@ -120,11 +120,16 @@ namespace WinRT
             private readonly IObjectReference _map;
             private readonly IObjectReference _iterable;
 
-            internal MapView(IObjectReference objRef)
+            internal MapView(IObjectReference objRef) : this(objRef, MapIID)
+            {
+            }
+
+            /// <summary>A view over a native map or map view: both read through the same first three slots.</summary>
+            internal MapView(IObjectReference objRef, Guid iid)
             {
                 using (objRef)
                 {
-                    _map = objRef.As(MapIID);
+                    _map = objRef.As(iid);
                     _iterable = objRef.As(IterableIID);
                 }
             }
@@ -192,5 +197,17 @@ namespace WinRT
                 }
             }
         }
+    }
+}
+
+namespace Windows.Foundation.Collections
+{
+    /// <summary>How an observable collection changed; the namespace that generated files import.</summary>
+    public enum CollectionChange
+    {
+        Reset,
+        ItemInserted,
+        ItemRemoved,
+        ItemChanged,
     }
 }

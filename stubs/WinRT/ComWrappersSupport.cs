@@ -108,7 +108,7 @@ namespace WinRT
 
         /// <summary>
         /// The interfaces a wrapper of this type answers: each interface with an ABI twin that has
-        /// a vtable, each collection the platform marshals, and IInspectable. The array is pinned
+        /// a vtable, each collection, delegate and async operation the platform marshals, and IInspectable. The array is pinned
         /// for the life of the process, as ComWrappers reads it for every wrapper of the type.
         /// </summary>
         internal static ComInterfaceEntry[] Entries(Type type) => EntriesByType.GetOrAdd(type, t =>
@@ -116,7 +116,8 @@ namespace WinRT
             var entries = new List<ComInterfaceEntry>();
             foreach (Type iface in t.GetInterfaces().Prepend(t))
             {
-                if (Collections.TryGetVtable(iface, out Guid iid, out IntPtr vtable))
+                if (Collections.TryGetVtable(iface, out Guid iid, out IntPtr vtable) || System.Runtime.InteropServices.WindowsRuntime.NativeDelegate.TryGetVtable(iface, out iid, out vtable)
+                    || AsyncOperations.TryGetVtable(iface, out iid, out vtable) || Vectors.TryGetVtable(iface, out iid, out vtable))
                 {
                     entries.Add(new ComInterfaceEntry { IID = iid, Vtable = vtable });
                 }
@@ -153,5 +154,45 @@ namespace WinRT
                 ?? throw new InvalidCastException($"{type} has no constructor over a native object.");
             return constructor.Invoke(new object[] { objRef });
         }
+
+        private static readonly Guid IUnknownIID = new Guid("00000000-0000-0000-C000-000000000046");
+        private static readonly ConcurrentDictionary<IntPtr, WeakReference<object>> Registered = new ConcurrentDictionary<IntPtr, WeakReference<object>>();
+
+        /// <summary>A reference of its own to a native interface pointer that the caller keeps.</summary>
+        public static IObjectReference GetObjectReferenceForInterface(IntPtr externalComObject) => IObjectReference.FromAbi(externalComObject);
+
+        /// <summary>Ties a projected object to its native object, so that this pointer marshaled back gives the same object.</summary>
+        public static void RegisterObjectForInterface(object obj, IntPtr thisPtr) => Registered[Identity(thisPtr)] = new WeakReference<object>(obj);
+
+        /// <summary>The live projected object registered for the native object behind ptr, or null.</summary>
+        internal static object FindRegistered(IntPtr ptr) => !Registered.IsEmpty && Registered.TryGetValue(Identity(ptr), out WeakReference<object> registered) && registered.TryGetTarget(out object obj) ? obj : null;
+
+        /// <summary>A native object's identity: its IUnknown pointer, the same through every interface.</summary>
+        private static IntPtr Identity(IntPtr ptr)
+        {
+            using IObjectReference objRef = IObjectReference.FromAbi(ptr);
+            using IObjectReference unknown = objRef.As(IUnknownIID);
+            return unknown.ThisPtr;
+        }
+    }
+
+    /// <summary>
+    /// Joins a projected object to a reference tracker. This platform has none: each object
+    /// reference counts for itself and is released when disposed or finalized.
+    /// </summary>
+    public static class ComWrappersHelper
+    {
+        public static void Init(IObjectReference objRef, bool preventReleaseOnDispose = false)
+        {
+        }
+    }
+
+    public static class TypeExtensions
+    {
+        /// <summary>The ABI twin of a projected interface, which holds its native side.</summary>
+        public static Type GetHelperType(this Type type) => ComWrappersSupport.FindAbiType(type);
+
+        /// <summary>The ABI twin where there is one, else the type itself; both carry the interface's IID.</summary>
+        public static Type FindHelperType(this Type type) => ComWrappersSupport.FindAbiType(type) ?? type;
     }
 }

@@ -22,11 +22,19 @@ namespace WinRT
         // The generic collection interfaces, named by the .NET types they are projected as.
         private static readonly Dictionary<Type, Guid> GenericInterfaceIIDs = new Dictionary<Type, Guid>
         {
+            [typeof(IDictionary<,>)] = new Guid("f50696ec-8f75-4815-9767-c697b7bd9ed6"),
             [typeof(IReadOnlyDictionary<,>)] = new Guid("5f156075-f303-4464-970d-71600f129f93"),
             [typeof(IEnumerable<>)] = new Guid("aa3d4b0b-b944-489a-babf-8a093f75cd87"),
             [typeof(IEnumerator<>)] = new Guid("c64f32d5-8a27-4328-9bcb-07728ee94583"),
             [typeof(KeyValuePair<,>)] = new Guid("06e965ae-d926-4f4a-97e6-46ba654dca45"),
+            [typeof(EventHandler<>)] = new Guid("4edb5b6f-64c6-4e1f-8716-3cd73a137d62"),
+            [typeof(IList<>)] = new Guid("0c3a1caa-a362-40e8-a481-2f073135753a"),
+            [typeof(Windows.Foundation.TypedEventHandler<,>)] = new Guid("df7b194c-dca1-4d5b-9b21-953e8f257e86"),
+            [typeof(Windows.Foundation.IAsyncOperation<>)] = new Guid("f405a2eb-1ff7-4b83-9ecf-3ad0cbe25fb9"),
+            [typeof(Windows.Foundation.AsyncOperationCompletedHandler<>)] = new Guid("f7b78b79-3d23-404b-be95-0b07d376c870"),
         };
+
+        public static Guid CreateIID(Type type) => GetIID(type);
 
         public static Guid GetIID(Type type)
         {

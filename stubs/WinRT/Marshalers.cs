@@ -36,6 +36,47 @@ namespace WinRT
                 Marshal.FreeHGlobal(value);
             }
         }
+
+        /// <summary>An array of strings in native form: a count and a block of HSTRINGs, all owned by the receiver.</summary>
+        public static (int length, IntPtr data) FromManagedArray(string[] array)
+        {
+            if (array is null)
+            {
+                return (0, IntPtr.Zero);
+            }
+            IntPtr data = Marshal.AllocCoTaskMem(Math.Max(1, array.Length) * IntPtr.Size);
+            for (int i = 0; i < array.Length; i++)
+            {
+                Marshal.WriteIntPtr(data, i * IntPtr.Size, FromManaged(array[i]));
+            }
+            return (array.Length, data);
+        }
+
+        public static string[] FromAbiArray(object box)
+        {
+            if (box is not ValueTuple<int, IntPtr>(int length, IntPtr data) || data == IntPtr.Zero)
+            {
+                return null;
+            }
+            var array = new string[length];
+            for (int i = 0; i < length; i++)
+            {
+                array[i] = FromAbi(Marshal.ReadIntPtr(data, i * IntPtr.Size));
+            }
+            return array;
+        }
+
+        public static void DisposeAbiArray(object box)
+        {
+            if (box is ValueTuple<int, IntPtr>(int length, IntPtr data) && data != IntPtr.Zero)
+            {
+                for (int i = 0; i < length; i++)
+                {
+                    DisposeAbi(Marshal.ReadIntPtr(data, i * IntPtr.Size));
+                }
+                Marshal.FreeCoTaskMem(data);
+            }
+        }
     }
 
     /// <summary>Objects passed as IInspectable: a projected class comes back over its native pointer.</summary>
@@ -51,7 +92,36 @@ namespace WinRT
             {
                 return managed;
             }
+            if (ComWrappersSupport.FindRegistered(ptr) is T registered)
+            {
+                return registered;
+            }
             return (T)ComWrappersSupport.CreateProjected(typeof(T), IObjectReference.FromAbi(ptr));
+        }
+
+        /// <summary>A reference to obj's native object narrowed to iid; a projected object hands out the one it wraps.</summary>
+        public static IObjectReference CreateMarshaler<V>(T obj, Guid iid, bool unwrapObject = true) => obj switch
+        {
+            null => null,
+            IWinRTObject projected when unwrapObject => projected.NativeObject.As(iid),
+            _ => IObjectReference.Attach(ComWrappersSupport.CreateCCWForObject(obj, iid)),
+        };
+
+        public static ObjectReferenceValue CreateMarshaler2(T obj, Guid iid, bool unwrapObject = true) => new ObjectReferenceValue(CreateMarshaler<object>(obj, iid, unwrapObject));
+
+        public static void DisposeMarshaler(IObjectReference objRef) => objRef?.Dispose();
+
+        /// <summary>Releases each pointer of an array made by FromManagedArray, then the array.</summary>
+        public static void DisposeAbiArray(object box)
+        {
+            if (box is ValueTuple<int, IntPtr>(int length, IntPtr data) && data != IntPtr.Zero)
+            {
+                for (int i = 0; i < length; i++)
+                {
+                    DisposeAbi(Marshal.ReadIntPtr(data, i * IntPtr.Size));
+                }
+                Marshal.FreeCoTaskMem(data);
+            }
         }
 
         /// <summary>The native pointer of value with a reference the receiver owns.</summary>
@@ -89,6 +159,18 @@ namespace WinRT
             {
                 return (T)(object)new Collections.MapView(IObjectReference.FromAbi(ptr));
             }
+            if (Vectors.IsVector(typeof(T)))
+            {
+                return (T)Vectors.FromAbi(typeof(T), ptr);
+            }
+            if (typeof(T) == typeof(IDictionary<string, string>))
+            {
+                return (T)(object)new Collections.NativeMap(IObjectReference.FromAbi(ptr));
+            }
+            if (Collections.IsObjectPair(typeof(T)))
+            {
+                return (T)Collections.ObjectPairFromAbi(typeof(T), ptr);
+            }
             return (T)ComWrappersSupport.TryUnwrap(ptr);
         }
 
@@ -99,6 +181,10 @@ namespace WinRT
         };
 
         public static void DisposeAbi(IntPtr ptr) => MarshalInspectable<object>.DisposeAbi(ptr);
+
+        public static IObjectReference CreateMarshaler(T obj) => MarshalInspectable<T>.CreateMarshaler<object>(obj, IID);
+
+        public static ObjectReferenceValue CreateMarshaler2(T obj, Guid iid) => MarshalInspectable<T>.CreateMarshaler2(obj, iid);
     }
 
     /// <summary>

@@ -45,6 +45,9 @@ namespace WinRT
             return Attach(ppv);
         }
 
+        /// <summary>The same as As(iid); T names the vtable layout the caller will use.</summary>
+        public IObjectReference As<T>(Guid iid) => As(iid);
+
         public unsafe int TryAs(Guid iid, out IntPtr ppv)
         {
             IntPtr thisPtr = ThisPtr, result = IntPtr.Zero;
@@ -90,6 +93,10 @@ namespace WinRT
         ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> QueryInterfaceCache { get; }
         ConcurrentDictionary<RuntimeTypeHandle, object> AdditionalTypeData { get; }
 
+        /// <summary>The reference through which an interface of this object is called, queried for once and cached.</summary>
+        IObjectReference GetObjectReferenceForType(RuntimeTypeHandle type) =>
+            ((IDynamicInterfaceCastable)this).IsInterfaceImplemented(type, true) ? QueryInterfaceCache[type] : null;
+
         /// <summary>
         /// A cast to an interface the class does not declare succeeds where the interface's ABI twin
         /// is marked as its dynamic implementation and the native object answers its IID.
@@ -113,5 +120,10 @@ namespace WinRT
 
         RuntimeTypeHandle IDynamicInterfaceCastable.GetInterfaceImplementation(RuntimeTypeHandle interfaceType) =>
             ComWrappersSupport.FindAbiType(Type.GetTypeFromHandle(interfaceType)).TypeHandle;
+    }
+
+    /// <summary>Names the interface a projected class's AsInternal overload answers for.</summary>
+    public readonly struct InterfaceTag<I>
+    {
     }
 }

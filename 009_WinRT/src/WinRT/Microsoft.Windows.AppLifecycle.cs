@@ -1,18 +1,15 @@
+using global::System;
+using global::System.Runtime.CompilerServices;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.ComTypes;
+using global::System.Runtime.InteropServices.WindowsRuntime;
+using global::WinRT;
+// For using WinRT projected types
+using global::Windows.Foundation;
 namespace WinRT
 {
-    using global::System;
-    using global::System.Runtime.CompilerServices;
-    using global::System.Collections;
-    using global::System.Collections.Generic;
-    using global::System.Runtime.InteropServices;
-    using global::System.Runtime.InteropServices.ComTypes;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
-    using global::WinRT;
-
-    // For using WinRT projected types
-    using global::Windows.Foundation;
-    using global::Windows.Foundation.Collections;
-    using global::Windows.Storage.Streams;
 
 
 
@@ -88,6 +85,12 @@ namespace Microsoft.Windows.AppLifecycle
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private Microsoft.Windows.AppLifecycle.IAppActivationArguments _default => _defaultLazy.Value;
+
+        internal AppActivationArguments(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(new Guid(global::IidData.AppActivationArgumentsIid()));
+            _defaultLazy = new global::System.Lazy<Microsoft.Windows.AppLifecycle.IAppActivationArguments>(CreateDefault);
+        }
 
         public static AppActivationArguments FromAbi(IntPtr thisPtr)
         {
@@ -168,11 +171,19 @@ namespace Microsoft.Windows.AppLifecycle
 
         private Microsoft.Windows.AppLifecycle.IAppInstance _default => _defaultLazy.Value;
 
+        internal AppInstance(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(new Guid(global::IidData.AppInstanceIid()));
+            _defaultLazy = new global::System.Lazy<Microsoft.Windows.AppLifecycle.IAppInstance>(CreateDefault);
+        }
+
         internal static global::WinRT.BaseActivationFactory _factory = new global::WinRT.BaseActivationFactory("Microsoft.Windows.AppLifecycle", "Microsoft.Windows.AppLifecycle.AppInstance");
 
         internal class _IAppInstanceStatics : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
             private global::WinRT.IObjectReference _obj;
+
+            public _IAppInstanceStatics() => _obj = _factory._As(new Guid(global::IidData.AppInstanceStaticsIid()));
 
             /// <summary>
             /// Holding the statics object only weakly keeps a static field from rooting the RCW. If

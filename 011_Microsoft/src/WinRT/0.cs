@@ -35,6 +35,10 @@ namespace WinRT
     /// </summary>
     internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Windows_AppNotifications_AppNotificationManager__global__Microsoft_Windows_AppNotifications_AppNotificationActivatedEventArgs_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Windows.AppNotifications.AppNotificationManager, global::Microsoft.Windows.AppNotifications.AppNotificationActivatedEventArgs>>
     {
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Windows_AppNotifications_AppNotificationManager__global__Microsoft_Windows_AppNotifications_AppNotificationActivatedEventArgs_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+        {
+        }
+
         /// <summary>
         /// Each managed delegate is wrapped as a native TypedEventHandler before it is passed to
         /// native add/remove.
@@ -165,6 +169,7 @@ namespace Microsoft.Windows.AppNotifications
         uint Id { get; }
         string Payload { get; }
         global::Microsoft.Windows.AppNotifications.AppNotificationPriority Priority { get; set; }
+        global::Microsoft.Windows.AppNotifications.AppNotificationProgressData Progress { get; set; }
         bool SuppressDisplay { get; set; }
         string Tag { get; set; }
     }
@@ -204,11 +209,16 @@ namespace Microsoft.Windows.AppNotifications
         void Register();
         void Unregister();
         void UnregisterAll();
+        event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Windows.AppNotifications.AppNotificationManager, global::Microsoft.Windows.AppNotifications.AppNotificationActivatedEventArgs> NotificationInvoked;
+        void Show(global::Microsoft.Windows.AppNotifications.AppNotification notification);
+        global::Windows.Foundation.IAsyncOperation<global::Microsoft.Windows.AppNotifications.AppNotificationProgressResult> UpdateAsync(global::Microsoft.Windows.AppNotifications.AppNotificationProgressData data, string tag, string group);
+        global::Windows.Foundation.IAsyncOperation<global::Microsoft.Windows.AppNotifications.AppNotificationProgressResult> UpdateAsync(global::Microsoft.Windows.AppNotifications.AppNotificationProgressData data, string tag);
         global::Windows.Foundation.IAsyncAction RemoveByIdAsync(uint notificationId);
         global::Windows.Foundation.IAsyncAction RemoveByTagAsync(string tag);
         global::Windows.Foundation.IAsyncAction RemoveByTagAndGroupAsync(string tag, string group);
         global::Windows.Foundation.IAsyncAction RemoveByGroupAsync(string group);
         global::Windows.Foundation.IAsyncAction RemoveAllAsync();
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IList<global::Microsoft.Windows.AppNotifications.AppNotification>> GetAllAsync();
         global::Microsoft.Windows.AppNotifications.AppNotificationSetting Setting { get; }
     }
 }
@@ -234,6 +244,42 @@ namespace Microsoft.Windows.AppNotifications
         string Title { get; set; }
         double Value { get; set; }
         string ValueStringOverride { get; set; }
+    }
+}
+namespace Microsoft.Windows.AppNotifications
+{
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.AppNotifications")]
+    [global::System.Runtime.InteropServices.Guid("6CFC0D8D-84A3-5592-B4C6-E3E7E7C680E4")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.AppNotifications.AppNotificationsContract), 65536u)]
+    internal interface IAppNotificationManagerStatics
+    {
+        global::Microsoft.Windows.AppNotifications.AppNotificationManager Default { get; }
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.AppNotifications")]
+    [global::System.Runtime.InteropServices.Guid("9FFEE485-184A-5C65-87A9-C1D94469DBE7")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.AppNotifications.AppNotificationsContract), 65536u)]
+    internal interface IAppNotificationFactory
+    {
+        global::Microsoft.Windows.AppNotifications.AppNotification CreateInstance(string payload);
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.AppNotifications")]
+    [global::System.Runtime.InteropServices.Guid("C08E4A0F-3A75-55D6-8C3E-14F03AE46046")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.AppNotifications.AppNotificationsContract), 65536u)]
+    internal interface IAppNotificationProgressDataFactory
+    {
+        global::Microsoft.Windows.AppNotifications.AppNotificationProgressData CreateInstance(uint sequenceNumber);
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.AppNotifications")]
+    public enum AppNotificationsContract
+    {
+    }
+
+    internal static class IidStrings
+    {
+        internal static global::System.ReadOnlySpan<byte> GetAppNotificationProgressDataIid() => global::ABI.Microsoft.Windows.AppNotifications.Helpers.IAppNotificationProgressDataIid();
     }
 }
 namespace ABI.Microsoft.Windows.AppNotifications

@@ -108,6 +108,9 @@ namespace Microsoft.Windows.AppLifecycle
     internal interface IAppInstance
     {
         void UnregisterKey();
+        global::Windows.Foundation.IAsyncAction RedirectActivationToAsync(global::Microsoft.Windows.AppLifecycle.AppActivationArguments args);
+        global::Microsoft.Windows.AppLifecycle.AppActivationArguments GetActivatedEventArgs();
+        event global::System.EventHandler<global::Microsoft.Windows.AppLifecycle.AppActivationArguments> Activated;
         bool IsCurrent
         {
             get;
@@ -121,12 +124,12 @@ namespace Microsoft.Windows.AppLifecycle
             get;
         }
     }
-    /// <summary>
-    /// Declares no members.
-    /// </summary>
     [global::System.Runtime.InteropServices.Guid("4F414B25-8330-5A9B-BBC1-8229D479649D"), global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Microsoft.Windows.AppLifecycle.AppLifecycleContract), 65536), global::WinRT.WindowsRuntimeTypeAttribute("Microsoft.Windows.AppLifecycle")]
     internal interface IAppInstanceStatics
     {
+        global::Microsoft.Windows.AppLifecycle.AppInstance GetCurrent();
+        global::System.Collections.Generic.IList<global::Microsoft.Windows.AppLifecycle.AppInstance> GetInstances();
+        global::Microsoft.Windows.AppLifecycle.AppInstance FindOrRegisterForKey(string key);
     }
     /// <summary>
     /// Carries a higher contract version than the other interfaces in this file.
@@ -139,5 +142,18 @@ namespace Microsoft.Windows.AppLifecycle
         /// alone.
         /// </summary>
         global::Windows.ApplicationModel.Core.AppRestartFailureReason Restart(string arguments);
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.AppLifecycle")]
+    public enum AppLifecycleContract
+    {
+    }
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.AppLifecycle"), global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.AppLifecycle.AppLifecycleContract), 65536)]
+    public enum ExtendedActivationKind
+    {
+        Launch,
+        File,
+        Protocol,
+        StartupTask,
     }
 }

@@ -20,6 +20,10 @@ namespace Microsoft.Windows.AppNotifications
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(Microsoft.Windows.AppNotifications.AppNotificationsContract), 65536u)]
     public sealed partial class AppNotificationActivatedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private IObjectReference _inner = null;
+        private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache;
+        private ConcurrentDictionary<RuntimeTypeHandle, object> _additionalTypeData;
+
         /// <summary>
         /// Same identity rule as the other runtime classes: prefer _inner and fall back to the
         /// native object's pointer.
@@ -47,7 +51,7 @@ namespace Microsoft.Windows.AppNotifications
         {
             // Narrows to this class's default interface, so a reference to any other interface
             // fails here at construction and not on first property access.
-            _inner = objRef.As(global::System.Guid.Parse("5443174f-5c6d-56ca-858f-953c57bdac85"));
+            _inner = objRef.As(new global::System.Guid(Helpers.IAppNotificationActivatedEventArgsIid()));
         }
 
         public static bool operator ==(AppNotificationActivatedEventArgs x, AppNotificationActivatedEventArgs y)

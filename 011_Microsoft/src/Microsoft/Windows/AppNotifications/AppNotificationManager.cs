@@ -20,6 +20,12 @@ namespace Microsoft.Windows.AppNotifications
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(Microsoft.Windows.AppNotifications.AppNotificationsContract), 65536u)]
     public sealed partial class AppNotificationManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private IObjectReference _inner = null;
+        private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache;
+        private ConcurrentDictionary<RuntimeTypeHandle, object> _additionalTypeData;
+
+        private static IObjectReference ___objRef_global__Microsoft_Windows_AppNotifications_IAppNotificationManagerStatics;
+
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private IObjectReference _objRef_global__Microsoft_Windows_AppNotifications_IAppNotificationManager => _inner;
@@ -36,7 +42,7 @@ namespace Microsoft.Windows.AppNotifications
         {
             // Activates the statics interface lazily and publishes it once; a racing thread's copy
             // is dropped and every caller uses the first one stored.
-            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_AppNotifications_IAppNotificationManagerStatics, ActivationFactory<AppNotificationManager>.As(global::System.Guid.Parse("d21670d6-05b0-5f7f-8801-d932b52f343e")), null);
+            Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_AppNotifications_IAppNotificationManagerStatics, ActivationFactory<AppNotificationManager>.As(new global::System.Guid(Helpers.IAppNotificationManagerStaticsIid())), null);
             return ___objRef_global__Microsoft_Windows_AppNotifications_IAppNotificationManagerStatics;
         }
         private static IObjectReference _objRef_global__Microsoft_Windows_AppNotifications_IAppNotificationManagerStatics => ___objRef_global__Microsoft_Windows_AppNotifications_IAppNotificationManagerStatics ?? Make___objRef_global__Microsoft_Windows_AppNotifications_IAppNotificationManagerStatics();
@@ -59,7 +65,7 @@ namespace Microsoft.Windows.AppNotifications
         {
             // Narrows to the manager's default interface; construction fails if the native object
             // does not implement it.
-            _inner = objRef.As(global::System.Guid.Parse("092af330-9f72-567e-96d2-1e56fb2e51fb"));
+            _inner = objRef.As(new global::System.Guid(Helpers.IAppNotificationManagerIid()));
         }
 
         public static bool operator ==(AppNotificationManager x, AppNotificationManager y)

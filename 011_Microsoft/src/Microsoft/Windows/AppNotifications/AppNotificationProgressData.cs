@@ -12,6 +12,9 @@ namespace Microsoft.Windows.AppNotifications
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(AppNotificationsContract), 65536u)]
     public sealed partial class AppNotificationProgressData : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// When _inner is null, this falls back to the native object exposed through IWinRTObject.
         /// Equality and hashing use this pointer, so object identity follows the native object.
@@ -129,7 +132,12 @@ namespace Microsoft.Windows.AppNotifications
         }
         internal sealed partial class _IAppNotificationProgressDataFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
+            private global::WinRT.IObjectReference _obj;
+            private static readonly global::Microsoft.Windows.AppNotifications.AppNotificationProgressData._IAppNotificationProgressDataFactory _instance;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             private global::System.IntPtr ThisPtr => _obj.ThisPtr;
+            public global::System.IntPtr CreateInstance(uint sequenceNumber) => global::ABI.Microsoft.Windows.AppNotifications.IAppNotificationProgressDataFactoryMethods.CreateInstance(_obj, sequenceNumber);
             public _IAppNotificationProgressDataFactory()
             {
                 // This looks up the activation factory for the class, then casts it to the factory

@@ -18,6 +18,10 @@ namespace Microsoft.Windows.AppNotifications
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(Microsoft.Windows.AppNotifications.AppNotificationsContract), 65536u)]
     public sealed partial class AppNotification : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private IObjectReference _inner = null;
+        private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache;
+        private ConcurrentDictionary<RuntimeTypeHandle, object> _additionalTypeData;
+
         /// <summary>
         /// Falls back to the native object when _inner is null, so the pointer used for equality
         /// and hashing is always the underlying COM identity rather than this managed wrapper.
@@ -26,7 +30,14 @@ namespace Microsoft.Windows.AppNotifications
 
         internal sealed partial class _IAppNotificationFactory : IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
+            private IObjectReference _obj;
+            private static readonly _IAppNotificationFactory _instance;
+            private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache;
+            private ConcurrentDictionary<RuntimeTypeHandle, object> _additionalTypeData;
+
             private IntPtr ThisPtr => _obj.ThisPtr;
+
+            public IntPtr CreateInstance(string payload) => global::ABI.Microsoft.Windows.AppNotifications.IAppNotificationFactoryMethods.CreateInstance(_obj, payload);
 
             public _IAppNotificationFactory()
             {
@@ -127,7 +138,7 @@ namespace Microsoft.Windows.AppNotifications
         {
             // Narrows the supplied reference to this class's default interface; the call fails if
             // the native object does not implement it.
-            _inner = objRef.As(global::System.Guid.Parse("65b23f39-8042-5dd2-9ca3-a2d337f50fa9"));
+            _inner = objRef.As(new global::System.Guid(Helpers.IAppNotificationIid()));
         }
 
         public static bool operator ==(AppNotification x, AppNotification y)

@@ -9,6 +9,9 @@ namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Microsoft.Windows.ApplicationModel.WindowsAppRuntime.DeploymentContract), 65536u)]
     unsafe public sealed partial class DeploymentResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private WinRT.IObjectReference _inner = null;
+        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private WinRT.IObjectReference _objRef_global__Microsoft_Windows_ApplicationModel_WindowsAppRuntime_IDeploymentResult => _inner;
         private global::Microsoft.Windows.ApplicationModel.WindowsAppRuntime.IDeploymentResult _default => default;
@@ -101,6 +104,10 @@ namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime
 
         internal sealed partial class _IDeploymentResultFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
+            private readonly WinRT.IObjectReference _obj;
+            private static readonly _IDeploymentResultFactory _instance;
+            private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> _additionalTypeData;
             private IntPtr ThisPtr => _obj.ThisPtr;
             public _IDeploymentResultFactory()
             {
@@ -133,6 +140,17 @@ namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime
             static _IDeploymentResultFactory()
             {
                 _instance = new _IDeploymentResultFactory();
+            }
+
+            /// <summary>
+            /// Returns the new result's native pointer with a reference the caller owns; the error
+            /// crosses as its HRESULT.
+            /// </summary>
+            public unsafe IntPtr CreateInstance(global::Microsoft.Windows.ApplicationModel.WindowsAppRuntime.DeploymentStatus status, global::System.Exception extendedError)
+            {
+                IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Windows.ApplicationModel.WindowsAppRuntime.DeploymentStatus, int, IntPtr*, int>**)ThisPtr)[6](ThisPtr, status, extendedError is null ? 0 : global::WinRT.ExceptionHelpers.GetHRForException(extendedError), &__retval));
+                return __retval;
             }
         }
     }

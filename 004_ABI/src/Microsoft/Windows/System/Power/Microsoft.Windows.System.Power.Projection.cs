@@ -142,6 +142,12 @@ namespace ABI.Microsoft.Windows.System.Power
         /// callers.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IPowerManagerStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPowerManagerStatics2), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Windows.System.Power.EffectivePowerMode*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_EffectivePowerMode2_0;
+        }
         /// <summary>
         /// Called straight from native code with the stdcall convention. The signature has to keep
         /// matching the vtable slot layout: an int HRESULT return and a pointer out-parameter.
@@ -348,6 +354,10 @@ namespace Microsoft.Windows.System.Power
         /// </summary>
         Present = 0,
         Absent = 1
+    }
+    [global::WinRT.WindowsRuntimeTypeAttribute("Microsoft.Windows.System.Power")]
+    public enum PowerNotificationsContract
+    {
     }
 }
 namespace WinRT

@@ -37,7 +37,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
         {
             // The wrapped reference is cast to this interface IID up front, so every later call
             // through _inner goes through that interface.
-            _inner = objRef.As(new Guid("BE5D9716-447A-4FF9-8CDD-7E889E2F361B"));
+            _inner = objRef.As(new Guid("96FB48DC-F77D-55FF-AF12-34861E3D4939"));
         }
         /// <summary>
         /// Identity is the native pointer, not the managed object: two wrappers over the same
@@ -186,7 +186,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
         internal ResourceLoader(IObjectReference objRef)
         {
             // Casts the wrapped reference to this interface IID so all member calls use it.
-            _inner = objRef.As(new Guid("AE58740D-88BC-4402-B042-CFFD3ABD49BF"));
+            _inner = objRef.As(new Guid("BC3F76BF-DA46-54CD-8715-8B8AAF16EAAC"));
         }
         /// <summary>
         /// Equality follows the native pointer, as in ResourceContext; two null loaders are equal.
@@ -333,7 +333,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
         internal ResourceCandidate(IObjectReference objRef)
         {
             // Casts the wrapped reference to this interface IID for all member calls.
-            _inner = objRef.As(new Guid("A3C2F82B-05C8-4AB3-9148-5700BE4BB7DF"));
+            _inner = objRef.As(new Guid("6C54BC0C-EF1E-57B8-B478-34FECE737356"));
         }
         /// <summary>
         /// Equality uses the native pointer, so wrappers over one candidate compare equal.

@@ -52,6 +52,14 @@ namespace Microsoft.Windows.ApplicationModel.Resources
             /// Unsigned count of resources in this map, so it is never negative.
             /// </summary>
             uint ResourceCount { get; }
+            global::Microsoft.Windows.ApplicationModel.Resources.ResourceMap GetSubtree(string reference);
+            global::Microsoft.Windows.ApplicationModel.Resources.ResourceMap TryGetSubtree(string reference);
+            global::Microsoft.Windows.ApplicationModel.Resources.ResourceCandidate GetValue(string resource);
+            global::Microsoft.Windows.ApplicationModel.Resources.ResourceCandidate GetValue(string resource, global::Microsoft.Windows.ApplicationModel.Resources.ResourceContext context);
+            global::System.Collections.Generic.KeyValuePair<string, global::Microsoft.Windows.ApplicationModel.Resources.ResourceCandidate> GetValueByIndex(uint index);
+            global::System.Collections.Generic.KeyValuePair<string, global::Microsoft.Windows.ApplicationModel.Resources.ResourceCandidate> GetValueByIndex(uint index, global::Microsoft.Windows.ApplicationModel.Resources.ResourceContext context);
+            global::Microsoft.Windows.ApplicationModel.Resources.ResourceCandidate TryGetValue(string resource);
+            global::Microsoft.Windows.ApplicationModel.Resources.ResourceCandidate TryGetValue(string resource, global::Microsoft.Windows.ApplicationModel.Resources.ResourceContext context);
     }
 }namespace Microsoft.Windows.ApplicationModel.Resources
 {
@@ -64,5 +72,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
             /// Name of the resource that could not be found.
             /// </summary>
             string Name { get; }
+            global::Microsoft.Windows.ApplicationModel.Resources.ResourceContext Context { get; }
+            void SetResolvedCandidate(global::Microsoft.Windows.ApplicationModel.Resources.ResourceCandidate candidate);
     }
 }

@@ -28,7 +28,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
         {
             // CompareExchange keeps only the first reference published; a losing thread's freshly
             // made reference is dropped and every caller reads back the stored one.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_ApplicationModel_Resources_IResourceManager2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(Guid.Parse("{CE504B20-8B67-5349-B287-448B6363FC01}")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_ApplicationModel_Resources_IResourceManager2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(Guid.Parse("{7EC10160-A154-5C42-8268-30E306B1F585}")), null);
             return ___objRef_global__Microsoft_Windows_ApplicationModel_Resources_IResourceManager2;
         }
         /// <summary>

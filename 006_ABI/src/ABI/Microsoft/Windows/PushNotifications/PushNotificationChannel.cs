@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using WinRT;
-using ABI.System;
-using ABI.Windows.Networking.PushNotifications;
 
 namespace ABI.Microsoft.Windows.PushNotifications
 {
@@ -15,14 +13,14 @@ namespace ABI.Microsoft.Windows.PushNotifications
     {
         /// <summary>
         /// A null object gives a null marshaler rather than an exception. The interface ID comes
-        /// from i.av().
+        /// from InterfaceIIDs.IPushNotificationChannel_Guid.
         /// </summary>
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.PushNotifications.PushNotificationChannel obj) => obj is not null ? MarshalInspectable<global::Microsoft.Windows.PushNotifications.PushNotificationChannel>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(i.av()), true) : null;
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.PushNotifications.PushNotificationChannel obj) => obj is not null ? MarshalInspectable<global::Microsoft.Windows.PushNotifications.PushNotificationChannel>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.IPushNotificationChannel_Guid), true) : null;
         /// <summary>
         /// Unlike CreateMarshaler, this has no null check of its own and leaves null to
         /// MarshalInspectable.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.PushNotifications.PushNotificationChannel obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(i.av()), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.PushNotifications.PushNotificationChannel obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.IPushNotificationChannel_Guid), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Windows.PushNotifications.PushNotificationChannel FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.PushNotifications.PushNotificationChannel.FromAbi(thisPtr);
         /// <summary>

@@ -1,22 +1,21 @@
 using System;
 using System.ComponentModel;
 using WinRT;
-using ABI.System;
 
 namespace ABI.Microsoft.Windows.PushNotifications
 {
     /// <summary>
     /// Marshaling helpers for PushNotificationCreateChannelResult; they follow the same pattern as
-    /// the channel helpers, with the interface ID from i.aw().
+    /// the channel helpers, with the interface ID from InterfaceIIDs.IPushNotificationCreateChannelResult_Guid.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct PushNotificationCreateChannelResult
     {
         /// <summary>
-        /// Null becomes a null marshaler; otherwise a reference is taken for the i.aw() interface.
+        /// Null becomes a null marshaler; otherwise a reference is taken for the InterfaceIIDs.IPushNotificationCreateChannelResult_Guid interface.
         /// </summary>
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult obj) => obj is not null ? MarshalInspectable<global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(i.aw()), true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(i.aw()), true);
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult obj) => obj is not null ? MarshalInspectable<global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.IPushNotificationCreateChannelResult_Guid), true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.IPushNotificationCreateChannelResult_Guid), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult.FromAbi(thisPtr);
         /// <summary>

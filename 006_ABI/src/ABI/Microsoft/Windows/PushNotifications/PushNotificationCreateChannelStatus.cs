@@ -12,7 +12,7 @@ namespace ABI.Microsoft.Windows.PushNotifications
     public struct PushNotificationCreateChannelStatus
     {
         public global::Microsoft.Windows.PushNotifications.PushNotificationChannelStatus status;
-        public ABI.System.Exception extendedError;
+        public ABI.Windows.Foundation.HResult extendedError;
         public uint retryCount;
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace ABI.Microsoft.Windows.PushNotifications
         /// </summary>
         public unsafe struct Marshaler
         {
-            public ABI.System.Exception.Marshaler _extendedError;
+            public ABI.Windows.Foundation.HResult.Marshaler _extendedError;
             public PushNotificationCreateChannelStatus __abi;
         }
 
@@ -29,11 +29,11 @@ namespace ABI.Microsoft.Windows.PushNotifications
         {
             var __return_value__ = new PushNotificationCreateChannelStatus.Marshaler();
             // The exception marshaler is created first, because __abi takes its ABI value from it.
-            __return_value__._extendedError = ABI.System.Exception.CreateMarshaler(arg.extendedError);
+            __return_value__._extendedError = ABI.Windows.Foundation.HResult.CreateMarshaler(arg.extendedError);
             __return_value__.__abi = new PushNotificationCreateChannelStatus()
             {
                 status = arg.status,
-                extendedError = ABI.System.Exception.GetAbi(__return_value__._extendedError),
+                extendedError = ABI.Windows.Foundation.HResult.GetAbi(__return_value__._extendedError),
                 retryCount = arg.retryCount
             };
             return __return_value__;
@@ -45,7 +45,7 @@ namespace ABI.Microsoft.Windows.PushNotifications
             return new global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelStatus()
             {
                 status = arg.status,
-                extendedError = ABI.System.Exception.FromAbi(arg.extendedError),
+                extendedError = ABI.Windows.Foundation.HResult.FromAbi(arg.extendedError),
                 retryCount = arg.retryCount
             };
         }
@@ -59,7 +59,7 @@ namespace ABI.Microsoft.Windows.PushNotifications
             return new PushNotificationCreateChannelStatus()
             {
                 status = arg.status,
-                extendedError = ABI.System.Exception.FromManaged(arg.extendedError),
+                extendedError = ABI.Windows.Foundation.HResult.FromManaged(arg.extendedError),
                 retryCount = arg.retryCount
             };
         }

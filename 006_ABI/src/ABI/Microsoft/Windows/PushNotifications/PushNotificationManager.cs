@@ -5,7 +5,7 @@ using WinRT;
 namespace ABI.Microsoft.Windows.PushNotifications
 {
     /// <summary>
-    /// Marshaling helpers for PushNotificationManager, using the interface ID from i.ax().
+    /// Marshaling helpers for PushNotificationManager, using the interface ID from InterfaceIIDs.IPushNotificationManager_Guid.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct PushNotificationManager
@@ -13,8 +13,8 @@ namespace ABI.Microsoft.Windows.PushNotifications
         /// <summary>
         /// A null manager gives a null marshaler.
         /// </summary>
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.PushNotifications.PushNotificationManager obj) => obj is not null ? MarshalInspectable<global::Microsoft.Windows.PushNotifications.PushNotificationManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(i.ax()), true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.PushNotifications.PushNotificationManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(i.ax()), true);
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.PushNotifications.PushNotificationManager obj) => obj is not null ? MarshalInspectable<global::Microsoft.Windows.PushNotifications.PushNotificationManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.IPushNotificationManager_Guid), true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.PushNotifications.PushNotificationManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.IPushNotificationManager_Guid), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Windows.PushNotifications.PushNotificationManager FromAbi(IntPtr thisPtr) => global::Microsoft.Windows.PushNotifications.PushNotificationManager.FromAbi(thisPtr);
         /// <summary>

@@ -10,8 +10,11 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
     [WinRT.ProjectedRuntimeClassAttribute(nameof(_default))]
     [WinRT.ObjectReferenceWrapperAttribute(nameof(_inner))]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Microsoft.Windows.ApplicationModel.DynamicDependency.DynamicDependencyContract), 65536u)]
-    public sealed partial class PackageDependency : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class PackageDependency : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<PackageDependency>
     {
+        private WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Equality and hashing go through this pointer; it falls back to the native object only
         /// while _inner is still unset, so two wrappers over the same interface pointer compare
@@ -21,12 +24,13 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
         private WinRT.IObjectReference _objRef_global__Microsoft_Windows_ApplicationModel_DynamicDependency_IPackageDependency => _inner;
         private global::Microsoft.Windows.ApplicationModel.DynamicDependency.IPackageDependency _default => null;
         public static I As<I>() => WinRT.ActivationFactory<PackageDependency>.AsInterface<I>();
+        private static volatile WinRT.IObjectReference ___objRef_global__Microsoft_Windows_ApplicationModel_DynamicDependency_IPackageDependencyStatics;
         private static WinRT.IObjectReference Make___objRef_global__Microsoft_Windows_ApplicationModel_DynamicDependency_IPackageDependencyStatics()
         {
             // Several threads may race to build the statics reference; CompareExchange keeps
             // whichever was stored first and the losing copy is simply dropped, so every caller
             // then reads one shared reference.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_ApplicationModel_DynamicDependency_IPackageDependencyStatics, WinRT.ActivationFactory<PackageDependency>.As(new Guid(global::ABI.Microsoft.Windows.ApplicationModel.DynamicDependency.IPackageDependencyStatics.IID)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_ApplicationModel_DynamicDependency_IPackageDependencyStatics, WinRT.ActivationFactory<PackageDependency>.As(new Guid(global::ProjectionGuids.IPackageDependencyStaticsIid())), null);
             return ___objRef_global__Microsoft_Windows_ApplicationModel_DynamicDependency_IPackageDependencyStatics;
         }
         /// <summary>
@@ -51,7 +55,7 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
         /// </summary>
         internal PackageDependency(WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(new Guid(global::ABI.Microsoft.Windows.ApplicationModel.DynamicDependency.IPackageDependency.IID));
+            _inner = objRef.As(new Guid(global::ProjectionGuids.IPackageDependencyIid()));
         }
         /// <summary>
         /// Equality is identity of the underlying interface pointer, not of the C# wrapper; two
@@ -123,8 +127,11 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
     [WinRT.ProjectedRuntimeClassAttribute(nameof(_default))]
     [WinRT.ObjectReferenceWrapperAttribute(nameof(_inner))]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Microsoft.Windows.ApplicationModel.DynamicDependency.DynamicDependencyContract), 65536u)]
-    public sealed partial class PackageDependencyContext : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class PackageDependencyContext : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<PackageDependencyContext>
     {
+        private WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private WinRT.IObjectReference _objRef_global__Microsoft_Windows_ApplicationModel_DynamicDependency_IPackageDependencyContext => _inner;
         private global::Microsoft.Windows.ApplicationModel.DynamicDependency.IPackageDependencyContext _default => null;
@@ -157,7 +164,7 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
         {
             // Narrows the incoming reference to IPackageDependencyContext; this throws if the
             // native object does not implement it.
-            _inner = objRef.As(new Guid(global::ABI.Microsoft.Windows.ApplicationModel.DynamicDependency.IPackageDependencyContext.IID));
+            _inner = objRef.As(new Guid(global::ProjectionGuids.IPackageDependencyContextIid()));
         }
         /// <summary>
         /// As for PackageDependency, equality is native pointer identity, with both nulls equal.
@@ -211,6 +218,10 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
         }
         internal sealed partial class _IPackageDependencyContextFactory : WinRT.IWinRTObject, IDynamicInterfaceCastable
         {
+            private readonly WinRT.IObjectReference _obj;
+            private static readonly _IPackageDependencyContextFactory _instance;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             private IntPtr ThisPtr => _obj.ThisPtr;
             /// <summary>
             /// Resolves the factory interface by the IID of its helper type and holds that single
@@ -251,6 +262,16 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
             static _IPackageDependencyContextFactory()
             {
                 _instance = new PackageDependencyContext._IPackageDependencyContextFactory();
+            }
+
+            /// <summary>
+            /// Returns the new context's native pointer with a reference the caller owns.
+            /// </summary>
+            public unsafe IntPtr CreateInstance(global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContextId contextId)
+            {
+                IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContextId, IntPtr*, int>**)ThisPtr)[6](ThisPtr, contextId, &__retval));
+                return __retval;
             }
         }
 }

@@ -89,6 +89,29 @@ namespace ABI.Microsoft.Windows.ApplicationModel.DynamicDependency
         /// shared value per process.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+
+        static unsafe IPackageDependencyContextFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPackageDependencyContextFactory), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(IntPtr));
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContextId, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContextId contextId, IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInspectable<global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContext>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.ApplicationModel.DynamicDependency.IPackageDependencyContextFactory>(thisPtr).CreateInstance(contextId));
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 
@@ -153,6 +176,8 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
     {
         void Delete();
         string Id { get; }
+        global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContext Add();
+        global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContext Add(global::Microsoft.Windows.ApplicationModel.DynamicDependency.AddPackageDependencyOptions options);
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Windows.ApplicationModel.DynamicDependency")]
@@ -197,6 +222,34 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
         {
             get;
         }
+        global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependency GetFromId(string id);
+        global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependency GetFromIdForSystem(string id);
+        global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependency Create(string packageFamilyName, global::Windows.ApplicationModel.PackageVersion minVersion);
+        global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependency Create(string packageFamilyName, global::Windows.ApplicationModel.PackageVersion minVersion, global::Microsoft.Windows.ApplicationModel.DynamicDependency.CreatePackageDependencyOptions options);
+        global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependency CreateForSystem(string packageFamilyName, global::Windows.ApplicationModel.PackageVersion minVersion, global::Microsoft.Windows.ApplicationModel.DynamicDependency.CreatePackageDependencyOptions options);
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.ApplicationModel.DynamicDependency")]
+    [global::System.Runtime.InteropServices.GuidAttribute("9914F24F-BEBF-516B-ADAB-5C3E8BF323F8")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.ApplicationModel.DynamicDependency.DynamicDependencyContract), 65536)]
+    interface IPackageDependencyContextFactory
+    {
+        global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContext CreateInstance(global::Microsoft.Windows.ApplicationModel.DynamicDependency.PackageDependencyContextId contextId);
+    }
+
+    /// <summary>
+    /// Names one addition of a dependency to a process; it crosses by value.
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.ApplicationModel.DynamicDependency")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.ApplicationModel.DynamicDependency.DynamicDependencyContract), 65536)]
+    public struct PackageDependencyContextId
+    {
+        public ulong Id;
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Windows.ApplicationModel.DynamicDependency")]
+    public enum DynamicDependencyContract
+    {
     }
 
     /// <summary>
@@ -262,8 +315,11 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.ApplicationModel.DynamicDependency.DynamicDependencyContract), 65536)]
-    public sealed partial class AddPackageDependencyOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class AddPackageDependencyOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<AddPackageDependencyOptions>
     {
+        private global::WinRT.IObjectReference _inner;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_ApplicationModel_DynamicDependency_IAddPackageDependencyOptions => _inner;
         private global::Microsoft.Windows.ApplicationModel.DynamicDependency.IAddPackageDependencyOptions _default => null;
@@ -383,8 +439,11 @@ namespace Microsoft.Windows.ApplicationModel.DynamicDependency
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.ApplicationModel.DynamicDependency.DynamicDependencyContract), 65536)]
-    public sealed partial class CreatePackageDependencyOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class CreatePackageDependencyOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CreatePackageDependencyOptions>
     {
+        private global::WinRT.IObjectReference _inner;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Same pointer and forwarding scheme as AddPackageDependencyOptions; all rules stated
         /// there apply here too.

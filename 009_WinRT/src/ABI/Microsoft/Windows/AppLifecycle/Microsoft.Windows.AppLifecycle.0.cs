@@ -72,7 +72,7 @@ namespace ABI.Microsoft.Windows.AppLifecycle
     /// projected interface of the same name, and the two must stay in step.
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("5AC4E92E-017B-5D68-8198-F68636AB99D3")]
-    internal interface IActivationRegistrationManagerStatics : global::Microsoft.Windows.AppLifecycle.IActivationRegistrationManagerStatics
+    internal partial interface IActivationRegistrationManagerStatics : global::Microsoft.Windows.AppLifecycle.IActivationRegistrationManagerStatics
     {
         public static IntPtr AbiToProjectionVftablePtr;
         /// <summary>
@@ -173,7 +173,7 @@ namespace ABI.Microsoft.Windows.AppLifecycle
         }
     }
     [global::System.Runtime.InteropServices.Guid("14F99EAF-1580-5062-BDC8-D5D1C31138FB")]
-    internal interface IAppActivationArguments : global::Microsoft.Windows.AppLifecycle.IAppActivationArguments
+    internal partial interface IAppActivationArguments : global::Microsoft.Windows.AppLifecycle.IAppActivationArguments
     {
         public static IntPtr AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -215,14 +215,16 @@ namespace ABI.Microsoft.Windows.AppLifecycle
         /// Keeps one EventSource per managed object. The weak table is keyed on _thisObj, so the
         /// entry does not keep that object alive and goes away with it.
         /// </summary>
-        public static global::System.ValueTuple<Action<global::System.EventHandler<global::Microsoft.Windows.AppLifecycle.AppActivationArguments>>, Action<global::System.EventHandler<global::Microsoft.Windows.AppLifecycle.AppActivationArguments>>> Get_Activated(global::WinRT.IObjectReference _obj, global::System.Object _thisObj)
+        public static unsafe global::System.ValueTuple<Action<global::System.EventHandler<global::Microsoft.Windows.AppLifecycle.AppActivationArguments>>, Action<global::System.EventHandler<global::Microsoft.Windows.AppLifecycle.AppActivationArguments>>> Get_Activated(global::WinRT.IObjectReference _obj, global::System.Object _thisObj)
         {
             // GetValue stores a single value per key even if the factory runs more than once
             // concurrently, so all subscribers on one object share the same EventSource.
             var __eventSource = _Activated.GetValue(_thisObj, (key) =>
             {
+                var ThisPtr = _obj.ThisPtr;
                 return new global::WinRT.EventSource<global::System.EventHandler<global::Microsoft.Windows.AppLifecycle.AppActivationArguments>>(_obj,
-                    new global::WinRT.EventSource<global::System.EventHandler<global::Microsoft.Windows.AppLifecycle.AppActivationArguments>>.NativeDelegateWrapper(global::Microsoft.Windows.AppLifecycle.AppActivationArguments.Abi_Invoke).WinRTEventInvoke);
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[9],
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[10]);
             });
             // Returns the add and remove actions used by the projected event accessors.
             return __eventSource.EventActions;
@@ -342,11 +344,8 @@ namespace ABI.Microsoft.Windows.AppLifecycle
         }
     }
     [global::System.Runtime.InteropServices.Guid("4F414B25-8330-5A9B-BBC1-8229D479649D")]
-    internal interface IAppInstanceStatics : global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics
+    internal partial interface IAppInstanceStatics : global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics
     {
-        /// <summary>
-        /// Only the vtable pointer is declared here. This statics interface exposes no thunks.
-        /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
     }
 }

@@ -21,6 +21,14 @@ namespace ABI.Microsoft.Windows.ApplicationModel.WindowsAppRuntime
         public static new IntPtr AbiToProjectionVftablePtr;
         #endregion
 
+        static unsafe IDeploymentInitializeOptions()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDeploymentInitializeOptions), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(IntPtr) * 2);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ForceDeployment_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_ForceDeployment_1;
+        }
+
         #region Methods
 
         /// <summary>
@@ -67,5 +75,21 @@ namespace ABI.Microsoft.Windows.ApplicationModel.WindowsAppRuntime
         #endregion
     }
 
+    internal static class IDeploymentInitializeOptionsMethods
+    {
+        public static unsafe bool get_ForceDeployment(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            return __retval != 0;
+        }
+
+        public static unsafe void set_ForceDeployment(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+        }
+    }
 }
 #pragma warning restore CS0169

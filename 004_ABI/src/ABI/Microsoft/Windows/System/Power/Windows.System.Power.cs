@@ -67,10 +67,14 @@ namespace ABI.Microsoft.Windows.System.Power
         }
 
         /// <summary>
-        /// Reading the field first means the table is allocated once, on the first removal for this
+        /// Reading the field first means the table is allocated once, on the first add for this
         /// event, and later calls never allocate.
         /// </summary>
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _BatteryStatusChanged_TokenTables => _BatteryStatusChanged_tokenTables ?? MakeBatteryStatusChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_BatteryStatusChanged_4(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _BatteryStatusChanged_TokenTables, (__this, __handler) => __this.BatteryStatusChanged += __handler);
+
         /// <summary>
         /// Removal handler for BatteryStatusChanged. The token maps back to the managed delegate
         /// that was stored when the handler was added.
@@ -145,6 +149,10 @@ namespace ABI.Microsoft.Windows.System.Power
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _DisplayStatusChanged_TokenTables => _DisplayStatusChanged_tokenTables ?? MakeDisplayStatusChangedTable();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_DisplayStatusChanged_19(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _DisplayStatusChanged_TokenTables, (__this, __handler) => __this.DisplayStatusChanged += __handler);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_DisplayStatusChanged_20(void* thisPtr, EventRegistrationToken token) 
         {
             try
@@ -182,6 +190,29 @@ namespace ABI.Microsoft.Windows.System.Power
         }
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _EffectivePowerModeChanged_TokenTables => _EffectivePowerModeChanged_tokenTables ?? MakeEffectivePowerModeChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_EffectivePowerMode_23(
+            void* thisPtr,
+            IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                *value = MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Windows.System.Power.EffectivePowerMode>>.FromManaged(ComWrappersSupport.FindObject<global::Microsoft.Windows.System.Power.IPowerManagerStatics>((IntPtr)thisPtr).EffectivePowerMode);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_EffectivePowerModeChanged_24(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _EffectivePowerModeChanged_TokenTables, (__this, __handler) => __this.EffectivePowerModeChanged += __handler);
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_EffectivePowerModeChanged_25(void* thisPtr, EventRegistrationToken token) 
         {
@@ -244,6 +275,10 @@ namespace ABI.Microsoft.Windows.System.Power
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _EnergySaverStatusChanged_TokenTables => _EnergySaverStatusChanged_tokenTables ?? MakeEnergySaverStatusChangedTable();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_EnergySaverStatusChanged_1(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _EnergySaverStatusChanged_TokenTables, (__this, __handler) => __this.EnergySaverStatusChanged += __handler);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_EnergySaverStatusChanged_2(void* thisPtr, EventRegistrationToken token) 
         {
             try
@@ -304,6 +339,10 @@ namespace ABI.Microsoft.Windows.System.Power
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _PowerSourceKindChanged_TokenTables => _PowerSourceKindChanged_tokenTables ?? MakePowerSourceKindChangedTable();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_PowerSourceKindChanged_16(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _PowerSourceKindChanged_TokenTables, (__this, __handler) => __this.PowerSourceKindChanged += __handler);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_PowerSourceKindChanged_17(void* thisPtr, EventRegistrationToken token) 
         {
             try
@@ -362,6 +401,10 @@ namespace ABI.Microsoft.Windows.System.Power
         }
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _PowerSupplyStatusChanged_TokenTables => _PowerSupplyStatusChanged_tokenTables ?? MakePowerSupplyStatusChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_PowerSupplyStatusChanged_7(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _PowerSupplyStatusChanged_TokenTables, (__this, __handler) => __this.PowerSupplyStatusChanged += __handler);
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_PowerSupplyStatusChanged_8(void* thisPtr, EventRegistrationToken token) 
         {
@@ -424,6 +467,10 @@ namespace ABI.Microsoft.Windows.System.Power
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _RemainingChargePercentChanged_TokenTables => _RemainingChargePercentChanged_tokenTables ?? MakeRemainingChargePercentChangedTable();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_RemainingChargePercentChanged_10(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _RemainingChargePercentChanged_TokenTables, (__this, __handler) => __this.RemainingChargePercentChanged += __handler);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_RemainingChargePercentChanged_11(void* thisPtr, EventRegistrationToken token) 
         {
             try
@@ -459,6 +506,30 @@ namespace ABI.Microsoft.Windows.System.Power
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _RemainingDischargeTimeChanged_TokenTables => _RemainingDischargeTimeChanged_tokenTables ?? MakeRemainingDischargeTimeChangedTable();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_RemainingDischargeTime_12(
+            void* thisPtr,
+            long* value)
+        {
+            // A time span crosses as its count of 100-nanosecond ticks.
+            *value = default;
+            try
+            {
+                *value = ComWrappersSupport.FindObject<global::Microsoft.Windows.System.Power.IPowerManagerStatics>((IntPtr)thisPtr).RemainingDischargeTime.Ticks;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_RemainingDischargeTimeChanged_13(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _RemainingDischargeTimeChanged_TokenTables, (__this, __handler) => __this.RemainingDischargeTimeChanged += __handler);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_RemainingDischargeTimeChanged_14(void* thisPtr, EventRegistrationToken token) 
         {
             try
@@ -493,6 +564,10 @@ namespace ABI.Microsoft.Windows.System.Power
         }
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _SystemIdleStatusChanged_TokenTables => _SystemIdleStatusChanged_tokenTables ?? MakeSystemIdleStatusChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_SystemIdleStatusChanged_21(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _SystemIdleStatusChanged_TokenTables, (__this, __handler) => __this.SystemIdleStatusChanged += __handler);
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_SystemIdleStatusChanged_22(void* thisPtr, EventRegistrationToken token) 
         {
@@ -553,6 +628,10 @@ namespace ABI.Microsoft.Windows.System.Power
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _SystemSuspendStatusChanged_TokenTables => _SystemSuspendStatusChanged_tokenTables ?? MakeSystemSuspendStatusChangedTable();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_SystemSuspendStatusChanged_30(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _SystemSuspendStatusChanged_TokenTables, (__this, __handler) => __this.SystemSuspendStatusChanged += __handler);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_SystemSuspendStatusChanged_31(void* thisPtr, EventRegistrationToken token) 
         {
             try
@@ -612,6 +691,10 @@ namespace ABI.Microsoft.Windows.System.Power
 
         private static ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _UserPresenceStatusChanged_TokenTables => _UserPresenceStatusChanged_tokenTables ?? MakeUserPresenceStatusChangedTable();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_UserPresenceStatusChanged_27(void* thisPtr, IntPtr handler, EventRegistrationToken* token) =>
+            AddHandler(thisPtr, handler, token, _UserPresenceStatusChanged_TokenTables, (__this, __handler) => __this.UserPresenceStatusChanged += __handler);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_UserPresenceStatusChanged_28(void* thisPtr, EventRegistrationToken token) 
         {
             try
@@ -637,6 +720,65 @@ namespace ABI.Microsoft.Windows.System.Power
         /// Holds the address of the vtable through which native callers reach these static entry
         /// points.
         /// </summary>
+        /// <summary>
+        /// Addition handler shared by every event: the native delegate becomes a managed handler,
+        /// which is stored under a new token in the event's table and then subscribed.
+        /// </summary>
+        private static int AddHandler(void* thisPtr, IntPtr handler, EventRegistrationToken* token, ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> tokenTables, Action<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventHandler<object>> subscribe)
+        {
+            *token = default;
+            try
+            {
+                var __this = ComWrappersSupport.FindObject<global::Microsoft.Windows.System.Power.IPowerManagerStatics>((IntPtr)thisPtr);
+                var __handler = MarshalDelegate<EventHandler<object>>.FromAbi(handler);
+                *token = tokenTables.GetValue(__this, (key) => new EventRegistrationTokenTable<EventHandler<object>>()).AddEventHandler(__handler);
+                subscribe(__this, __handler);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr;
+
+        static IPowerManagerStatics()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IPowerManagerStatics), sizeof(IInspectableVftbl) + sizeof(IntPtr) * 32);
+            *(IInspectableVftbl*)AbiToProjectionVftablePtr = IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Windows.System.Power.EnergySaverStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_EnergySaverStatus_0;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_EnergySaverStatusChanged_1;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_EnergySaverStatusChanged_2;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Windows.System.Power.BatteryStatus*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_BatteryStatus_3;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_BatteryStatusChanged_4;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_BatteryStatusChanged_5;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Windows.System.Power.PowerSupplyStatus*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_PowerSupplyStatus_6;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_add_PowerSupplyStatusChanged_7;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_remove_PowerSupplyStatusChanged_8;
+            ((delegate* unmanaged[Stdcall]<void*, int*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_RemainingChargePercent_9;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_add_RemainingChargePercentChanged_10;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_remove_RemainingChargePercentChanged_11;
+            ((delegate* unmanaged[Stdcall]<void*, long*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_RemainingDischargeTime_12;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_add_RemainingDischargeTimeChanged_13;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_remove_RemainingDischargeTimeChanged_14;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Windows.System.Power.PowerSourceKind*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_get_PowerSourceKind_15;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_add_PowerSourceKindChanged_16;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_remove_PowerSourceKindChanged_17;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Windows.System.Power.DisplayStatus*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_get_DisplayStatus_18;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_add_DisplayStatusChanged_19;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_remove_DisplayStatusChanged_20;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_add_SystemIdleStatusChanged_21;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_remove_SystemIdleStatusChanged_22;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_get_EffectivePowerMode_23;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_add_EffectivePowerModeChanged_24;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_remove_EffectivePowerModeChanged_25;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Windows.System.Power.UserPresenceStatus*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_get_UserPresenceStatus_26;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_add_UserPresenceStatusChanged_27;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_remove_UserPresenceStatusChanged_28;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Windows.System.Power.SystemSuspendStatus*, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_get_SystemSuspendStatus_29;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr, EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_add_SystemSuspendStatusChanged_30;
+            ((delegate* unmanaged[Stdcall]<void*, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_remove_SystemSuspendStatusChanged_31;
+        }
     }
 }

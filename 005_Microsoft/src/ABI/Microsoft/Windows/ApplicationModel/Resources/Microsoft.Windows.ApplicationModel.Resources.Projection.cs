@@ -1,7 +1,7 @@
 namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 {
     [global::System.Runtime.InteropServices.Guid("DD6CDEDC-559B-50C8-AC53-82FE21F915F3")]
-    internal interface IKnownResourceQualifierNameStatics : global::Microsoft.Windows.ApplicationModel.Resources.IKnownResourceQualifierNameStatics
+    internal partial interface IKnownResourceQualifierNameStatics : global::Microsoft.Windows.ApplicationModel.Resources.IKnownResourceQualifierNameStatics
     {
         /// <summary>
         /// Pointer to the native-callable vtable for this interface.
@@ -11,7 +11,7 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 }namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 {
     [global::System.Runtime.InteropServices.Guid("BB2B30F8-C19B-5F43-88D9-69AD728A32F4")]
-    internal interface IResourceCandidateFactory : global::Microsoft.Windows.ApplicationModel.Resources.IResourceCandidateFactory
+    internal partial interface IResourceCandidateFactory : global::Microsoft.Windows.ApplicationModel.Resources.IResourceCandidateFactory
     {
         /// <summary>
         /// Same role for IResourceCandidateFactory: the vtable native code calls into.
@@ -21,7 +21,7 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 }namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 {
     [global::System.Runtime.InteropServices.Guid("BC3F76BF-DA46-54CD-8715-8B8AAF16EAAC")]
-    internal interface IResourceLoader : global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoader
+    internal partial interface IResourceLoader : global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoader
     {
         /// <summary>
         /// Same role for IResourceLoader.
@@ -31,7 +31,7 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 }namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 {
     [global::System.Runtime.InteropServices.Guid("871F83AA-FB34-50D6-B9B9-2C35F3FFC004")]
-    internal interface IResourceLoaderFactory : global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoaderFactory
+    internal partial interface IResourceLoaderFactory : global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoaderFactory
     {
         /// <summary>
         /// Same role for IResourceLoaderFactory.
@@ -41,7 +41,7 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 }namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 {
     [global::System.Runtime.InteropServices.Guid("EC9C894A-1466-5F2F-8EEE-A70CBD2B51BB")]
-    internal interface IResourceLoaderStatics : global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoaderStatics
+    internal partial interface IResourceLoaderStatics : global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoaderStatics
     {
         /// <summary>
         /// Same role for IResourceLoaderStatics.
@@ -51,7 +51,7 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 }namespace ABI.Microsoft.Windows.ApplicationModel.Resources
 {
     [global::System.Runtime.InteropServices.Guid("D6ACF18F-458A-535B-A5C4-AC2DC4E49099")]
-    internal interface IResourceManagerFactory : global::Microsoft.Windows.ApplicationModel.Resources.IResourceManagerFactory
+    internal partial interface IResourceManagerFactory : global::Microsoft.Windows.ApplicationModel.Resources.IResourceManagerFactory
     {
         /// <summary>
         /// Same role for IResourceManagerFactory.

@@ -134,7 +134,7 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
     }
 
     [global::System.Runtime.InteropServices.Guid("4ABBD9BC-DF4E-5C7B-812C-7E7BB0C22377")]
-    interface IResourceMap : global::Microsoft.Windows.ApplicationModel.Resources.IResourceMap
+    partial interface IResourceMap : global::Microsoft.Windows.ApplicationModel.Resources.IResourceMap
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
@@ -165,7 +165,7 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
     }
 
     [global::System.Runtime.InteropServices.Guid("64ABB08B-E77D-5B26-830F-15941E0E8200")]
-    interface IResourceNotFoundEventArgs : global::Microsoft.Windows.ApplicationModel.Resources.IResourceNotFoundEventArgs
+    partial interface IResourceNotFoundEventArgs : global::Microsoft.Windows.ApplicationModel.Resources.IResourceNotFoundEventArgs
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
