@@ -17,8 +17,16 @@ switch (args.Length > 0 ? args[0] : null)
         return PowerExample.Run();
     case "deployment":
         return DeploymentExample.Run();
+    case "resources":
+        return ResourcesExample.Run();
+    case "dependencies":
+        return DependenciesExample.Run();
+    case "lifecycle":
+        return LifecycleExample.Run();
+    case "push":
+        return PushExample.Run();
     default:
-        Console.Error.WriteLine("usage: dotnet run --project example -- system|power|deployment");
+        Console.Error.WriteLine("usage: dotnet run --project example -- system|power|deployment|resources|dependencies|lifecycle|push");
         return 2;
 }
 

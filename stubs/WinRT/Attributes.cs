@@ -14,7 +14,17 @@ namespace WinRT
     public sealed class ProjectedRuntimeClassAttribute : Attribute
     {
         public ProjectedRuntimeClassAttribute(string defaultInterfaceProp) => DefaultInterfaceProperty = defaultInterfaceProp;
+        public ProjectedRuntimeClassAttribute(Type defaultInterface) => DefaultInterface = defaultInterface;
         public string DefaultInterfaceProperty { get; }
+        public Type DefaultInterface { get; }
+    }
+
+    /// <summary>Names the ABI type that marshals a projected class.</summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct | AttributeTargets.Delegate, Inherited = false)]
+    public sealed class WindowsRuntimeHelperTypeAttribute : Attribute
+    {
+        public WindowsRuntimeHelperTypeAttribute(Type helperType) => HelperType = helperType;
+        public Type HelperType { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]

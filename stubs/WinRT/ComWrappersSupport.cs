@@ -117,7 +117,8 @@ namespace WinRT
             foreach (Type iface in t.GetInterfaces().Prepend(t))
             {
                 if (Collections.TryGetVtable(iface, out Guid iid, out IntPtr vtable) || System.Runtime.InteropServices.WindowsRuntime.NativeDelegate.TryGetVtable(iface, out iid, out vtable)
-                    || AsyncOperations.TryGetVtable(iface, out iid, out vtable) || Vectors.TryGetVtable(iface, out iid, out vtable))
+                    || AsyncOperations.TryGetVtable(iface, out iid, out vtable) || Vectors.TryGetVtable(iface, out iid, out vtable)
+                    || BoxedValues.TryGetVtable(iface, out iid, out vtable))
                 {
                     entries.Add(new ComInterfaceEntry { IID = iid, Vtable = vtable });
                 }
@@ -160,6 +161,13 @@ namespace WinRT
 
         /// <summary>A reference of its own to a native interface pointer that the caller keeps.</summary>
         public static IObjectReference GetObjectReferenceForInterface(IntPtr externalComObject) => IObjectReference.FromAbi(externalComObject);
+
+        /// <summary>A reference of its own to a native object, narrowed to iid.</summary>
+        public static IObjectReference GetObjectReferenceForInterface(IntPtr externalComObject, Guid iid, bool requireQI)
+        {
+            using IObjectReference objRef = IObjectReference.FromAbi(externalComObject);
+            return objRef.As(iid);
+        }
 
         /// <summary>Ties a projected object to its native object, so that this pointer marshaled back gives the same object.</summary>
         public static void RegisterObjectForInterface(object obj, IntPtr thisPtr) => Registered[Identity(thisPtr)] = new WeakReference<object>(obj);

@@ -29,6 +29,8 @@ namespace WinRT
             [typeof(KeyValuePair<,>)] = new Guid("06e965ae-d926-4f4a-97e6-46ba654dca45"),
             [typeof(EventHandler<>)] = new Guid("4edb5b6f-64c6-4e1f-8716-3cd73a137d62"),
             [typeof(IList<>)] = new Guid("0c3a1caa-a362-40e8-a481-2f073135753a"),
+            [typeof(IReadOnlyList<>)] = new Guid("ca87e926-853f-4ca6-b78e-e83ffe773947"),
+            [typeof(Nullable<>)] = new Guid("305b634a-0809-4efe-8467-1c97543f81a1"),
             [typeof(Windows.Foundation.TypedEventHandler<,>)] = new Guid("df7b194c-dca1-4d5b-9b21-953e8f257e86"),
             [typeof(Windows.Foundation.IAsyncOperation<>)] = new Guid("f405a2eb-1ff7-4b83-9ecf-3ad0cbe25fb9"),
             [typeof(Windows.Foundation.AsyncOperationCompletedHandler<>)] = new Guid("f7b78b79-3d23-404b-be95-0b07d376c870"),

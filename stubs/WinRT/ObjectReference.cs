@@ -29,6 +29,9 @@ namespace WinRT
 
         public IntPtr ThisPtr => _thisPtr != IntPtr.Zero ? _thisPtr : throw new ObjectDisposedException(nameof(IObjectReference));
 
+        /// <summary>This platform has one context for all objects, so a reference is usable on every thread.</summary>
+        public bool IsInCurrentContext => true;
+
         /// <summary>Wraps a pointer the caller keeps its own reference to: takes one more.</summary>
         public static IObjectReference FromAbi(IntPtr thisPtr)
         {
@@ -47,6 +50,8 @@ namespace WinRT
 
         /// <summary>The same as As(iid); T names the vtable layout the caller will use.</summary>
         public IObjectReference As<T>(Guid iid) => As(iid);
+
+        public int TryAs<T>(Guid iid, out IntPtr ppv) => TryAs(iid, out ppv);
 
         public unsafe int TryAs(Guid iid, out IntPtr ppv)
         {
@@ -86,7 +91,7 @@ namespace WinRT
         internal static unsafe uint Release(IntPtr thisPtr) => (*(delegate* unmanaged[Stdcall]<IntPtr, uint>**)thisPtr)[2](thisPtr);
     }
 
-    public interface IWinRTObject : IDynamicInterfaceCastable
+    public interface IWinRTObject : IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         bool HasUnwrappableNativeObject { get; }
         IObjectReference NativeObject { get; }
@@ -120,6 +125,13 @@ namespace WinRT
 
         RuntimeTypeHandle IDynamicInterfaceCastable.GetInterfaceImplementation(RuntimeTypeHandle interfaceType) =>
             ComWrappersSupport.FindAbiType(Type.GetTypeFromHandle(interfaceType)).TypeHandle;
+
+        /// <summary>The native object's pointer and vtable for an interface, queried once and kept in the cache.</summary>
+        unsafe System.Runtime.InteropServices.Marshalling.VirtualMethodTableInfo System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider.GetVirtualMethodTableInfoForKey(Type type)
+        {
+            IObjectReference objRef = QueryInterfaceCache.GetOrAdd(type.TypeHandle, _ => NativeObject.As(GuidGenerator.GetIID(type)));
+            return new System.Runtime.InteropServices.Marshalling.VirtualMethodTableInfo((void*)objRef.ThisPtr, *(void***)objRef.ThisPtr);
+        }
     }
 
     /// <summary>Names the interface a projected class's AsInternal overload answers for.</summary>

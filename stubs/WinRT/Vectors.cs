@@ -1,15 +1,25 @@
 // Part of the stand-in for the platform library: IList<T> of objects marshaled as a native vector.
-// A managed list gets a native-callable vtable (GetAt, Size); a native vector is read through that
-// vtable, item by item, into a read-only list when it comes back.
+// A managed list gets a native-callable vtable (GetAt, Size, SetAt, InsertAt, RemoveAt, Append,
+// Clear); a native vector is read through that vtable, item by item, into a read-only list when it
+// comes back, or kept as a live view (MarshalVector) where the caller changes it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WinRT.Interop;
 
 namespace WinRT
 {
+    /// <summary>A list that lives on the native side and is changed there: a live view over a native vector.</summary>
+    public static class MarshalVector<T>
+    {
+        public static IList<T> FromAbi(IntPtr ptr) => ptr == IntPtr.Zero ? null : new Vectors.VectorView<T>(IObjectReference.FromAbi(ptr));
+
+        public static IntPtr FromManaged(IList<T> list) => list is null ? IntPtr.Zero : ComWrappersSupport.CreateCCWForObject(list, GuidGenerator.GetIID(typeof(IList<T>)));
+    }
+
     internal static unsafe class Vectors
     {
         private static readonly IntPtr Vtable = MakeVtable();
@@ -52,10 +62,15 @@ namespace WinRT
 
         private static IntPtr MakeVtable()
         {
-            IntPtr vtable = ComWrappersSupport.AllocateVtableMemory(typeof(Vectors), sizeof(IInspectableVftbl) + sizeof(IntPtr) * 2);
+            IntPtr vtable = ComWrappersSupport.AllocateVtableMemory(typeof(Vectors), sizeof(IInspectableVftbl) + sizeof(IntPtr) * 7);
             *(IInspectableVftbl*)vtable = IInspectableVftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr*, int>*)vtable)[6] = &Do_Abi_GetAt_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>*)vtable)[7] = &Do_Abi_get_Size_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr, int>*)vtable)[8] = &Do_Abi_SetAt_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr, int>*)vtable)[9] = &Do_Abi_InsertAt_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>*)vtable)[10] = &Do_Abi_RemoveAt_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)vtable)[11] = &Do_Abi_Append_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)vtable)[12] = &Do_Abi_Clear_6;
             return vtable;
         }
 
@@ -89,6 +104,160 @@ namespace WinRT
                 return ExceptionHelpers.GetHRForException(e);
             }
             return 0;
+        }
+            /// <summary>Runs a change of the list behind a native vector; an item comes in as the list's item type.</summary>
+        private static int Change(IntPtr thisPtr, Action<IList, Func<IntPtr, object>> change)
+        {
+            try
+            {
+                IList list = ComWrappersSupport.FindObject<IList>(thisPtr);
+                Type itemType = list.GetType().GetInterface(typeof(IList<>).Name).GetGenericArguments()[0];
+                var fromAbi = typeof(MarshalInspectable<>).MakeGenericType(itemType).GetMethod(nameof(MarshalInspectable<object>.FromAbi));
+                change(list, item => fromAbi.Invoke(null, new object[] { item }));
+            }
+            catch (Exception e)
+            {
+                Exception thrown = e is TargetInvocationException { InnerException: Exception inner } ? inner : e;
+                ExceptionHelpers.SetErrorInfo(thrown);
+                return ExceptionHelpers.GetHRForException(thrown);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_SetAt_2(IntPtr thisPtr, uint index, IntPtr item) => Change(thisPtr, (list, fromAbi) => list[(int)index] = fromAbi(item));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_InsertAt_3(IntPtr thisPtr, uint index, IntPtr item) => Change(thisPtr, (list, fromAbi) => list.Insert((int)index, fromAbi(item)));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_RemoveAt_4(IntPtr thisPtr, uint index) => Change(thisPtr, (list, _) => list.RemoveAt((int)index));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Append_5(IntPtr thisPtr, IntPtr item) => Change(thisPtr, (list, fromAbi) => list.Add(fromAbi(item)));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Clear_6(IntPtr thisPtr) => Change(thisPtr, (list, _) => list.Clear());
+
+        /// <summary>A native vector that stays native: each read and change goes through its vtable.</summary>
+        internal sealed class VectorView<T> : IList<T>
+        {
+            private readonly IObjectReference _obj;
+
+            internal VectorView(IObjectReference objRef) => _obj = objRef;
+
+            public T this[int index]
+            {
+                get
+                {
+                    IntPtr thisPtr = _obj.ThisPtr, item = IntPtr.Zero;
+                    try
+                    {
+                        ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr*, int>**)thisPtr)[6](thisPtr, (uint)index, &item));
+                        return MarshalInspectable<T>.FromAbi(item);
+                    }
+                    finally
+                    {
+                        MarshalInspectable<object>.DisposeAbi(item);
+                    }
+                }
+                set => WithItem(8, (uint)index, value);
+            }
+
+            public int Count
+            {
+                get
+                {
+                    IntPtr thisPtr = _obj.ThisPtr;
+                    uint size = 0;
+                    ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>**)thisPtr)[7](thisPtr, &size));
+                    return (int)size;
+                }
+            }
+
+            public bool IsReadOnly => false;
+
+            public void Insert(int index, T item) => WithItem(9, (uint)index, item);
+
+            public void RemoveAt(int index)
+            {
+                IntPtr thisPtr = _obj.ThisPtr;
+                ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, int>**)thisPtr)[10](thisPtr, (uint)index));
+            }
+
+            public void Add(T item)
+            {
+                IntPtr thisPtr = _obj.ThisPtr, abi = MarshalInspectable<T>.FromManaged(item);
+                try
+                {
+                    ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>**)thisPtr)[11](thisPtr, abi));
+                }
+                finally
+                {
+                    MarshalInspectable<object>.DisposeAbi(abi);
+                }
+            }
+
+            public void Clear()
+            {
+                IntPtr thisPtr = _obj.ThisPtr;
+                ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, int>**)thisPtr)[12](thisPtr));
+            }
+
+            public int IndexOf(T item)
+            {
+                for (int i = 0, count = Count; i < count; i++)
+                {
+                    if (EqualityComparer<T>.Default.Equals(this[i], item))
+                    {
+                        return i;
+                    }
+                }
+                return -1;
+            }
+
+            public bool Contains(T item) => IndexOf(item) >= 0;
+
+            public void CopyTo(T[] array, int arrayIndex)
+            {
+                for (int i = 0, count = Count; i < count; i++)
+                {
+                    array[arrayIndex + i] = this[i];
+                }
+            }
+
+            public bool Remove(T item)
+            {
+                int index = IndexOf(item);
+                if (index >= 0)
+                {
+                    RemoveAt(index);
+                }
+                return index >= 0;
+            }
+
+            public IEnumerator<T> GetEnumerator()
+            {
+                for (int i = 0; i < Count; i++)
+                {
+                    yield return this[i];
+                }
+            }
+
+            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+            private void WithItem(int slot, uint index, T item)
+            {
+                IntPtr thisPtr = _obj.ThisPtr, abi = MarshalInspectable<T>.FromManaged(item);
+                try
+                {
+                    ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr, int>**)thisPtr)[slot](thisPtr, index, abi));
+                }
+                finally
+                {
+                    MarshalInspectable<object>.DisposeAbi(abi);
+                }
+            }
         }
     }
 }

@@ -36,6 +36,14 @@ namespace WinRT
     /// </summary>
     internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Windows_PushNotifications_PushNotificationManager__global__Microsoft_Windows_PushNotifications_PushNotificationReceivedEventArgs_ : EventSource<Windows.Foundation.TypedEventHandler<Microsoft.Windows.PushNotifications.PushNotificationManager, Microsoft.Windows.PushNotifications.PushNotificationReceivedEventArgs>>
     {
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Windows_PushNotifications_PushNotificationManager__global__Microsoft_Windows_PushNotifications_PushNotificationReceivedEventArgs_(IObjectReference obj,
+            delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int> addHandler,
+            delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int> removeHandler,
+            int index)
+            : base(obj, addHandler, removeHandler, index)
+        {
+        }
+
         protected override ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<Microsoft.Windows.PushNotifications.PushNotificationManager, Microsoft.Windows.PushNotifications.PushNotificationReceivedEventArgs> del) => ABI.Windows.Foundation.TypedEventHandler<Microsoft.Windows.PushNotifications.PushNotificationManager, Microsoft.Windows.PushNotifications.PushNotificationReceivedEventArgs>.CreateMarshaler2(del);
         /// <summary>
         /// The state keeps the native object pointer and the event index, so that registrations can

@@ -21,6 +21,7 @@ namespace Microsoft.Windows.PushNotifications
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.PushNotifications.PushNotificationsContract), 0x10000)]
     internal interface IPushNotificationCreateChannelResult
     {
+        global::Microsoft.Windows.PushNotifications.PushNotificationChannel Channel { get; }
         global::System.Exception ExtendedError { get; }
         global::Microsoft.Windows.PushNotifications.PushNotificationChannelStatus Status { get; }
     }
@@ -33,6 +34,8 @@ namespace Microsoft.Windows.PushNotifications
         void Register();
         void Unregister();
         void UnregisterAll();
+        global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelResult, global::Microsoft.Windows.PushNotifications.PushNotificationCreateChannelStatus> CreateChannelAsync(global::System.Guid remoteId);
+        event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Windows.PushNotifications.PushNotificationManager, global::Microsoft.Windows.PushNotifications.PushNotificationReceivedEventArgs> PushReceived;
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Windows.PushNotifications")]
@@ -41,6 +44,7 @@ namespace Microsoft.Windows.PushNotifications
     internal interface IPushNotificationManagerStatics
     {
         bool IsSupported();
+        global::Microsoft.Windows.PushNotifications.PushNotificationManager Default { get; }
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Windows.PushNotifications")]

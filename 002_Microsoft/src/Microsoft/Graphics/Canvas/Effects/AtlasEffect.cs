@@ -1,3 +1,5 @@
+using WinRT;
+
 namespace Microsoft.Graphics.Canvas.Effects
 {
     [global::WinRT.WindowsRuntimeTypeAttribute("Microsoft.Graphics.Canvas")]
@@ -5,6 +7,16 @@ namespace Microsoft.Graphics.Canvas.Effects
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
     public sealed partial class AtlasEffect : global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private struct InterfaceTag<I> { }
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_IAtlasEffect;
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
+        private global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
+        private global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffectSource;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>
         /// The pointer is read from _inner when it is set, and from the IWinRTObject native object
         /// otherwise; equality, hashing and registration all depend on this value.

@@ -1,3 +1,5 @@
+using WinRT;
+
 namespace Microsoft.Graphics.Canvas.Effects
 {
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
@@ -11,6 +13,11 @@ global::Microsoft.Graphics.Canvas.ICanvasImage,
 global::WinRT.IWinRTObject,
 global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private struct InterfaceTag<I> { }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>
         /// Prefers _inner and falls back to the NativeObject reference only while _inner is null.
         /// Equality, hashing and registration all read this pointer, so it has to name the same
@@ -87,7 +94,7 @@ global::System.Runtime.InteropServices.IDynamicInterfaceCastable
             // Every wrapper, whether newly activated or created from an existing reference,
             // narrows its reference to the CompositeEffect interface here. That reference becomes
             // _inner.
-            _inner = objRef.As(new global::System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.CompositeEffect.IIDGUID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Effects.CompositeEffect.IIDGUID);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>(1)
             {
                 // IDisposable is resolved lazily and only once through Lazy. Dispose on the

@@ -19,6 +19,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private struct InterfaceTag<I> { }
         global::WinRT.IObjectReference _inner;
         global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         /// <summary>

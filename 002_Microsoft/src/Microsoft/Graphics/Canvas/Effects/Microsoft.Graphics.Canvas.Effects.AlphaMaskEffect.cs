@@ -15,6 +15,17 @@ namespace Microsoft.Graphics.Canvas.Effects
     [global::WinRT.ObjectReferenceWrapperAttribute(nameof(_inner))]
     public sealed partial class AlphaMaskEffect: global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private struct InterfaceTag<I> { }
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffect;
+        private static global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics;
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
+        private global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
+        private global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffectSource;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>
         /// The native pointer comes from _inner when set, otherwise from the object reference that
         /// IWinRTObject exposes; equality and hashing both rest on this value.
@@ -66,7 +77,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// The statics interface belongs to the activation factory, so it is static and shared by
         /// all instances; first store wins.
         /// </summary>
-        private static global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics, WinRT.ActivationFactory<AlphaMaskEffect>.As(new Guid(ABI.Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics.IID)), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics;
+        private static global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics, WinRT.ActivationFactory<AlphaMaskEffect>.As(ABI.Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics.IID), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics;
         private static global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics => ___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics ?? Make___objRef_global__Microsoft_Graphics_Canvas_Effects_IAlphaMaskEffectStatics();
         /// <summary>
         /// Queries the native factory each time it is read, with no managed caching.
@@ -79,7 +90,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         internal AlphaMaskEffect(WinRT.IObjectReference objRef)
         {
             // Instances must expose the effect interface; As fails here if they do not.
-            _inner = objRef.As(new Guid(ABI.Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect.IID));
+            _inner = objRef.As(ABI.Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect.IID);
             _lazyInterfaces = new Dictionary<Type, object>(1);
             // Dispose is resolved lazily and only once, on first call, through a single-interface
             // wrapper.

@@ -5,6 +5,16 @@ namespace Microsoft.Graphics.Canvas.Effects
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class ColorMatrixEffect : global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private struct InterfaceTag<I> { }
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect;
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_IColorMatrixEffect;
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_ICanvasImage;
+        private global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffect;
+        private global::WinRT.IObjectReference ___objRef_global__Windows_Graphics_Effects_IGraphicsEffectSource;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect _default => null;
 
         /// <summary>
@@ -95,7 +105,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Narrows the supplied reference to the class's default interface id before storing
             // it, so _inner always refers to that interface.
-            _inner = objRef.As(new global::System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.ColorMatrixEffect.PinterfaceGuid));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Effects.ColorMatrixEffect.PinterfaceGuid);
             // IDisposable is created lazily through a single-interface wrapper over _inner,
             // falling back to the native object when _inner is null; Dispose then reaches the
             // native object through this entry.

@@ -7,6 +7,11 @@ namespace Microsoft.Graphics.Canvas.Effects
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
     public sealed partial class MorphologyEffect : Microsoft.Graphics.Canvas.Effects.ICanvasEffect, Windows.Graphics.Effects.IGraphicsEffect, Windows.Graphics.Effects.IGraphicsEffectSource, Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private struct InterfaceTag<I> { }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private Microsoft.Graphics.Canvas.Effects.IMorphologyEffect _default => null;
         /// <summary>
         /// While _inner is set, ThisPtr comes straight from it; the NativeObject path is taken only
@@ -87,7 +92,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // _inner holds the class's default interface, queried by the IID of the ABI
             // MorphologyEffect; every property that reads the IMorphologyEffect reference goes
             // through this value.
-            _inner = objRef.As(new System.Guid(global::ABI.Microsoft.Graphics.Canvas.Effects.MorphologyEffect.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Effects.MorphologyEffect.IID);
             // IDisposable is created lazily, so the wrapper object is built only when Dispose is
             // first called; the dictionary has exactly one entry and AsInternal casts it back to
             // Lazy<IDisposable>.

@@ -217,7 +217,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// Explicit ICanvasEffect copy of the public BufferPrecision. Both call the same native
         /// accessors. A null value stands for no precision set on the effect.
         /// </summary>
-        global::System.Nullable<global::Microsoft.Graphics.Canvas.Effects.CanvasBufferPrecision> global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision
+        global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision
         {
             get => global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.get_BufferPrecision(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect);
             set => global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_BufferPrecision(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);
@@ -264,7 +264,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// <summary>
         /// <see href="/windows/windows-app-sdk/api/winrt/microsoft.graphics.canvas.effects.ICanvasEffect#microsoft_graphics_canvas_effects_ICanvasEffect_BufferPrecision"/>
         /// </summary>
-        public global::System.Nullable<global::Microsoft.Graphics.Canvas.Effects.CanvasBufferPrecision> BufferPrecision
+        public global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> BufferPrecision
         {
             get => global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.get_BufferPrecision(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect);
             set => global::ABI.Microsoft.Graphics.Canvas.Effects.ICanvasEffectMethods.set_BufferPrecision(_objRef_global__Microsoft_Graphics_Canvas_Effects_ICanvasEffect, value);

@@ -6,11 +6,9 @@ using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Graphics.Effects;
 using Microsoft.Graphics.Canvas;
-using Microsoft.Graphics.Canvas.Interop;
 using Microsoft.Graphics.Canvas.Effects;
 using EffectImpl = Microsoft.Graphics.Canvas.Effects;
 using WinRT;
-using Windows.Graphics.Effects.Interop;
 using System.Threading;
 
 namespace Microsoft.Graphics.Canvas.Effects

@@ -13,6 +13,11 @@ namespace Microsoft.Graphics.Canvas.Effects
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class UnPremultiplyEffect : global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable, ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private struct InterfaceTag<I> { }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::WinRT.IObjectReference ___objRef_global__Microsoft_Graphics_Canvas_Effects_IUnPremultiplyEffect;
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Effects_IUnPremultiplyEffect()
         {

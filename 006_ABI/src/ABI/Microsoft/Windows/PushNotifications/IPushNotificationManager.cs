@@ -15,6 +15,63 @@ namespace ABI.Microsoft.Windows.PushNotifications
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        public static global::System.Guid IID => new global::System.Guid(InterfaceIIDs.IPushNotificationManager_Guid);
+
+        static unsafe IPushNotificationManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPushNotificationManager), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Register_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Unregister_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_UnregisterAll_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_CreateChannelAsync_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_PushReceived_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_PushReceived_5;
+        }
+
+        /// <summary>
+        /// The operation crosses as the inspectable object that it is; the caller takes the
+        /// reference.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateChannelAsync_3(IntPtr thisPtr, global::System.Guid remoteId, IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInspectable<object>.FromManaged(ComWrappersSupport.FindObject<global::Microsoft.Windows.PushNotifications.IPushNotificationManager>(thisPtr).CreateChannelAsync(remoteId));
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The native handler becomes a managed delegate that calls it; the token that the table
+        /// hands out is what remove later takes.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_PushReceived_4(IntPtr thisPtr, IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = ComWrappersSupport.FindObject<global::Microsoft.Windows.PushNotifications.IPushNotificationManager>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Windows.PushNotifications.PushNotificationManager, global::Microsoft.Windows.PushNotifications.PushNotificationReceivedEventArgs>.FromAbi(handler);
+                *token = _PushReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PushReceived += __handler;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         /// <summary>
         /// Each entry point runs with the stdcall convention and must never let an exception cross
         /// into native code, so failures are turned into an HRESULT.

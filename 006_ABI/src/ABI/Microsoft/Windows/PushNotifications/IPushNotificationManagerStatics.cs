@@ -14,6 +14,30 @@ namespace ABI.Microsoft.Windows.PushNotifications
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        static unsafe IPushNotificationManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPushNotificationManagerStatics), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Default_1;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Default_1(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::ABI.Microsoft.Windows.PushNotifications.PushNotificationManager.FromManaged(ComWrappersSupport.FindObject<global::Microsoft.Windows.PushNotifications.IPushNotificationManagerStatics>(thisPtr).Default);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_IsSupported_0(IntPtr thisPtr, byte* result)
         {

@@ -45,9 +45,9 @@ namespace ABI.Microsoft.Windows.AppLifecycle
             return 0;
         }
 
-        private global::WinRT.IObjectReference _obj => ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Windows.AppLifecycle.IAppActivationArguments).TypeHandle);
-        object global::Microsoft.Windows.AppLifecycle.IAppActivationArguments.Data => IAppActivationArgumentsMethods.get_Data(_obj);
-        global::Microsoft.Windows.AppLifecycle.ExtendedActivationKind global::Microsoft.Windows.AppLifecycle.IAppActivationArguments.Kind => IAppActivationArgumentsMethods.get_Kind(_obj);
+        private static global::WinRT.IObjectReference _obj(object thisObj) => ((global::WinRT.IWinRTObject)thisObj).GetObjectReferenceForType(typeof(global::Microsoft.Windows.AppLifecycle.IAppActivationArguments).TypeHandle);
+        object global::Microsoft.Windows.AppLifecycle.IAppActivationArguments.Data => IAppActivationArgumentsMethods.get_Data(_obj(this));
+        global::Microsoft.Windows.AppLifecycle.ExtendedActivationKind global::Microsoft.Windows.AppLifecycle.IAppActivationArguments.Kind => IAppActivationArgumentsMethods.get_Kind(_obj(this));
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -136,18 +136,18 @@ namespace ABI.Microsoft.Windows.AppLifecycle
             return 0;
         }
 
-        private global::WinRT.IObjectReference _obj => ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Windows.AppLifecycle.IAppInstance).TypeHandle);
-        void global::Microsoft.Windows.AppLifecycle.IAppInstance.UnregisterKey() => IAppInstanceMethods.UnregisterKey(_obj);
-        global::Windows.Foundation.IAsyncAction global::Microsoft.Windows.AppLifecycle.IAppInstance.RedirectActivationToAsync(global::Microsoft.Windows.AppLifecycle.AppActivationArguments args) => IAppInstanceMethods.RedirectActivationToAsync(_obj, args);
-        global::Microsoft.Windows.AppLifecycle.AppActivationArguments global::Microsoft.Windows.AppLifecycle.IAppInstance.GetActivatedEventArgs() => IAppInstanceMethods.GetActivatedEventArgs(_obj);
+        private static global::WinRT.IObjectReference _obj(object thisObj) => ((global::WinRT.IWinRTObject)thisObj).GetObjectReferenceForType(typeof(global::Microsoft.Windows.AppLifecycle.IAppInstance).TypeHandle);
+        void global::Microsoft.Windows.AppLifecycle.IAppInstance.UnregisterKey() => IAppInstanceMethods.UnregisterKey(_obj(this));
+        global::Windows.Foundation.IAsyncAction global::Microsoft.Windows.AppLifecycle.IAppInstance.RedirectActivationToAsync(global::Microsoft.Windows.AppLifecycle.AppActivationArguments args) => IAppInstanceMethods.RedirectActivationToAsync(_obj(this), args);
+        global::Microsoft.Windows.AppLifecycle.AppActivationArguments global::Microsoft.Windows.AppLifecycle.IAppInstance.GetActivatedEventArgs() => IAppInstanceMethods.GetActivatedEventArgs(_obj(this));
         event global::System.EventHandler<global::Microsoft.Windows.AppLifecycle.AppActivationArguments> global::Microsoft.Windows.AppLifecycle.IAppInstance.Activated
         {
-            add => IAppInstanceMethods.Get_Activated(_obj, this).Item1(value);
-            remove => IAppInstanceMethods.Get_Activated(_obj, this).Item2(value);
+            add => IAppInstanceMethods.Get_Activated(_obj(this), this).Item1(value);
+            remove => IAppInstanceMethods.Get_Activated(_obj(this), this).Item2(value);
         }
-        string global::Microsoft.Windows.AppLifecycle.IAppInstance.Key => IAppInstanceMethods.get_Key(_obj);
-        bool global::Microsoft.Windows.AppLifecycle.IAppInstance.IsCurrent => IAppInstanceMethods.get_IsCurrent(_obj);
-        uint global::Microsoft.Windows.AppLifecycle.IAppInstance.ProcessId => IAppInstanceMethods.get_ProcessId(_obj);
+        string global::Microsoft.Windows.AppLifecycle.IAppInstance.Key => IAppInstanceMethods.get_Key(_obj(this));
+        bool global::Microsoft.Windows.AppLifecycle.IAppInstance.IsCurrent => IAppInstanceMethods.get_IsCurrent(_obj(this));
+        uint global::Microsoft.Windows.AppLifecycle.IAppInstance.ProcessId => IAppInstanceMethods.get_ProcessId(_obj(this));
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -210,10 +210,10 @@ namespace ABI.Microsoft.Windows.AppLifecycle
             return 0;
         }
 
-        private global::WinRT.IObjectReference _obj => ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics).TypeHandle);
-        global::Microsoft.Windows.AppLifecycle.AppInstance global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics.GetCurrent() => IAppInstanceStaticsMethods.GetCurrent(_obj);
-        global::System.Collections.Generic.IList<global::Microsoft.Windows.AppLifecycle.AppInstance> global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics.GetInstances() => IAppInstanceStaticsMethods.GetInstances(_obj);
-        global::Microsoft.Windows.AppLifecycle.AppInstance global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics.FindOrRegisterForKey(string key) => IAppInstanceStaticsMethods.FindOrRegisterForKey(_obj, key);
+        private static global::WinRT.IObjectReference _obj(object thisObj) => ((global::WinRT.IWinRTObject)thisObj).GetObjectReferenceForType(typeof(global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics).TypeHandle);
+        global::Microsoft.Windows.AppLifecycle.AppInstance global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics.GetCurrent() => IAppInstanceStaticsMethods.GetCurrent(_obj(this));
+        global::System.Collections.Generic.IList<global::Microsoft.Windows.AppLifecycle.AppInstance> global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics.GetInstances() => IAppInstanceStaticsMethods.GetInstances(_obj(this));
+        global::Microsoft.Windows.AppLifecycle.AppInstance global::Microsoft.Windows.AppLifecycle.IAppInstanceStatics.FindOrRegisterForKey(string key) => IAppInstanceStaticsMethods.FindOrRegisterForKey(_obj(this), key);
     }
 
     internal static class IActivationRegistrationManagerStaticsMethods

@@ -9,9 +9,180 @@ namespace ABI.Microsoft.Windows.AppNotifications
     {
         /// <summary>
         /// This holds the native vtable address used when a managed object is exposed to native
-        /// code. It stays zero until it is filled in elsewhere.
+        /// code. The static constructor fills it.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        static unsafe IAppNotificationManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppNotificationManager), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(nint) * 15);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Register_0;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Unregister_1;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_UnregisterAll_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_add_NotificationInvoked_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_remove_NotificationInvoked_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_Show_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_UpdateAsync_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_UpdateAsync_7;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Windows.AppNotifications.AppNotificationSetting*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_Setting_8;
+            ((delegate* unmanaged[Stdcall]<nint, uint, nint*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_RemoveByIdAsync_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_RemoveByTagAsync_10;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_RemoveByTagAndGroupAsync_11;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_RemoveByGroupAsync_12;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_RemoveAllAsync_13;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_GetAllAsync_14;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_NotificationInvoked_3(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Windows.AppNotifications.AppNotificationManager, global::Microsoft.Windows.AppNotifications.AppNotificationActivatedEventArgs>.FromAbi(handler);
+                *token = _NotificationInvoked_TokenTables.GetValue(__this, _ => new()).AddEventHandler(__handler);
+                __this.NotificationInvoked += __handler;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_UpdateAsync_6(nint thisPtr, nint data, nint tag, nint group, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Windows.AppNotifications.AppNotificationProgressResult>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr).UpdateAsync(AppNotificationProgressData.FromAbi(data), global::WinRT.MarshalString.FromAbi(tag), global::WinRT.MarshalString.FromAbi(group)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_UpdateAsync_7(nint thisPtr, nint data, nint tag, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Windows.AppNotifications.AppNotificationProgressResult>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr).UpdateAsync(AppNotificationProgressData.FromAbi(data), global::WinRT.MarshalString.FromAbi(tag)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_RemoveByIdAsync_9(nint thisPtr, uint notificationId, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr).RemoveByIdAsync(notificationId));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_RemoveByTagAsync_10(nint thisPtr, nint tag, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr).RemoveByTagAsync(global::WinRT.MarshalString.FromAbi(tag)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_RemoveByTagAndGroupAsync_11(nint thisPtr, nint tag, nint group, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr).RemoveByTagAndGroupAsync(global::WinRT.MarshalString.FromAbi(tag), global::WinRT.MarshalString.FromAbi(group)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_RemoveByGroupAsync_12(nint thisPtr, nint group, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr).RemoveByGroupAsync(global::WinRT.MarshalString.FromAbi(group)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_RemoveAllAsync_13(nint thisPtr, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr).RemoveAllAsync());
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetAllAsync_14(nint thisPtr, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IList<global::Microsoft.Windows.AppNotifications.AppNotification>>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManager>(thisPtr).GetAllAsync());
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Windows.AppNotifications.IAppNotificationManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Windows.AppNotifications.AppNotificationManager, global::Microsoft.Windows.AppNotifications.AppNotificationActivatedEventArgs>>>? _NotificationInvoked_tokenTables;
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Register_0(nint thisPtr)
         {
@@ -146,10 +317,32 @@ namespace ABI.Microsoft.Windows.AppNotifications
     internal unsafe interface IAppNotificationManagerStatics : global::Microsoft.Windows.AppNotifications.IAppNotificationManagerStatics
     {
         /// <summary>
-        /// The statics interface declares no managed-to-native entry points here; only the vtable
-        /// slot exists.
+        /// The statics interface has one managed-to-native entry point, for Default.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        static unsafe IAppNotificationManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppNotificationManagerStatics), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(nint) * 1);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Default_0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Default_0(nint thisPtr, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInspectable<global::Microsoft.Windows.AppNotifications.AppNotificationManager>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationManagerStatics>(thisPtr).Default);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 namespace ABI.Microsoft.Windows.AppNotifications
@@ -158,6 +351,29 @@ namespace ABI.Microsoft.Windows.AppNotifications
     internal unsafe interface IAppNotificationFactory : global::Microsoft.Windows.AppNotifications.IAppNotificationFactory
     {
         public static nint AbiToProjectionVftablePtr;
+
+        static unsafe IAppNotificationFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppNotificationFactory), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(nint) * 1);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, nint payload, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = AppNotification.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationFactory>(thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi(payload)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 namespace ABI.Microsoft.Windows.AppNotifications
@@ -166,6 +382,29 @@ namespace ABI.Microsoft.Windows.AppNotifications
     internal unsafe interface IAppNotificationProgressDataFactory : global::Microsoft.Windows.AppNotifications.IAppNotificationProgressDataFactory
     {
         public static nint AbiToProjectionVftablePtr;
+
+        static unsafe IAppNotificationProgressDataFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppNotificationProgressDataFactory), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(nint) * 1);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, uint sequenceNumber, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = AppNotificationProgressData.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationProgressDataFactory>(thisPtr).CreateInstance(sequenceNumber));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 namespace ABI.Microsoft.Windows.AppNotifications
@@ -174,6 +413,46 @@ namespace ABI.Microsoft.Windows.AppNotifications
     internal unsafe interface IAppNotificationActivatedEventArgs : global::Microsoft.Windows.AppNotifications.IAppNotificationActivatedEventArgs
     {
         public static nint AbiToProjectionVftablePtr;
+
+        static unsafe IAppNotificationActivatedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppNotificationActivatedEventArgs), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(nint) * 2);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Argument_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_UserInput_1;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Argument_0(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationActivatedEventArgs>(thisPtr).Argument);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_UserInput_1(nint thisPtr, nint* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<string, string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationActivatedEventArgs>(thisPtr).UserInput);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 namespace ABI.Microsoft.Windows.AppNotifications
@@ -182,6 +461,70 @@ namespace ABI.Microsoft.Windows.AppNotifications
     internal unsafe interface IAppNotificationProgressData : global::Microsoft.Windows.AppNotifications.IAppNotificationProgressData
     {
         public static nint AbiToProjectionVftablePtr;
+
+        static unsafe IAppNotificationProgressData()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppNotificationProgressData), sizeof(global::WinRT.Interop.IInspectableVftbl) + sizeof(nint) * 10);
+            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SequenceNumber_0;
+            ((delegate* unmanaged[Stdcall]<nint, uint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_SequenceNumber_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Title_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Title_3;
+            ((delegate* unmanaged[Stdcall]<nint, double*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Value_4;
+            ((delegate* unmanaged[Stdcall]<nint, double, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Value_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_ValueStringOverride_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_ValueStringOverride_7;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_Status_8;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_Status_9;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Title_2(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationProgressData>(thisPtr).Title);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ValueStringOverride_6(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationProgressData>(thisPtr).ValueStringOverride);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Status_8(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.AppNotifications.IAppNotificationProgressData>(thisPtr).Status);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_SequenceNumber_1(nint thisPtr, uint value)
         {

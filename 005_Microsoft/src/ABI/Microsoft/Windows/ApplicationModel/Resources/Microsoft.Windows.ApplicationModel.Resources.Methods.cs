@@ -41,7 +41,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     internal partial interface IResourceLoaderStatics
@@ -68,7 +67,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     internal partial interface IResourceLoaderFactory
@@ -112,7 +110,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     internal partial interface IResourceManagerFactory
@@ -139,7 +136,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     internal partial interface IResourceCandidateFactory
@@ -183,7 +179,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     internal partial interface IResourceManager
@@ -396,7 +391,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     [global::System.Runtime.InteropServices.Guid("6C54BC0C-EF1E-57B8-B478-34FECE737356")]
@@ -478,7 +472,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     [global::System.Runtime.InteropServices.Guid("96FB48DC-F77D-55FF-AF12-34861E3D4939")]
@@ -508,7 +501,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     internal partial interface IResourceNotFoundEventArgs
@@ -553,7 +545,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     internal partial interface IKnownResourceQualifierNameStatics
@@ -716,7 +707,6 @@ namespace ABI.Microsoft.Windows.ApplicationModel.Resources
             }
             return 0;
         }
-
     }
 
     internal static class IResourceLoaderMethods
