@@ -34,19 +34,6 @@ namespace Hosts
         /// <summary>The registrations in force, each as "kind name: executable".</summary>
         public static IReadOnlyList<string> Registrations => Registry.List();
 
-        internal static T Wrap<T>(object managed, Func<IntPtr, T> fromAbi)
-        {
-            IntPtr native = MarshalInspectable<object>.FromManaged(managed);
-            try
-            {
-                return fromAbi(native);
-            }
-            finally
-            {
-                MarshalInspectable<object>.DisposeAbi(native);
-            }
-        }
-
         internal static string Required(string value, string name) =>
             string.IsNullOrEmpty(value) ? throw new ArgumentException($"The {name} is empty.", name) : value;
     }
@@ -110,8 +97,8 @@ namespace Hosts
             _host = host;
             ProcessId = processId;
             IsCurrent = isCurrent;
-            _activation = AppLifecycleHost.Wrap(new ActivationRecord(kind, data), AppActivationArguments.FromAbi);
-            Projected = AppLifecycleHost.Wrap(this, AppInstance.FromAbi);
+            _activation = Native.Wrap(new ActivationRecord(kind, data), AppActivationArguments.FromAbi);
+            Projected = Native.Wrap(this, AppInstance.FromAbi);
         }
 
         internal AppInstance Projected { get; }

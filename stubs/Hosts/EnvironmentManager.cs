@@ -23,24 +23,11 @@ namespace Hosts
 
         public bool IsSupported => true;
 
-        public EnvironmentManager GetForProcess() => Wrap(_process);
+        public EnvironmentManager GetForProcess() => Native.Wrap(_process, EnvironmentManager.FromAbi);
 
-        public EnvironmentManager GetForUser() => Wrap(_user);
+        public EnvironmentManager GetForUser() => Native.Wrap(_user, EnvironmentManager.FromAbi);
 
-        public EnvironmentManager GetForMachine() => Wrap(_machine);
-
-        private static EnvironmentManager Wrap(EnvironmentScope scope)
-        {
-            IntPtr native = MarshalInspectable<object>.FromManaged(scope);
-            try
-            {
-                return EnvironmentManager.FromAbi(native);
-            }
-            finally
-            {
-                MarshalInspectable<object>.DisposeAbi(native);
-            }
-        }
+        public EnvironmentManager GetForMachine() => Native.Wrap(_machine, EnvironmentManager.FromAbi);
     }
 
     internal abstract class EnvironmentScope : IEnvironmentManager

@@ -54,10 +54,10 @@ namespace Hosts
 
         /// <summary>A context over an addition still in the package graph.</summary>
         public PackageDependencyContext CreateInstance(PackageDependencyContextId contextId) =>
-            Wrap(_graph.FirstOrDefault(context => context.ContextId.Id == contextId.Id) ?? throw new ArgumentException($"Package dependency context {contextId.Id} is not in this process.", nameof(contextId)), PackageDependencyContext.FromAbi);
+            Native.Wrap(_graph.FirstOrDefault(context => context.ContextId.Id == contextId.Id) ?? throw new ArgumentException($"Package dependency context {contextId.Id} is not in this process.", nameof(contextId)), PackageDependencyContext.FromAbi);
 
         private static PackageDependency Find(Dictionary<string, Declaration> scope, string id) =>
-            scope.TryGetValue(id, out Declaration declaration) ? Wrap(declaration, PackageDependency.FromAbi) : null;
+            scope.TryGetValue(id, out Declaration declaration) ? Native.Wrap(declaration, PackageDependency.FromAbi) : null;
 
         private PackageDependency Declare(Dictionary<string, Declaration> scope, string packageFamilyName, PackageVersion minVersion, CreatePackageDependencyOptions options)
         {
@@ -72,7 +72,7 @@ namespace Hosts
                 declaration.Resolve();
             }
             scope.Add(declaration.Id, declaration);
-            return Wrap(declaration, PackageDependency.FromAbi);
+            return Native.Wrap(declaration, PackageDependency.FromAbi);
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Hosts
             int at = _graph.FindIndex(other => other.Rank > rank || (prepend && other.Rank == rank));
             _graph.Insert(at < 0 ? _graph.Count : at, context);
             GenerationId++;
-            return Wrap(context, PackageDependencyContext.FromAbi);
+            return Native.Wrap(context, PackageDependencyContext.FromAbi);
         }
 
         internal void Remove(Context context)
@@ -96,15 +96,6 @@ namespace Hosts
             if (_graph.Remove(context))
             {
                 GenerationId++;
-            }
-        }
-
-        private static T Wrap<T>(object native, Func<IntPtr, T> fromAbi)
-        {
-            IntPtr ptr = MarshalInspectable<object>.FromManaged(native);
-            using (IObjectReference.Attach(ptr))
-            {
-                return fromAbi(ptr);
             }
         }
     }

@@ -37,26 +37,13 @@ namespace Hosts
 
         internal static string DefaultResourceFilePath => Path.Combine(AppContext.BaseDirectory, DefaultResourceFileName);
 
-        /// <summary>The projected class over a stand-in object, as a native caller would receive it.</summary>
-        internal static T Wrap<T>(object impl, Func<IntPtr, T> fromAbi)
-        {
-            IntPtr native = MarshalInspectable<object>.FromManaged(impl);
-            try
-            {
-                return fromAbi(native);
-            }
-            finally
-            {
-                MarshalInspectable<object>.DisposeAbi(native);
-            }
-        }
     }
 
     internal sealed class ManagerFactory : Windows.Foundation.IActivationFactory, IResourceManagerFactory
     {
         public object ActivateInstance() => new ManagerImpl(ResourceIndexHost.DefaultResourceFilePath);
 
-        public ResourceManager CreateInstance(string fileName) => ResourceIndexHost.Wrap(new ManagerImpl(fileName), ResourceManager.FromAbi);
+        public ResourceManager CreateInstance(string fileName) => Native.Wrap(new ManagerImpl(fileName), ResourceManager.FromAbi);
     }
 
     internal sealed class LoaderFactory : Windows.Foundation.IActivationFactory, IResourceLoaderFactory, IResourceLoaderStatics
@@ -67,7 +54,7 @@ namespace Hosts
 
         public ResourceLoader CreateInstance(string fileName) => CreateInstance2(fileName, DefaultMap);
 
-        public ResourceLoader CreateInstance2(string fileName, string resourceMap) => ResourceIndexHost.Wrap(new LoaderImpl(fileName, resourceMap), ResourceLoader.FromAbi);
+        public ResourceLoader CreateInstance2(string fileName, string resourceMap) => Native.Wrap(new LoaderImpl(fileName, resourceMap), ResourceLoader.FromAbi);
 
         public string GetDefaultResourceFilePath() => ResourceIndexHost.DefaultResourceFilePath;
     }
@@ -80,11 +67,11 @@ namespace Hosts
             {
                 throw new ArgumentException("A candidate made from a string is a string or a file path.", nameof(kind));
             }
-            return ResourceIndexHost.Wrap(new CandidateImpl(kind, data, null, new Dictionary<string, string>()), ResourceCandidate.FromAbi);
+            return Native.Wrap(new CandidateImpl(kind, data, null, new Dictionary<string, string>()), ResourceCandidate.FromAbi);
         }
 
         public ResourceCandidate CreateInstance2(byte[] data) =>
-            ResourceIndexHost.Wrap(new CandidateImpl(ResourceCandidateKind.EmbeddedData, null, data, new Dictionary<string, string>()), ResourceCandidate.FromAbi);
+            Native.Wrap(new CandidateImpl(ResourceCandidateKind.EmbeddedData, null, data, new Dictionary<string, string>()), ResourceCandidate.FromAbi);
     }
 
     internal sealed class QualifierNames : IKnownResourceQualifierNameStatics
@@ -198,9 +185,9 @@ namespace Hosts
 
         public event Windows.Foundation.TypedEventHandler<ResourceManager, ResourceNotFoundEventArgs> ResourceNotFound;
 
-        public ResourceMap MainResourceMap => ResourceIndexHost.Wrap(new MapImpl(this, string.Empty), ResourceMap.FromAbi);
+        public ResourceMap MainResourceMap => Native.Wrap(new MapImpl(this, string.Empty), ResourceMap.FromAbi);
 
-        public ResourceContext CreateResourceContext() => ResourceIndexHost.Wrap(new ContextImpl(), ResourceContext.FromAbi);
+        public ResourceContext CreateResourceContext() => Native.Wrap(new ContextImpl(), ResourceContext.FromAbi);
 
         /// <summary>The best candidate of a name; else the one a ResourceNotFound handler sets, or null.</summary>
         internal CandidateImpl Resolve(string name, ContextImpl context)
@@ -211,7 +198,7 @@ namespace Hosts
             if (found is null && ResourceNotFound is { } handlers)
             {
                 var args = new NotFoundArgsImpl(name, context);
-                handlers(ResourceIndexHost.Wrap(this, ResourceManager.FromAbi), ResourceIndexHost.Wrap(args, ResourceNotFoundEventArgs.FromAbi));
+                handlers(Native.Wrap(this, ResourceManager.FromAbi), Native.Wrap(args, ResourceNotFoundEventArgs.FromAbi));
                 found = args.Resolved;
             }
             return found;
@@ -232,7 +219,7 @@ namespace Hosts
 
         public string Name { get; }
 
-        public ResourceContext Context => ResourceIndexHost.Wrap(_context, ResourceContext.FromAbi);
+        public ResourceContext Context => Native.Wrap(_context, ResourceContext.FromAbi);
 
         public void SetResolvedCandidate(ResourceCandidate candidate) =>
             Resolved = ComWrappersSupport.FindObject<CandidateImpl>(((IWinRTObject)candidate).NativeObject.ThisPtr);
@@ -261,7 +248,7 @@ namespace Hosts
         public ResourceMap TryGetSubtree(string reference)
         {
             var subtree = new MapImpl(_manager, _prefix + reference.Trim('/') + "/");
-            return subtree.ResourceCount == 0 ? null : ResourceIndexHost.Wrap(subtree, ResourceMap.FromAbi);
+            return subtree.ResourceCount == 0 ? null : Native.Wrap(subtree, ResourceMap.FromAbi);
         }
 
         public ResourceCandidate GetValue(string resource) => GetValue(resource, null);
@@ -285,7 +272,7 @@ namespace Hosts
 
         public ResourceCandidate TryGetValue(string resource, ResourceContext context) => Candidate(_manager.Resolve(_prefix + resource, ContextImpl.Of(context)));
 
-        private static ResourceCandidate Candidate(CandidateImpl candidate) => candidate is null ? null : ResourceIndexHost.Wrap(candidate, ResourceCandidate.FromAbi);
+        private static ResourceCandidate Candidate(CandidateImpl candidate) => candidate is null ? null : Native.Wrap(candidate, ResourceCandidate.FromAbi);
     }
 
     /// <summary>A loader reads the strings of one map of one file; a URI names its resource from the file's root.</summary>

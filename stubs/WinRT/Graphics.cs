@@ -1,5 +1,5 @@
-// Part of the stand-in for the platform library: the graphics value types (Windows.Foundation.Rect,
-// Windows.UI.Color), the effect graph interfaces (Windows.Graphics.Effects) with their native
+// Part of the stand-in for the platform library: the graphics value types (Windows.Foundation.Rect
+// and Size, Windows.UI.Color), the effect graph interfaces (Windows.Graphics.Effects) with their native
 // side, and the XAML image source type a projected class derives from.
 using System;
 using System.Runtime.InteropServices;
@@ -29,6 +29,21 @@ namespace Windows.Foundation
         public override int GetHashCode() => HashCode.Combine(X, Y, Width, Height);
 
         public override string ToString() => $"({X}, {Y}, {Width} x {Height})";
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Size
+    {
+        public float Width;
+        public float Height;
+
+        public Size(float width, float height)
+        {
+            Width = width;
+            Height = height;
+        }
+
+        public override string ToString() => $"{Width} x {Height}";
     }
 }
 

@@ -8,15 +8,15 @@ namespace ABI.Microsoft.Web.WebView2.Core
     /// object, so adding and removing handlers from different places all reach the same native
     /// subscription.
     /// </summary>
-    internal static class ICoreWebView2ServiceWorkerMethods
+    internal static partial class ICoreWebView2ServiceWorkerMethods
     {
 
         /// <summary>
         /// Read without a lock by the _Destroying property. The field is volatile so that a table
         /// published by CompareExchange on one thread is seen fully built on another.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>>> _Destroying_;
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>>> _WebMessageReceived_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>>> _Destroying_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>>> _WebMessageReceived_;
 
 
         /// <summary>
@@ -24,22 +24,22 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// stored and the losing new table is dropped. Reading the field afterwards, not the local
         /// value, makes every caller return the same winning table.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>>> MakeDestroyingTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>>> MakeDestroyingTable()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _Destroying_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Destroying_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>>>(), null);
             return _Destroying_;
         }
         /// <summary>
         /// The first access takes the slow path; after that the stored table is returned directly.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>>> _Destroying => _Destroying_ ?? MakeDestroyingTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>>> _Destroying => _Destroying_ ?? MakeDestroyingTable();
 
         /// <summary>
         /// Returns the cached event source for _thisObj and creates it on first use. The table
         /// holds _thisObj weakly, so the source lives only as long as that object and is never kept
         /// in the table after the object is collected.
         /// </summary>
-        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>> Get_Destroying2(global::WinRT.IObjectReference _obj, object _thisObj)
+        internal static unsafe global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, object>> Get_Destroying2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // If two threads race to create a source, all callers still get the single value the
             // table stores. The factory may run more than once, so it must only build a source and
@@ -64,18 +64,18 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Same lazy, race-tolerant creation as the Destroying table; only the first stored table
         /// is ever used.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>>> MakeWebMessageReceivedTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>>> MakeWebMessageReceivedTable()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _WebMessageReceived_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _WebMessageReceived_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>>>(), null);
             return _WebMessageReceived_;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>>> _WebMessageReceived => _WebMessageReceived_ ?? MakeWebMessageReceivedTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>>> _WebMessageReceived => _WebMessageReceived_ ?? MakeWebMessageReceivedTable();
 
         /// <summary>
         /// Cached per _thisObj like Get_Destroying2, but it uses its own table so the two events
         /// never share a source.
         /// </summary>
-        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>> Get_WebMessageReceived2(global::WinRT.IObjectReference _obj, object _thisObj)
+        internal static unsafe global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorker, global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>> Get_WebMessageReceived2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _WebMessageReceived.GetValue(_thisObj, (_) =>
             {
@@ -101,27 +101,27 @@ namespace ABI.Microsoft.Web.WebView2.Core
     /// <summary>
     /// Event source for service worker registration on the manager object.
     /// </summary>
-    internal static class ICoreWebView2ServiceWorkerManagerMethods
+    internal static partial class ICoreWebView2ServiceWorkerManagerMethods
     {
 
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>>> _ServiceWorkerRegistered_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>>> _ServiceWorkerRegistered_;
 
 
         /// <summary>
         /// The first thread to store a table wins; later callers read that same table back from the
         /// field.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>>> MakeServiceWorkerRegisteredTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>>> MakeServiceWorkerRegisteredTable()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _ServiceWorkerRegistered_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _ServiceWorkerRegistered_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>>>(), null);
             return _ServiceWorkerRegistered_;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>>> _ServiceWorkerRegistered => _ServiceWorkerRegistered_ ?? MakeServiceWorkerRegisteredTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>>> _ServiceWorkerRegistered => _ServiceWorkerRegistered_ ?? MakeServiceWorkerRegisteredTable();
 
         /// <summary>
         /// One source per manager object, held weakly through _thisObj.
         /// </summary>
-        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>> Get_ServiceWorkerRegistered2(global::WinRT.IObjectReference _obj, object _thisObj)
+        internal static unsafe global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegisteredEventArgs>> Get_ServiceWorkerRegistered2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _ServiceWorkerRegistered.GetValue(_thisObj, (_) =>
             {
@@ -148,29 +148,29 @@ namespace ABI.Microsoft.Web.WebView2.Core
     /// Event sources for activation and unregistration on a registration object. Each event has its
     /// own table and its own index.
     /// </summary>
-    internal static class ICoreWebView2ServiceWorkerRegistrationMethods
+    internal static partial class ICoreWebView2ServiceWorkerRegistrationMethods
     {
         /// <summary>
         /// Both fields are volatile for the same lock-free first read as in the other classes.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>>> _ServiceWorkerActivated_;
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>>> _Unregistering_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>>> _ServiceWorkerActivated_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>>> _Unregistering_;
 
         /// <summary>
         /// Stores the table only if none exists yet, then returns whatever is stored.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>>> MakeServiceWorkerActivatedTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>>> MakeServiceWorkerActivatedTable()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _ServiceWorkerActivated_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _ServiceWorkerActivated_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>>>(), null);
             return _ServiceWorkerActivated_;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>>> _ServiceWorkerActivated => _ServiceWorkerActivated_ ?? MakeServiceWorkerActivatedTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>>> _ServiceWorkerActivated => _ServiceWorkerActivated_ ?? MakeServiceWorkerActivatedTable();
 
         /// <summary>
         /// Activation uses index 0 and unregistration uses index 1 on the same object, so their
         /// sources stay separate.
         /// </summary>
-        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>> Get_ServiceWorkerActivated2(global::WinRT.IObjectReference _obj, object _thisObj)
+        internal static unsafe global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerActivatedEventArgs>> Get_ServiceWorkerActivated2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _ServiceWorkerActivated.GetValue(_thisObj, (_) =>
             {
@@ -187,17 +187,17 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// Same publish-once pattern as MakeServiceWorkerActivatedTable.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>>> MakeUnregisteringTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>>> MakeUnregisteringTable()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _Unregistering_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Unregistering_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>>>(), null);
             return _Unregistering_;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>>> _Unregistering => _Unregistering_ ?? MakeUnregisteringTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>>> _Unregistering => _Unregistering_ ?? MakeUnregisteringTable();
 
         /// <summary>
         /// Cached per _thisObj like Get_ServiceWorkerActivated2.
         /// </summary>
-        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>> Get_Unregistering2(global::WinRT.IObjectReference _obj, object _thisObj)
+        internal static unsafe global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2ServiceWorkerRegistration, object>> Get_Unregistering2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _Unregistering.GetValue(_thisObj, (_) =>
             {
@@ -224,28 +224,28 @@ namespace ABI.Microsoft.Web.WebView2.Core
     /// Destroying event for shared workers. Its table is separate from the service worker one, even
     /// though the field names match.
     /// </summary>
-    internal static class ICoreWebView2SharedWorkerMethods
+    internal static partial class ICoreWebView2SharedWorkerMethods
     {
 
         /// <summary>
         /// Volatile so the unlocked read in the _Destroying property sees a fully published table.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>>> _Destroying_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>>> _Destroying_;
         /// <summary>
         /// Only one table is ever kept. A table created by a thread that loses the race is
         /// discarded.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>>> MakeDestroyingTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>>> MakeDestroyingTable()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _Destroying_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Destroying_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>>>(), null);
             return _Destroying_;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>>> _Destroying => _Destroying_ ?? MakeDestroyingTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>>> _Destroying => _Destroying_ ?? MakeDestroyingTable();
 
         /// <summary>
         /// Returns the one source for this shared worker object and creates it on first request.
         /// </summary>
-        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>> Get_Destroying2(global::WinRT.IObjectReference _obj, object _thisObj)
+        internal static unsafe global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorker, object>> Get_Destroying2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _Destroying.GetValue(_thisObj, (_) =>
             {
@@ -271,26 +271,26 @@ namespace ABI.Microsoft.Web.WebView2.Core
     /// <summary>
     /// Event source for shared worker creation on the manager object.
     /// </summary>
-    internal static class ICoreWebView2SharedWorkerManagerMethods
+    internal static partial class ICoreWebView2SharedWorkerManagerMethods
     {
 
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>>> _SharedWorkerCreated_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>>> _SharedWorkerCreated_;
 
 
         /// <summary>
         /// Publish-once creation: CompareExchange only writes when the field is still null.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>>> MakeSharedWorkerCreatedTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>>> MakeSharedWorkerCreatedTable()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _SharedWorkerCreated_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _SharedWorkerCreated_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>>>(), null);
             return _SharedWorkerCreated_;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>>> _SharedWorkerCreated => _SharedWorkerCreated_ ?? MakeSharedWorkerCreatedTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>>> _SharedWorkerCreated => _SharedWorkerCreated_ ?? MakeSharedWorkerCreatedTable();
 
         /// <summary>
         /// One source per manager object, released together with that object.
         /// </summary>
-        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>> Get_SharedWorkerCreated2(global::WinRT.IObjectReference _obj, object _thisObj)
+        internal static unsafe global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerManager, global::Microsoft.Web.WebView2.Core.CoreWebView2SharedWorkerCreatedEventArgs>> Get_SharedWorkerCreated2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _SharedWorkerCreated.GetValue(_thisObj, (_) =>
             {
