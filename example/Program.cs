@@ -25,8 +25,14 @@ switch (args.Length > 0 ? args[0] : null)
         return LifecycleExample.Run();
     case "push":
         return PushExample.Run();
+    case "notifications":
+        return NotificationsExample.Run();
+    case "canvas":
+        return CanvasExample.Run() | CanvasTextExample.Run();
+    case "web":
+        return WebExample.Run();
     default:
-        Console.Error.WriteLine("usage: dotnet run --project example -- system|power|deployment|resources|dependencies|lifecycle|push");
+        Console.Error.WriteLine("usage: dotnet run --project example -- system|power|deployment|resources|dependencies|lifecycle|push|notifications|canvas|web");
         return 2;
 }
 

@@ -1,9 +1,6 @@
-using ABI.System.Collections.Generic;
 using ABI.Windows.Foundation;
-using ABI.Windows.Graphics.Imaging;
 using ABI.Windows.Storage;
 using ABI.Windows.Storage.Streams;
-using ABI.Windows.UI.Composition;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -19,7 +16,6 @@ using System.Threading;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.Storage.Streams;
-using Windows.UI.Composition;
 using WinRT;
 using static System.Net.Mime.MediaTypeNames;
 

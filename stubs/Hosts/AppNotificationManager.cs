@@ -29,22 +29,9 @@ namespace Hosts
 
         public AppNotificationManager Default => _center.Projected;
 
-        public AppNotification CreateInstance(string payload) => Wrap(new NotificationRecord(payload), AppNotification.FromAbi);
+        public AppNotification CreateInstance(string payload) => Native.Wrap(new NotificationRecord(payload), AppNotification.FromAbi);
 
-        public AppNotificationProgressData CreateInstance(uint sequenceNumber) => Wrap(new ProgressRecord { SequenceNumber = sequenceNumber }, AppNotificationProgressData.FromAbi);
-
-        internal static T Wrap<T>(object standIn, Func<IntPtr, T> fromAbi)
-        {
-            IntPtr native = MarshalInspectable<object>.FromManaged(standIn);
-            try
-            {
-                return fromAbi(native);
-            }
-            finally
-            {
-                MarshalInspectable<object>.DisposeAbi(native);
-            }
-        }
+        public AppNotificationProgressData CreateInstance(uint sequenceNumber) => Native.Wrap(new ProgressRecord { SequenceNumber = sequenceNumber }, AppNotificationProgressData.FromAbi);
     }
 
     internal sealed class NotificationCenter : IAppNotificationManager
@@ -53,7 +40,7 @@ namespace Hosts
         private uint _lastId;
         private bool _registered;
 
-        internal NotificationCenter() => Projected = AppNotificationManagerHost.Wrap(this, AppNotificationManager.FromAbi);
+        internal NotificationCenter() => Projected = Native.Wrap(this, AppNotificationManager.FromAbi);
 
         internal AppNotificationManager Projected { get; }
 
@@ -146,7 +133,7 @@ namespace Hosts
                 }
             }
             var args = new InvokedRecord { Argument = argument, UserInput = new Dictionary<string, string>(userInput) };
-            NotificationInvoked?.Invoke(Projected, AppNotificationManagerHost.Wrap(args, AppNotificationActivatedEventArgs.FromAbi));
+            NotificationInvoked?.Invoke(Projected, Native.Wrap(args, AppNotificationActivatedEventArgs.FromAbi));
             return true;
         }
     }

@@ -35,7 +35,7 @@ namespace Hosts
 
         public bool IsSupported() => true;
 
-        public PushNotificationManager Default => Project<PushNotificationManager>(_service);
+        public PushNotificationManager Default => Native.Wrap(_service, PushNotificationManager.FromAbi);
 
         /// <summary>
         /// Pushes payload to the channel with this URI. The task ends true once the app has handled
@@ -46,20 +46,6 @@ namespace Hosts
 
         /// <summary>Cancels every delivery not yet handled, raising its Canceled event with reason.</summary>
         public void Cancel(BackgroundTaskCancellationReason reason) => _service.Cancel(reason);
-
-        /// <summary>The projected class over a stand-in object, as a native caller would get it.</summary>
-        internal static T Project<T>(object standIn)
-        {
-            IntPtr native = MarshalInspectable<object>.FromManaged(standIn);
-            try
-            {
-                return MarshalInspectable<T>.FromAbi(native);
-            }
-            finally
-            {
-                MarshalInspectable<object>.DisposeAbi(native);
-            }
-        }
     }
 
     internal sealed class PushService : IPushNotificationManager
@@ -104,7 +90,7 @@ namespace Hosts
         }
 
         public IAsyncOperationWithProgress<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus> CreateChannelAsync(Guid remoteId) =>
-            new PushChannelRequest(Task.Run(() => PushNotificationHost.Project<PushNotificationCreateChannelResult>(CreateChannel(remoteId))));
+            new PushChannelRequest(Task.Run(() => Native.Wrap(CreateChannel(remoteId), PushNotificationCreateChannelResult.FromAbi)));
 
         /// <summary>
         /// The open channel of this remote id, or a new one. An app that has not registered gets a
@@ -123,7 +109,7 @@ namespace Hosts
                     channel = new PushChannel(new Uri(ChannelBase, $"{remoteId:D}/{++_lastChannel}"), DateTimeOffset.UtcNow + ChannelLifetime);
                     _channels[remoteId] = channel;
                 }
-                return new PushChannelResult(PushNotificationHost.Project<PushNotificationChannel>(channel), null, PushNotificationChannelStatus.CompletedSuccess);
+                return new PushChannelResult(Native.Wrap(channel, PushNotificationChannel.FromAbi), null, PushNotificationChannelStatus.CompletedSuccess);
             }
         }
 
@@ -142,7 +128,7 @@ namespace Hosts
             }
             try
             {
-                handlers(PushNotificationHost.Project<PushNotificationManager>(this), PushNotificationHost.Project<PushNotificationReceivedEventArgs>(delivery));
+                handlers(Native.Wrap(this, PushNotificationManager.FromAbi), Native.Wrap(delivery, PushNotificationReceivedEventArgs.FromAbi));
             }
             finally
             {

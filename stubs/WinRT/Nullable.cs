@@ -47,8 +47,8 @@ namespace WinRT
 
         internal static bool TryGetVtable(Type type, out Guid iid, out IntPtr vtable)
         {
-            bool found = type.IsNested && type.DeclaringType.IsGenericType && type.DeclaringType.GetGenericTypeDefinition() == typeof(MarshalNullable<>);
-            iid = found ? GuidGenerator.GetIID(typeof(Nullable<>).MakeGenericType(type.DeclaringType.GetGenericArguments())) : default;
+            bool found = type.IsGenericType && type.GetGenericTypeDefinition() == typeof(MarshalNullable<>.Boxed);
+            iid = found ? GuidGenerator.GetIID(typeof(Nullable<>).MakeGenericType(type.GetGenericArguments())) : default;
             vtable = found ? Vtable : IntPtr.Zero;
             return found;
         }

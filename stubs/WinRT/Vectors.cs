@@ -1,4 +1,4 @@
-// Part of the stand-in for the platform library: IList<T> of objects marshaled as a native vector.
+// Part of the stand-in for the platform library: IList<T> of objects or strings marshaled as a native vector.
 // A managed list gets a native-callable vtable (GetAt, Size, SetAt, InsertAt, RemoveAt, Append,
 // Clear); a native vector is read through that vtable, item by item, into a read-only list when it
 // comes back, or kept as a live view (MarshalVector) where the caller changes it.
@@ -24,9 +24,30 @@ namespace WinRT
     {
         private static readonly IntPtr Vtable = MakeVtable();
 
-        /// <summary>An IList of a reference type other than string, which crosses as an inspectable pointer.</summary>
-        internal static bool IsVector(Type type) => type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IList<>)
-            && !type.GetGenericArguments()[0].IsValueType && type.GetGenericArguments()[0] != typeof(string);
+        /// <summary>
+        /// An IList of a reference type: an item crosses as an HSTRING where it is a string, else as an
+        /// inspectable pointer. An IReadOnlyList of such items, or of key-value pairs (each crossing
+        /// as an inspectable), crosses the same way as a read-only view: the first two slots.
+        /// </summary>
+        internal static bool IsVector(Type type) => type.IsGenericType && type.GetGenericArguments()[0] is Type item
+            && (type.GetGenericTypeDefinition() == typeof(IList<>) && !item.IsValueType
+                || type.GetGenericTypeDefinition() == typeof(IReadOnlyList<>) && (!item.IsValueType || item.IsGenericType && item.GetGenericTypeDefinition() == typeof(KeyValuePair<,>)));
+
+        internal static IntPtr ItemToAbi(object item) => item is string text ? MarshalString.FromManaged(text) : MarshalInspectable<object>.FromManaged(item);
+
+        internal static T ItemFromAbi<T>(IntPtr item) => typeof(T) == typeof(string) ? (T)(object)MarshalString.FromAbi(item) : MarshalInspectable<T>.FromAbi(item);
+
+        internal static void DisposeItem<T>(IntPtr item)
+        {
+            if (typeof(T) == typeof(string))
+            {
+                MarshalString.DisposeAbi(item);
+            }
+            else
+            {
+                MarshalInspectable<object>.DisposeAbi(item);
+            }
+        }
 
         internal static bool TryGetVtable(Type type, out Guid iid, out IntPtr vtable)
         {
@@ -50,11 +71,11 @@ namespace WinRT
                 try
                 {
                     ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr*, int>**)thisPtr)[6](thisPtr, i, &item));
-                    items[i] = MarshalInspectable<T>.FromAbi(item);
+                    items[i] = ItemFromAbi<T>(item);
                 }
                 finally
                 {
-                    MarshalInspectable<object>.DisposeAbi(item);
+                    DisposeItem<T>(item);
                 }
             }
             return Array.AsReadOnly(items);
@@ -80,7 +101,7 @@ namespace WinRT
             *item = IntPtr.Zero;
             try
             {
-                *item = MarshalInspectable<object>.FromManaged(ComWrappersSupport.FindObject<IList>(thisPtr)[(int)index]);
+                *item = ItemToAbi(ComWrappersSupport.FindObject<IList>(thisPtr)[(int)index]);
             }
             catch (Exception e)
             {
@@ -112,7 +133,7 @@ namespace WinRT
             {
                 IList list = ComWrappersSupport.FindObject<IList>(thisPtr);
                 Type itemType = list.GetType().GetInterface(typeof(IList<>).Name).GetGenericArguments()[0];
-                var fromAbi = typeof(MarshalInspectable<>).MakeGenericType(itemType).GetMethod(nameof(MarshalInspectable<object>.FromAbi));
+                var fromAbi = typeof(Vectors).GetMethod(nameof(ItemFromAbi), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(itemType);
                 change(list, item => fromAbi.Invoke(null, new object[] { item }));
             }
             catch (Exception e)
@@ -154,11 +175,11 @@ namespace WinRT
                     try
                     {
                         ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr*, int>**)thisPtr)[6](thisPtr, (uint)index, &item));
-                        return MarshalInspectable<T>.FromAbi(item);
+                        return ItemFromAbi<T>(item);
                     }
                     finally
                     {
-                        MarshalInspectable<object>.DisposeAbi(item);
+                        DisposeItem<T>(item);
                     }
                 }
                 set => WithItem(8, (uint)index, value);
@@ -187,14 +208,14 @@ namespace WinRT
 
             public void Add(T item)
             {
-                IntPtr thisPtr = _obj.ThisPtr, abi = MarshalInspectable<T>.FromManaged(item);
+                IntPtr thisPtr = _obj.ThisPtr, abi = ItemToAbi(item);
                 try
                 {
                     ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>**)thisPtr)[11](thisPtr, abi));
                 }
                 finally
                 {
-                    MarshalInspectable<object>.DisposeAbi(abi);
+                    DisposeItem<T>(abi);
                 }
             }
 
@@ -248,14 +269,14 @@ namespace WinRT
 
             private void WithItem(int slot, uint index, T item)
             {
-                IntPtr thisPtr = _obj.ThisPtr, abi = MarshalInspectable<T>.FromManaged(item);
+                IntPtr thisPtr = _obj.ThisPtr, abi = ItemToAbi(item);
                 try
                 {
                     ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr, int>**)thisPtr)[slot](thisPtr, index, abi));
                 }
                 finally
                 {
-                    MarshalInspectable<object>.DisposeAbi(abi);
+                    DisposeItem<T>(abi);
                 }
             }
         }
