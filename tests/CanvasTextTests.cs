@@ -108,6 +108,9 @@ namespace Tests
             Assert.Equal("Italic", system.GetMatchingFonts(new[] { italic }).GetPropertyValues(CanvasFontPropertyIdentifier.FaceName).Single().Value);
             Assert.Equal(new[] { ("400", "fr-fr"), ("700", "fr-fr") }, system.GetPropertyValues(CanvasFontPropertyIdentifier.Weight, "fr-fr;en-us").Select(p => (p.Value, p.Locale)));
             Assert.Throws<ArgumentOutOfRangeException>(() => system.GetPropertyValues(99, CanvasFontPropertyIdentifier.FamilyName));
+            system.Dispose();
+            Assert.Throws<ObjectDisposedException>(() => system.Fonts);
+            Assert.Equal(9, CanvasFontSet.GetSystemFontSet().Fonts.Count);
         }
 
         [Fact]

@@ -47,6 +47,7 @@ namespace Hosts
 
     internal sealed class CanvasDeviceHost : ICanvasResourceCreator
     {
+        public CanvasDevice Device => Native.Wrap(this, CanvasDevice.FromAbi);
     }
 
     /// <summary>An effect of the named class; a property that was never set reads as its default.</summary>
@@ -317,18 +318,7 @@ namespace Hosts
 
         public bool IsSupported(ColorManagementProfileType type, CanvasDevice device) => true;
 
-        private static ColorManagementProfile Wrap(ColorProfile profile)
-        {
-            IntPtr native = MarshalInspectable<object>.FromManaged(profile);
-            try
-            {
-                return ColorManagementProfile.FromAbi(native);
-            }
-            finally
-            {
-                MarshalInspectable<object>.DisposeAbi(native);
-            }
-        }
+        private static ColorManagementProfile Wrap(ColorProfile profile) => Native.Wrap(profile, ColorManagementProfile.FromAbi);
     }
 
     internal sealed class ColorProfile : IColorManagementProfile, IClosable

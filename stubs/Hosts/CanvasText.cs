@@ -296,7 +296,7 @@ namespace Hosts
         public FontStyle DefaultFontStyle => FontStyle.Normal;
         public FontWeight DefaultFontWeight => new FontWeight { Weight = 400 };
         public string DefaultLocaleName => DefaultLocale;
-        public CanvasDevice Device => CanvasTextHost.Wrap<CanvasDevice>(_resourceCreator);
+        public CanvasDevice Device => _resourceCreator.Device;
         public CanvasTextDirection Direction { get; set; }
         public CanvasHorizontalAlignment HorizontalAlignment { get; set; }
         public float IncrementalTabStop { get; set; }
@@ -575,9 +575,9 @@ namespace Hosts
         /// <summary>Each script run gets the first face of the set that covers its script, or the set's first face.</summary>
         public IReadOnlyList<KeyValuePair<CanvasCharacterRange, CanvasScaledFont>> GetFonts(CanvasTextFormat textFormat, CanvasFontSet fontSet)
         {
-            FontSetHost set = CanvasTextHost.Unwrap<FontSetHost>(fontSet) ?? FontSetHost.System;
-            FontFaceHost[] faces = Scripts().Select(script => set.Faces.FirstOrDefault(f => f.Scripts.Contains(script)) ?? set.Faces[0]).ToArray();
-            return Runs(faces, i => CanvasTextHost.Wrap<CanvasScaledFont>(new ScaledFontHost(set.Projected(faces[i]), 1)));
+            FontFaceHost[] set = CanvasTextHost.Unwrap<FontSetHost>(fontSet)?.Faces ?? FontSetHost.SystemFaces;
+            FontFaceHost[] faces = Scripts().Select(script => set.FirstOrDefault(f => f.Scripts.Contains(script)) ?? set[0]).ToArray();
+            return Runs(faces, i => CanvasTextHost.Wrap<CanvasScaledFont>(new ScaledFontHost(CanvasTextHost.Wrap<CanvasFontFace>(faces[i]), 1)));
         }
 
         public IReadOnlyList<KeyValuePair<CanvasCharacterRange, CanvasAnalyzedBidi>> GetBidi() => GetBidi(null);
@@ -754,16 +754,15 @@ namespace Hosts
             return CanvasTextHost.Wrap<CanvasFontSet>(new FontSetHost(new[] { face }));
         }
 
-        public CanvasFontSet GetSystemFontSet() => CanvasTextHost.Wrap<CanvasFontSet>(FontSetHost.System);
+        public CanvasFontSet GetSystemFontSet() => CanvasTextHost.Wrap<CanvasFontSet>(new FontSetHost(FontSetHost.SystemFaces));
     }
 
     internal sealed class FontSetHost : ClosableHost, ICanvasFontSet
     {
         private const string DefaultLocale = "en-us";
-        private readonly Dictionary<FontFaceHost, CanvasFontFace> _projected = new Dictionary<FontFaceHost, CanvasFontFace>();
 
         /// <summary>The faces this machine offers: a few families, each covering a few scripts.</summary>
-        internal static readonly FontSetHost System = new FontSetHost(new[]
+        internal static readonly FontFaceHost[] SystemFaces = new[]
         {
             new FontFaceHost("Sans", "Regular", 400, FontStretch.Normal, FontStyle.Normal, TextAnalyzerHost.Latin, TextAnalyzerHost.Greek, TextAnalyzerHost.Cyrillic, TextAnalyzerHost.Common),
             new FontFaceHost("Sans", "Bold", 700, FontStretch.Normal, FontStyle.Normal, TextAnalyzerHost.Latin, TextAnalyzerHost.Greek, TextAnalyzerHost.Cyrillic, TextAnalyzerHost.Common),
@@ -774,7 +773,7 @@ namespace Hosts
             new FontFaceHost("Hebrew Sans", "Regular", 400, FontStretch.Normal, FontStyle.Normal, TextAnalyzerHost.Hebrew, TextAnalyzerHost.Common),
             new FontFaceHost("Arabic Naskh", "Regular", 400, FontStretch.Normal, FontStyle.Normal, TextAnalyzerHost.Arabic, TextAnalyzerHost.Common),
             new FontFaceHost("Han Sans", "Regular", 400, FontStretch.Normal, FontStyle.Normal, TextAnalyzerHost.Han, TextAnalyzerHost.Hiragana, TextAnalyzerHost.Katakana, TextAnalyzerHost.Common),
-        });
+        };
 
         private readonly FontFaceHost[] _faces;
 
@@ -789,16 +788,7 @@ namespace Hosts
             }
         }
 
-        /// <summary>One projected object per face, so that a face handed out is found again.</summary>
-        internal CanvasFontFace Projected(FontFaceHost face)
-        {
-            lock (_projected)
-            {
-                return _projected.TryGetValue(face, out CanvasFontFace projected) ? projected : _projected[face] = CanvasTextHost.Wrap<CanvasFontFace>(face);
-            }
-        }
-
-        public IReadOnlyList<CanvasFontFace> Fonts => Faces.Select(Projected).ToList();
+        public IReadOnlyList<CanvasFontFace> Fonts => Faces.Select(CanvasTextHost.Wrap<CanvasFontFace>).ToList();
 
         public bool TryFindFontFace(CanvasFontFace fontFace, out int index)
         {
@@ -835,16 +825,8 @@ namespace Hosts
 
         private static bool Matches(FontFaceHost face, CanvasFontProperty property) => string.Equals(face.Property(property.Identifier), property.Value, StringComparison.OrdinalIgnoreCase);
 
-        /// <summary>A new set over some of these faces; a face keeps its projected object.</summary>
-        private CanvasFontSet Subset(IEnumerable<FontFaceHost> faces)
-        {
-            var subset = new FontSetHost(faces.ToArray());
-            foreach (FontFaceHost face in subset._faces)
-            {
-                subset._projected[face] = Projected(face);
-            }
-            return CanvasTextHost.Wrap<CanvasFontSet>(subset);
-        }
+        /// <summary>A new set over some of these faces.</summary>
+        private static CanvasFontSet Subset(IEnumerable<FontFaceHost> faces) => CanvasTextHost.Wrap<CanvasFontSet>(new FontSetHost(faces.ToArray()));
     }
 
     internal sealed class ScaledFontHost : ICanvasScaledFont

@@ -58,6 +58,8 @@ namespace WinRT
     [Guid("7c5070fb-1ba2-4f2d-8516-68aa1a658e87")]
     public partial class IInspectable
     {
+        public static readonly Guid IID = InterfaceIIDs.IInspectable_IID;
+
         /// <summary>The first six slots of every vtable, under the name generated code gives them.</summary>
         [StructLayout(LayoutKind.Sequential)]
         public struct Vftbl

@@ -15,130 +15,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_Source_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AlphaMask_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>(thisPtr).AlphaMask);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_AlphaMask_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>(thisPtr).AlphaMask = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_AlphaMask_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).AlphaMask));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_AlphaMask_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).AlphaMask = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IAlphaMaskEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_AlphaMask(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_AlphaMask(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_AlphaMask(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_AlphaMask(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("5291a64e-5f49-4edc-aba8-7a7f9e4653c1")]
@@ -153,32 +50,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
         }
 
+        private static global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics>(thisPtr);
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsSupported_0(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics>(thisPtr).IsSupported ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_IsSupported_0(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).IsSupported ? (byte)1 : (byte)0);
     }
 
     internal static partial class IAlphaMaskEffectStaticsMethods
     {
-        public static unsafe bool get_IsSupported(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval != 0;
-        }
+        public static bool get_IsSupported(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 6) != 0;
     }
 
     [global::System.Runtime.InteropServices.Guid("3a1f0ba3-ffdb-4e40-8ee9-0cc7c45244c6")]
@@ -198,159 +78,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_SourceRectangle_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_PaddingRectangle_0(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect>(thisPtr).PaddingRectangle;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_PaddingRectangle_1(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect>(thisPtr).PaddingRectangle = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_PaddingRectangle_0(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value) => EffectAbi.Out(value, () => Find(thisPtr).PaddingRectangle);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_PaddingRectangle_1(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value) => EffectAbi.Run(() => Find(thisPtr).PaddingRectangle = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_SourceRectangle_4(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect>(thisPtr).SourceRectangle;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_SourceRectangle_5(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect>(thisPtr).SourceRectangle = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_SourceRectangle_4(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value) => EffectAbi.Out(value, () => Find(thisPtr).SourceRectangle);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_SourceRectangle_5(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value) => EffectAbi.Run(() => Find(thisPtr).SourceRectangle = value);
     }
 
     internal static partial class IAtlasEffectMethods
     {
-        public static unsafe global::Windows.Foundation.Rect get_PaddingRectangle(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.Foundation.Rect __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_PaddingRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Windows.Foundation.Rect get_SourceRectangle(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.Foundation.Rect __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_SourceRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[11](ThisPtr, value));
-        }
+        public static global::Windows.Foundation.Rect get_PaddingRectangle(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.Foundation.Rect>(_obj, 6);
+        public static void set_PaddingRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
+        public static global::Windows.Foundation.Rect get_SourceRectangle(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.Foundation.Rect>(_obj, 10);
+        public static void set_SourceRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value) => EffectAbi.Set(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("af005f4f-079a-4e20-a4ab-a18f46ec7827")]
@@ -370,175 +126,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_Mode_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Background_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBlendEffect>(thisPtr).Background);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IBlendEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBlendEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Background_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBlendEffect>(thisPtr).Background = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Background_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Background));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Foreground_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBlendEffect>(thisPtr).Foreground);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Background_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Background = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Foreground_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBlendEffect>(thisPtr).Foreground = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Foreground_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Foreground));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Mode_4(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBlendEffect>(thisPtr).Mode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Foreground_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Foreground = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Mode_5(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBlendEffect>(thisPtr).Mode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Mode_4(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode* value) => EffectAbi.Out(value, () => Find(thisPtr).Mode);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Mode_5(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode value) => EffectAbi.Run(() => Find(thisPtr).Mode = value);
     }
 
     internal static partial class IBlendEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Background(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Background(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Foreground(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Foreground(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode get_Mode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Mode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode, int>**)ThisPtr)[11](ThisPtr, value));
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Background(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Background(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Foreground(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Foreground(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
+        public static global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode get_Mode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode>(_obj, 10);
+        public static void set_Mode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode value) => EffectAbi.Set(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("6078bdff-9ac5-480b-8086-a71265fc1ccf")]
@@ -558,159 +174,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_Source_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ExtendX_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBorderEffect>(thisPtr).ExtendX;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IBorderEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBorderEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ExtendX_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBorderEffect>(thisPtr).ExtendX = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ExtendX_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior* value) => EffectAbi.Out(value, () => Find(thisPtr).ExtendX);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ExtendY_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBorderEffect>(thisPtr).ExtendY;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ExtendX_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior value) => EffectAbi.Run(() => Find(thisPtr).ExtendX = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ExtendY_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBorderEffect>(thisPtr).ExtendY = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ExtendY_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior* value) => EffectAbi.Out(value, () => Find(thisPtr).ExtendY);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBorderEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ExtendY_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior value) => EffectAbi.Run(() => Find(thisPtr).ExtendY = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBorderEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IBorderEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior get_ExtendX(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ExtendX(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior get_ExtendY(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ExtendY(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior get_ExtendX(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior>(_obj, 6);
+        public static void set_ExtendX(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior get_ExtendY(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior>(_obj, 8);
+        public static void set_ExtendY(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior value) => EffectAbi.Set(_obj, 9, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 10);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("28c83b42-e2fd-4906-85c6-35312f44e10b")]
@@ -730,159 +222,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_WhitePoint_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BlackPoint_0(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect>(thisPtr).BlackPoint;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BlackPoint_1(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect>(thisPtr).BlackPoint = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BlackPoint_0(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value) => EffectAbi.Out(value, () => Find(thisPtr).BlackPoint);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BlackPoint_1(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value) => EffectAbi.Run(() => Find(thisPtr).BlackPoint = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_WhitePoint_4(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect>(thisPtr).WhitePoint;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_WhitePoint_5(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect>(thisPtr).WhitePoint = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_WhitePoint_4(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value) => EffectAbi.Out(value, () => Find(thisPtr).WhitePoint);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_WhitePoint_5(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value) => EffectAbi.Run(() => Find(thisPtr).WhitePoint = value);
     }
 
     internal static partial class IBrightnessEffectMethods
     {
-        public static unsafe global::System.Numerics.Vector2 get_BlackPoint(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector2 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BlackPoint(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::System.Numerics.Vector2 get_WhitePoint(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector2 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_WhitePoint(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>**)ThisPtr)[11](ThisPtr, value));
-        }
+        public static global::System.Numerics.Vector2 get_BlackPoint(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector2>(_obj, 6);
+        public static void set_BlackPoint(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
+        public static global::System.Numerics.Vector2 get_WhitePoint(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector2>(_obj, 10);
+        public static void set_WhitePoint(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value) => EffectAbi.Set(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("7350fda0-692d-4c73-b639-9fa3b96ac825")]
@@ -908,294 +276,59 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_set_Tolerance_11;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Color_0(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).Color;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Color_1(global::System.IntPtr thisPtr, global::Windows.UI.Color value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).Color = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Color_0(global::System.IntPtr thisPtr, global::Windows.UI.Color* value) => EffectAbi.Out(value, () => Find(thisPtr).Color);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ColorHdr_2(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).ColorHdr;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Color_1(global::System.IntPtr thisPtr, global::Windows.UI.Color value) => EffectAbi.Run(() => Find(thisPtr).Color = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ColorHdr_3(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).ColorHdr = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ColorHdr_2(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value) => EffectAbi.Out(value, () => Find(thisPtr).ColorHdr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Feather_4(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).Feather ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ColorHdr_3(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value) => EffectAbi.Run(() => Find(thisPtr).ColorHdr = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Feather_5(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).Feather = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Feather_4(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).Feather ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_InvertAlpha_6(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).InvertAlpha ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Feather_5(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).Feather = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_InvertAlpha_7(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).InvertAlpha = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_InvertAlpha_6(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).InvertAlpha ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_8(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_InvertAlpha_7(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).InvertAlpha = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_9(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_8(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Tolerance_10(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).Tolerance;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_9(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Tolerance_11(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect>(thisPtr).Tolerance = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Tolerance_10(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Tolerance);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Tolerance_11(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Tolerance = value);
     }
 
     internal static partial class IChromaKeyEffectMethods
     {
-        public static unsafe global::Windows.UI.Color get_Color(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.UI.Color __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Color(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector4 get_ColorHdr(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector4 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe bool get_Feather(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_Feather(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[11](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe bool get_InvertAlpha(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_InvertAlpha(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[13](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe float get_Tolerance(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[16](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Tolerance(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[17](ThisPtr, value));
-        }
+        public static global::Windows.UI.Color get_Color(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.UI.Color>(_obj, 6);
+        public static void set_Color(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value) => EffectAbi.Set(_obj, 7, value);
+        public static global::System.Numerics.Vector4 get_ColorHdr(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector4>(_obj, 8);
+        public static void set_ColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value) => EffectAbi.Set(_obj, 9, value);
+        public static bool get_Feather(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 10) != 0;
+        public static void set_Feather(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 11, (byte)(value ? 1 : 0));
+        public static bool get_InvertAlpha(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 12) != 0;
+        public static void set_InvertAlpha(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 13, (byte)(value ? 1 : 0));
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 14);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 15, value);
+        public static float get_Tolerance(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 16);
+        public static void set_Tolerance(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 17, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("796e276b-84ab-4773-9d4d-e11d09b8c481")]
@@ -1217,204 +350,43 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_set_Source_7;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AlphaMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).AlphaMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_AlphaMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).AlphaMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_AlphaMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode* value) => EffectAbi.Out(value, () => Find(thisPtr).AlphaMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ClampOutput_2(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).ClampOutput ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_AlphaMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value) => EffectAbi.Run(() => Find(thisPtr).AlphaMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ClampOutput_3(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).ClampOutput = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ClampOutput_2(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).ClampOutput ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ColorMatrix_4(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).ColorMatrix;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ClampOutput_3(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).ClampOutput = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ColorMatrix_5(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).ColorMatrix = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ColorMatrix_4(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4* value) => EffectAbi.Out(value, () => Find(thisPtr).ColorMatrix);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ColorMatrix_5(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4 value) => EffectAbi.Run(() => Find(thisPtr).ColorMatrix = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IColorMatrixEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasAlphaMode get_AlphaMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasAlphaMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_AlphaMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe bool get_ClampOutput(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_ClampOutput(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[9](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.Matrix5x4 get_ColorMatrix(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.Matrix5x4 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ColorMatrix(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Microsoft.Graphics.Canvas.CanvasAlphaMode get_AlphaMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasAlphaMode>(_obj, 6);
+        public static void set_AlphaMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value) => EffectAbi.Set(_obj, 7, value);
+        public static bool get_ClampOutput(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 8) != 0;
+        public static void set_ClampOutput(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 9, (byte)(value ? 1 : 0));
+        public static global::Microsoft.Graphics.Canvas.Effects.Matrix5x4 get_ColorMatrix(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.Matrix5x4>(_obj, 10);
+        public static void set_ColorMatrix(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4 value) => EffectAbi.Set(_obj, 11, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 12);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 13, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("e7383027-0e9a-45cc-b794-742ce7d438db")]
@@ -1432,98 +404,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_ColorHdr_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Color_0(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect>(thisPtr).Color;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Color_1(global::System.IntPtr thisPtr, global::Windows.UI.Color value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect>(thisPtr).Color = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Color_0(global::System.IntPtr thisPtr, global::Windows.UI.Color* value) => EffectAbi.Out(value, () => Find(thisPtr).Color);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ColorHdr_2(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect>(thisPtr).ColorHdr;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Color_1(global::System.IntPtr thisPtr, global::Windows.UI.Color value) => EffectAbi.Run(() => Find(thisPtr).Color = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ColorHdr_3(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect>(thisPtr).ColorHdr = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ColorHdr_2(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value) => EffectAbi.Out(value, () => Find(thisPtr).ColorHdr);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_ColorHdr_3(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value) => EffectAbi.Run(() => Find(thisPtr).ColorHdr = value);
     }
 
     internal static partial class IColorSourceEffectMethods
     {
-        public static unsafe global::Windows.UI.Color get_Color(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.UI.Color __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Color(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector4 get_ColorHdr(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector4 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4, int>**)ThisPtr)[9](ThisPtr, value));
-        }
+        public static global::Windows.UI.Color get_Color(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.UI.Color>(_obj, 6);
+        public static void set_Color(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value) => EffectAbi.Set(_obj, 7, value);
+        public static global::System.Numerics.Vector4 get_ColorHdr(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector4>(_obj, 8);
+        public static void set_ColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value) => EffectAbi.Set(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("5737bc4d-cfd2-48ee-b4ce-32d36964ca5d")]
@@ -1540,84 +441,23 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Sources_2;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Mode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasComposite* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect>(thisPtr).Mode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Mode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasComposite value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect>(thisPtr).Mode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Mode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasComposite* value) => EffectAbi.Out(value, () => Find(thisPtr).Mode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Sources_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalVector<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect>(thisPtr).Sources);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Mode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasComposite value) => EffectAbi.Run(() => Find(thisPtr).Mode = value);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Sources_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalVector<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Sources));
     }
 
     internal static partial class ICompositeEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasComposite get_Mode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasComposite __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasComposite*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Mode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasComposite value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasComposite, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Collections.Generic.IList<global::Windows.Graphics.Effects.IGraphicsEffectSource> get_Sources(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalVector<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
+        public static global::Microsoft.Graphics.Canvas.CanvasComposite get_Mode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasComposite>(_obj, 6);
+        public static void set_Mode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasComposite value) => EffectAbi.Set(_obj, 7, value);
+        public static global::System.Collections.Generic.IList<global::Windows.Graphics.Effects.IGraphicsEffectSource> get_Sources(global::WinRT.IObjectReference _obj) => EffectAbi.GetVector<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
     }
 
     [global::System.Runtime.InteropServices.Guid("7e9bf325-eb2a-4f73-91cc-a8c8b0d1086a")]
@@ -1637,159 +477,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_SourceRectangle_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BorderMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(thisPtr).BorderMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ICropEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BorderMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(thisPtr).BorderMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BorderMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value) => EffectAbi.Out(value, () => Find(thisPtr).BorderMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BorderMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Run(() => Find(thisPtr).BorderMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_SourceRectangle_4(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(thisPtr).SourceRectangle;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_SourceRectangle_5(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(thisPtr).SourceRectangle = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_SourceRectangle_4(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value) => EffectAbi.Out(value, () => Find(thisPtr).SourceRectangle);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_SourceRectangle_5(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value) => EffectAbi.Run(() => Find(thisPtr).SourceRectangle = value);
     }
 
     internal static partial class ICropEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Windows.Foundation.Rect get_SourceRectangle(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.Foundation.Rect __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_SourceRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[11](ThisPtr, value));
-        }
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode>(_obj, 6);
+        public static void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
+        public static global::Windows.Foundation.Rect get_SourceRectangle(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.Foundation.Rect>(_obj, 10);
+        public static void set_SourceRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value) => EffectAbi.Set(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("a6211b0e-f316-4eec-ac6f-fd28ff43f6b4")]
@@ -1809,175 +525,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_Source2_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_CrossFade_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffect>(thisPtr).CrossFade;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_CrossFade_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffect>(thisPtr).CrossFade = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_CrossFade_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).CrossFade);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source1_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffect>(thisPtr).Source1);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_CrossFade_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).CrossFade = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source1_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffect>(thisPtr).Source1 = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source1_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source1));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source2_4(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffect>(thisPtr).Source2);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source1_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source1 = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source2_5(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffect>(thisPtr).Source2 = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source2_4(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source2));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source2_5(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source2 = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class ICrossFadeEffectMethods
     {
-        public static unsafe float get_CrossFade(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_CrossFade(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source1(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source1(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source2(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source2(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_CrossFade(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_CrossFade(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source1(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source1(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source2(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 10);
+        public static void set_Source2(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("9b9c0592-68fd-4178-909a-3f272bf1c7f3")]
@@ -1992,32 +568,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
         }
 
+        private static global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffectStatics Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffectStatics>(thisPtr);
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsSupported_0(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICrossFadeEffectStatics>(thisPtr).IsSupported ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_IsSupported_0(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).IsSupported ? (byte)1 : (byte)0);
     }
 
     internal static partial class ICrossFadeEffectStaticsMethods
     {
-        public static unsafe bool get_IsSupported(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval != 0;
-        }
+        public static bool get_IsSupported(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 6) != 0;
     }
 
     [global::System.Runtime.InteropServices.Guid("27da4930-558a-4915-baaa-8ed390b89a0c")]
@@ -2039,204 +598,43 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_set_SourceDpi_7;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BorderMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr).BorderMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BorderMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr).BorderMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BorderMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value) => EffectAbi.Out(value, () => Find(thisPtr).BorderMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_InterpolationMode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr).InterpolationMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BorderMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Run(() => Find(thisPtr).BorderMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_InterpolationMode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr).InterpolationMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_InterpolationMode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value) => EffectAbi.Out(value, () => Find(thisPtr).InterpolationMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_InterpolationMode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value) => EffectAbi.Run(() => Find(thisPtr).InterpolationMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_SourceDpi_6(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr).SourceDpi;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_SourceDpi_7(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDpiCompensationEffect>(thisPtr).SourceDpi = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_SourceDpi_6(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value) => EffectAbi.Out(value, () => Find(thisPtr).SourceDpi);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_SourceDpi_7(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value) => EffectAbi.Run(() => Find(thisPtr).SourceDpi = value);
     }
 
     internal static partial class IDpiCompensationEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasImageInterpolation get_InterpolationMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_InterpolationMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::System.Numerics.Vector2 get_SourceDpi(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector2 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_SourceDpi(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>**)ThisPtr)[13](ThisPtr, value));
-        }
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode>(_obj, 6);
+        public static void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.CanvasImageInterpolation get_InterpolationMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasImageInterpolation>(_obj, 8);
+        public static void set_InterpolationMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value) => EffectAbi.Set(_obj, 9, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 10);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 11, value);
+        public static global::System.Numerics.Vector2 get_SourceDpi(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector2>(_obj, 12);
+        public static void set_SourceDpi(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value) => EffectAbi.Set(_obj, 13, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("3b283db8-088a-4cb7-82fa-35f6df32efdc")]
@@ -2256,159 +654,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_Source_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Amount_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect>(thisPtr).Amount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Amount_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect>(thisPtr).Amount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Amount_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Amount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Angle_2(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect>(thisPtr).Angle;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Amount_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Amount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Angle_3(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect>(thisPtr).Angle = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Angle_2(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Angle);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Angle_3(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Angle = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IEmbossEffectMethods
     {
-        public static unsafe float get_Amount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Amount(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe float get_Angle(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Angle(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_Amount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Amount(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static float get_Angle(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 8);
+        public static void set_Angle(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 9, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 10);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("d3997ca6-dd38-4273-918c-52d4de34a974")]
@@ -2426,114 +700,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_Source_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Exposure_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IExposureEffect>(thisPtr).Exposure;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IExposureEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IExposureEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Exposure_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IExposureEffect>(thisPtr).Exposure = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Exposure_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Exposure);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IExposureEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Exposure_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Exposure = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IExposureEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IExposureEffectMethods
     {
-        public static unsafe float get_Exposure(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Exposure(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_Exposure(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Exposure(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("8f97de22-b66e-424e-8684-f5b02bf25df5")]
@@ -2555,204 +742,43 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_set_Source_7;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BlurAmount_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr).BlurAmount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BlurAmount_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr).BlurAmount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BlurAmount_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).BlurAmount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BorderMode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr).BorderMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BlurAmount_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).BlurAmount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BorderMode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr).BorderMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BorderMode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value) => EffectAbi.Out(value, () => Find(thisPtr).BorderMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Optimization_4(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr).Optimization;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BorderMode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Run(() => Find(thisPtr).BorderMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Optimization_5(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr).Optimization = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Optimization_4(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization* value) => EffectAbi.Out(value, () => Find(thisPtr).Optimization);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Optimization_5(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization value) => EffectAbi.Run(() => Find(thisPtr).Optimization = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IGaussianBlurEffectMethods
     {
-        public static unsafe float get_BlurAmount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BlurAmount(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectOptimization get_Optimization(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectOptimization __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Optimization(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_BlurAmount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_BlurAmount(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode>(_obj, 8);
+        public static void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Set(_obj, 9, value);
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectOptimization get_Optimization(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectOptimization>(_obj, 10);
+        public static void set_Optimization(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization value) => EffectAbi.Set(_obj, 11, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 12);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 13, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("f26ae79a-c373-48bb-b5bd-f6b1d08616ee")]
@@ -2768,69 +794,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_set_Source_1;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGrayscaleEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IGrayscaleEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGrayscaleEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IGrayscaleEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IGrayscaleEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("1f306188-132e-4ff7-a5fa-d981b2f68489")]
@@ -2856,294 +832,59 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_set_SourceIsLinearGamma_11;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Clarity_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).Clarity;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Clarity_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).Clarity = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Clarity_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Clarity);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Highlights_2(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).Highlights;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Clarity_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Clarity = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Highlights_3(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).Highlights = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Highlights_2(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Highlights);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_MaskBlurAmount_4(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).MaskBlurAmount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Highlights_3(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Highlights = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_MaskBlurAmount_5(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).MaskBlurAmount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_MaskBlurAmount_4(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).MaskBlurAmount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Shadows_6(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).Shadows;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_MaskBlurAmount_5(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).MaskBlurAmount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Shadows_7(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).Shadows = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Shadows_6(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Shadows);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_8(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Shadows_7(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Shadows = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_9(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_8(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_SourceIsLinearGamma_10(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).SourceIsLinearGamma ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_9(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_SourceIsLinearGamma_11(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect>(thisPtr).SourceIsLinearGamma = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_SourceIsLinearGamma_10(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).SourceIsLinearGamma ? (byte)1 : (byte)0);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_SourceIsLinearGamma_11(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).SourceIsLinearGamma = value != 0);
     }
 
     internal static partial class IHighlightsAndShadowsEffectMethods
     {
-        public static unsafe float get_Clarity(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Clarity(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe float get_Highlights(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Highlights(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe float get_MaskBlurAmount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_MaskBlurAmount(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe float get_Shadows(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Shadows(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[13](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe bool get_SourceIsLinearGamma(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[16](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_SourceIsLinearGamma(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[17](ThisPtr, (byte)(value ? 1 : 0)));
-        }
+        public static float get_Clarity(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Clarity(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static float get_Highlights(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 8);
+        public static void set_Highlights(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 9, value);
+        public static float get_MaskBlurAmount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 10);
+        public static void set_MaskBlurAmount(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 11, value);
+        public static float get_Shadows(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 12);
+        public static void set_Shadows(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 13, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 14);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 15, value);
+        public static bool get_SourceIsLinearGamma(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 16) != 0;
+        public static void set_SourceIsLinearGamma(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 17, (byte)(value ? 1 : 0));
     }
 
     [global::System.Runtime.InteropServices.Guid("efde5ead-e19c-4311-9a15-de4a72f63609")]
@@ -3161,114 +902,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_Source_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Angle_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>(thisPtr).Angle;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Angle_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>(thisPtr).Angle = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Angle_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Angle);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Angle_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Angle = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IHueRotationEffectMethods
     {
-        public static unsafe float get_Angle(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Angle(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_Angle(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Angle(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("45E88B3F-6A57-51E7-A87E-44C6C0FB90C0")]
@@ -3286,114 +940,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_SourceColorSpace_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_SourceColorSpace_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>(thisPtr).SourceColorSpace;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_SourceColorSpace_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>(thisPtr).SourceColorSpace = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_SourceColorSpace_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace* value) => EffectAbi.Out(value, () => Find(thisPtr).SourceColorSpace);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_SourceColorSpace_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace value) => EffectAbi.Run(() => Find(thisPtr).SourceColorSpace = value);
     }
 
     internal static partial class IHueToRgbEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace get_SourceColorSpace(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_SourceColorSpace(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace, int>**)ThisPtr)[9](ThisPtr, value));
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace get_SourceColorSpace(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace>(_obj, 8);
+        public static void set_SourceColorSpace(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace value) => EffectAbi.Set(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("4559a7a9-6078-41f2-b2ff-b62f237c6496")]
@@ -3409,69 +976,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_set_Source_1;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IInvertEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IInvertEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IInvertEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IInvertEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IInvertEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("7bd00109-a309-4cfb-af07-3e2d264d5198")]
@@ -3513,654 +1030,123 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_set_Source_27;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AlphaDisable_0(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).AlphaDisable ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_AlphaDisable_1(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).AlphaDisable = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_AlphaDisable_0(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).AlphaDisable ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AlphaOffset_2(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).AlphaOffset;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_AlphaDisable_1(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).AlphaDisable = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_AlphaOffset_3(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).AlphaOffset = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_AlphaOffset_2(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).AlphaOffset);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AlphaSlope_4(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).AlphaSlope;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_AlphaOffset_3(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).AlphaOffset = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_AlphaSlope_5(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).AlphaSlope = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_AlphaSlope_4(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).AlphaSlope);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BlueDisable_6(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).BlueDisable ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_AlphaSlope_5(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).AlphaSlope = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BlueDisable_7(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).BlueDisable = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BlueDisable_6(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).BlueDisable ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BlueOffset_8(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).BlueOffset;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BlueDisable_7(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).BlueDisable = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BlueOffset_9(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).BlueOffset = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BlueOffset_8(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).BlueOffset);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BlueSlope_10(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).BlueSlope;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BlueOffset_9(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).BlueOffset = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BlueSlope_11(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).BlueSlope = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BlueSlope_10(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).BlueSlope);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ClampOutput_12(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).ClampOutput ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BlueSlope_11(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).BlueSlope = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ClampOutput_13(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).ClampOutput = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ClampOutput_12(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).ClampOutput ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_GreenDisable_14(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).GreenDisable ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ClampOutput_13(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).ClampOutput = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_GreenDisable_15(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).GreenDisable = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_GreenDisable_14(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).GreenDisable ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_GreenOffset_16(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).GreenOffset;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_GreenDisable_15(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).GreenDisable = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_GreenOffset_17(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).GreenOffset = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_GreenOffset_16(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).GreenOffset);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_GreenSlope_18(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).GreenSlope;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_GreenOffset_17(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).GreenOffset = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_GreenSlope_19(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).GreenSlope = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_GreenSlope_18(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).GreenSlope);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_RedDisable_20(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).RedDisable ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_GreenSlope_19(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).GreenSlope = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_RedDisable_21(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).RedDisable = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_RedDisable_20(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).RedDisable ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_RedOffset_22(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).RedOffset;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_RedDisable_21(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).RedDisable = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_RedOffset_23(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).RedOffset = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_RedOffset_22(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).RedOffset);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_RedSlope_24(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).RedSlope;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_RedOffset_23(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).RedOffset = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_RedSlope_25(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).RedSlope = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_RedSlope_24(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).RedSlope);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_26(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_RedSlope_25(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).RedSlope = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_27(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_26(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_27(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class ILinearTransferEffectMethods
     {
-        public static unsafe bool get_AlphaDisable(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_AlphaDisable(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe float get_AlphaOffset(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_AlphaOffset(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe float get_AlphaSlope(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_AlphaSlope(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe bool get_BlueDisable(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_BlueDisable(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[13](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe float get_BlueOffset(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[14](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BlueOffset(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[15](ThisPtr, value));
-        }
-
-        public static unsafe float get_BlueSlope(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[16](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BlueSlope(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[17](ThisPtr, value));
-        }
-
-        public static unsafe bool get_ClampOutput(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[18](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_ClampOutput(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[19](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe bool get_GreenDisable(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[20](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_GreenDisable(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[21](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe float get_GreenOffset(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[22](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_GreenOffset(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[23](ThisPtr, value));
-        }
-
-        public static unsafe float get_GreenSlope(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[24](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_GreenSlope(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[25](ThisPtr, value));
-        }
-
-        public static unsafe bool get_RedDisable(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[26](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_RedDisable(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[27](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe float get_RedOffset(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[28](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_RedOffset(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[29](ThisPtr, value));
-        }
-
-        public static unsafe float get_RedSlope(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[30](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_RedSlope(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[31](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[32](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[33](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static bool get_AlphaDisable(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 6) != 0;
+        public static void set_AlphaDisable(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 7, (byte)(value ? 1 : 0));
+        public static float get_AlphaOffset(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 8);
+        public static void set_AlphaOffset(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 9, value);
+        public static float get_AlphaSlope(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 10);
+        public static void set_AlphaSlope(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 11, value);
+        public static bool get_BlueDisable(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 12) != 0;
+        public static void set_BlueDisable(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 13, (byte)(value ? 1 : 0));
+        public static float get_BlueOffset(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 14);
+        public static void set_BlueOffset(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 15, value);
+        public static float get_BlueSlope(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 16);
+        public static void set_BlueSlope(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 17, value);
+        public static bool get_ClampOutput(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 18) != 0;
+        public static void set_ClampOutput(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 19, (byte)(value ? 1 : 0));
+        public static bool get_GreenDisable(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 20) != 0;
+        public static void set_GreenDisable(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 21, (byte)(value ? 1 : 0));
+        public static float get_GreenOffset(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 22);
+        public static void set_GreenOffset(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 23, value);
+        public static float get_GreenSlope(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 24);
+        public static void set_GreenSlope(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 25, value);
+        public static bool get_RedDisable(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 26) != 0;
+        public static void set_RedDisable(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 27, (byte)(value ? 1 : 0));
+        public static float get_RedOffset(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 28);
+        public static void set_RedOffset(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 29, value);
+        public static float get_RedSlope(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 30);
+        public static void set_RedSlope(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 31, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 32);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 33, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("f7dd9442-61e8-4015-83f4-9ccfe7bd1638")]
@@ -4176,69 +1162,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_set_Source_1;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILuminanceToAlphaEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ILuminanceToAlphaEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILuminanceToAlphaEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ILuminanceToAlphaEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class ILuminanceToAlphaEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("899800d6-7ba9-41cf-83a7-1c54c6217aff")]
@@ -4260,204 +1196,43 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_set_Width_7;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Height_0(global::System.IntPtr thisPtr, int* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Height;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Height_1(global::System.IntPtr thisPtr, int value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Height = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Height_0(global::System.IntPtr thisPtr, int* value) => EffectAbi.Out(value, () => Find(thisPtr).Height);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Mode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Mode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Height_1(global::System.IntPtr thisPtr, int value) => EffectAbi.Run(() => Find(thisPtr).Height = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Mode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Mode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Mode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode* value) => EffectAbi.Out(value, () => Find(thisPtr).Mode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Mode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode value) => EffectAbi.Run(() => Find(thisPtr).Mode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Width_6(global::System.IntPtr thisPtr, int* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Width;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Width_7(global::System.IntPtr thisPtr, int value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Width = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Width_6(global::System.IntPtr thisPtr, int* value) => EffectAbi.Out(value, () => Find(thisPtr).Width);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Width_7(global::System.IntPtr thisPtr, int value) => EffectAbi.Run(() => Find(thisPtr).Width = value);
     }
 
     internal static partial class IMorphologyEffectMethods
     {
-        public static unsafe int get_Height(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Height(global::WinRT.IObjectReference _obj, int value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode get_Mode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Mode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe int get_Width(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Width(global::WinRT.IObjectReference _obj, int value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[13](ThisPtr, value));
-        }
+        public static int get_Height(global::WinRT.IObjectReference _obj) => EffectAbi.Get<int>(_obj, 6);
+        public static void set_Height(global::WinRT.IObjectReference _obj, int value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode get_Mode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode>(_obj, 8);
+        public static void set_Mode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode value) => EffectAbi.Set(_obj, 9, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 10);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 11, value);
+        public static int get_Width(global::WinRT.IObjectReference _obj) => EffectAbi.Get<int>(_obj, 12);
+        public static void set_Width(global::WinRT.IObjectReference _obj, int value) => EffectAbi.Set(_obj, 13, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("d54e8f5f-7b71-4cd3-b250-e61b981d7d52")]
@@ -4475,114 +1250,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_Source_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Opacity_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>(thisPtr).Opacity;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Opacity_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>(thisPtr).Opacity = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Opacity_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Opacity);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Opacity_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Opacity = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IOpacityEffectMethods
     {
-        public static unsafe float get_Opacity(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Opacity(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_Opacity(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Opacity(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("b61d5e3f-8deb-4218-b6c0-065ff8780aa1")]
@@ -4597,32 +1285,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
         }
 
+        private static global::Microsoft.Graphics.Canvas.Effects.IOpacityEffectStatics Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffectStatics>(thisPtr);
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsSupported_0(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffectStatics>(thisPtr).IsSupported ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_IsSupported_0(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).IsSupported ? (byte)1 : (byte)0);
     }
 
     internal static partial class IOpacityEffectStaticsMethods
     {
-        public static unsafe bool get_IsSupported(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval != 0;
-        }
+        public static bool get_IsSupported(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 6) != 0;
     }
 
     [global::System.Runtime.InteropServices.Guid("11a91ba1-9923-4c04-bfa1-edede0871024")]
@@ -4640,114 +1311,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_Source_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_OpaqueRectangle_0(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>(thisPtr).OpaqueRectangle;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_OpaqueRectangle_1(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>(thisPtr).OpaqueRectangle = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_OpaqueRectangle_0(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value) => EffectAbi.Out(value, () => Find(thisPtr).OpaqueRectangle);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_OpaqueRectangle_1(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value) => EffectAbi.Run(() => Find(thisPtr).OpaqueRectangle = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IOpacityMetadataEffectMethods
     {
-        public static unsafe global::Windows.Foundation.Rect get_OpaqueRectangle(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.Foundation.Rect __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_OpaqueRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Windows.Foundation.Rect get_OpaqueRectangle(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.Foundation.Rect>(_obj, 6);
+        public static void set_OpaqueRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("1057c18d-ea98-413e-ae51-b4daed6fd28e")]
@@ -4769,204 +1353,43 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_set_Source_7;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BlueValueCount_0(global::System.IntPtr thisPtr, int* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).BlueValueCount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BlueValueCount_1(global::System.IntPtr thisPtr, int value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).BlueValueCount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BlueValueCount_0(global::System.IntPtr thisPtr, int* value) => EffectAbi.Out(value, () => Find(thisPtr).BlueValueCount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_GreenValueCount_2(global::System.IntPtr thisPtr, int* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).GreenValueCount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BlueValueCount_1(global::System.IntPtr thisPtr, int value) => EffectAbi.Run(() => Find(thisPtr).BlueValueCount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_GreenValueCount_3(global::System.IntPtr thisPtr, int value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).GreenValueCount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_GreenValueCount_2(global::System.IntPtr thisPtr, int* value) => EffectAbi.Out(value, () => Find(thisPtr).GreenValueCount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_RedValueCount_4(global::System.IntPtr thisPtr, int* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).RedValueCount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_GreenValueCount_3(global::System.IntPtr thisPtr, int value) => EffectAbi.Run(() => Find(thisPtr).GreenValueCount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_RedValueCount_5(global::System.IntPtr thisPtr, int value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).RedValueCount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_RedValueCount_4(global::System.IntPtr thisPtr, int* value) => EffectAbi.Out(value, () => Find(thisPtr).RedValueCount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_RedValueCount_5(global::System.IntPtr thisPtr, int value) => EffectAbi.Run(() => Find(thisPtr).RedValueCount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IPosterizeEffectMethods
     {
-        public static unsafe int get_BlueValueCount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BlueValueCount(global::WinRT.IObjectReference _obj, int value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe int get_GreenValueCount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_GreenValueCount(global::WinRT.IObjectReference _obj, int value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe int get_RedValueCount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_RedValueCount(global::WinRT.IObjectReference _obj, int value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static int get_BlueValueCount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<int>(_obj, 6);
+        public static void set_BlueValueCount(global::WinRT.IObjectReference _obj, int value) => EffectAbi.Set(_obj, 7, value);
+        public static int get_GreenValueCount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<int>(_obj, 8);
+        public static void set_GreenValueCount(global::WinRT.IObjectReference _obj, int value) => EffectAbi.Set(_obj, 9, value);
+        public static int get_RedValueCount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<int>(_obj, 10);
+        public static void set_RedValueCount(global::WinRT.IObjectReference _obj, int value) => EffectAbi.Set(_obj, 11, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 12);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 13, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("2b82d6f1-3723-4197-823b-1995e6a5a971")]
@@ -4982,69 +1405,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_set_Source_1;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPremultiplyEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IPremultiplyEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPremultiplyEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPremultiplyEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IPremultiplyEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("9D72D14D-1DEE-40BF-A84E-D807A52E9517")]
@@ -5062,114 +1435,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_Source_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_OutputColorSpace_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IRgbToHueEffect>(thisPtr).OutputColorSpace;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IRgbToHueEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IRgbToHueEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_OutputColorSpace_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IRgbToHueEffect>(thisPtr).OutputColorSpace = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_OutputColorSpace_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace* value) => EffectAbi.Out(value, () => Find(thisPtr).OutputColorSpace);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IRgbToHueEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_OutputColorSpace_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace value) => EffectAbi.Run(() => Find(thisPtr).OutputColorSpace = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IRgbToHueEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IRgbToHueEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace get_OutputColorSpace(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_OutputColorSpace(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace get_OutputColorSpace(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace>(_obj, 6);
+        public static void set_OutputColorSpace(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("42c006ab-c75c-4c00-aa7c-b598552784f5")]
@@ -5187,114 +1473,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_Source_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Saturation_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISaturationEffect>(thisPtr).Saturation;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ISaturationEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISaturationEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Saturation_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISaturationEffect>(thisPtr).Saturation = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Saturation_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Saturation);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISaturationEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Saturation_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Saturation = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISaturationEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class ISaturationEffectMethods
     {
-        public static unsafe float get_Saturation(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Saturation(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_Saturation(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Saturation(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("b80659a6-923b-4760-b8c3-be11f241a942")]
@@ -5320,294 +1519,59 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_set_Source_11;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BorderMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).BorderMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IScaleEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BorderMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).BorderMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BorderMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value) => EffectAbi.Out(value, () => Find(thisPtr).BorderMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_CenterPoint_2(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).CenterPoint;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BorderMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Run(() => Find(thisPtr).BorderMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_CenterPoint_3(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).CenterPoint = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_CenterPoint_2(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value) => EffectAbi.Out(value, () => Find(thisPtr).CenterPoint);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_InterpolationMode_4(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).InterpolationMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_CenterPoint_3(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value) => EffectAbi.Run(() => Find(thisPtr).CenterPoint = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_InterpolationMode_5(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).InterpolationMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_InterpolationMode_4(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value) => EffectAbi.Out(value, () => Find(thisPtr).InterpolationMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Scale_6(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).Scale;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_InterpolationMode_5(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value) => EffectAbi.Run(() => Find(thisPtr).InterpolationMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Scale_7(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).Scale = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Scale_6(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value) => EffectAbi.Out(value, () => Find(thisPtr).Scale);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Sharpness_8(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).Sharpness;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Scale_7(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value) => EffectAbi.Run(() => Find(thisPtr).Scale = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Sharpness_9(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).Sharpness = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Sharpness_8(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Sharpness);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_10(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Sharpness_9(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Sharpness = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_11(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_10(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_11(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IScaleEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector2 get_CenterPoint(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector2 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_CenterPoint(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasImageInterpolation get_InterpolationMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_InterpolationMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector2 get_Scale(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector2 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Scale(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>**)ThisPtr)[13](ThisPtr, value));
-        }
-
-        public static unsafe float get_Sharpness(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[14](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Sharpness(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[15](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode>(_obj, 6);
+        public static void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Set(_obj, 7, value);
+        public static global::System.Numerics.Vector2 get_CenterPoint(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector2>(_obj, 8);
+        public static void set_CenterPoint(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value) => EffectAbi.Set(_obj, 9, value);
+        public static global::Microsoft.Graphics.Canvas.CanvasImageInterpolation get_InterpolationMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasImageInterpolation>(_obj, 10);
+        public static void set_InterpolationMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value) => EffectAbi.Set(_obj, 11, value);
+        public static global::System.Numerics.Vector2 get_Scale(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector2>(_obj, 12);
+        public static void set_Scale(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value) => EffectAbi.Set(_obj, 13, value);
+        public static float get_Sharpness(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 14);
+        public static void set_Sharpness(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 15, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 16);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 17, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("ce2e29b2-343a-41c3-8027-66d51288b4f7")]
@@ -5627,159 +1591,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_Intensity_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AlphaMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).AlphaMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_AlphaMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).AlphaMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_AlphaMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode* value) => EffectAbi.Out(value, () => Find(thisPtr).AlphaMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_AlphaMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value) => EffectAbi.Run(() => Find(thisPtr).AlphaMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Intensity_4(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).Intensity;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Intensity_5(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).Intensity = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Intensity_4(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Intensity);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Intensity_5(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Intensity = value);
     }
 
     internal static partial class ISepiaEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasAlphaMode get_AlphaMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasAlphaMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_AlphaMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe float get_Intensity(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Intensity(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[11](ThisPtr, value));
-        }
+        public static global::Microsoft.Graphics.Canvas.CanvasAlphaMode get_AlphaMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasAlphaMode>(_obj, 6);
+        public static void set_AlphaMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
+        public static float get_Intensity(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 10);
+        public static void set_Intensity(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("ec55df41-955c-4c51-a8d8-2ccf17a5e8c7")]
@@ -5803,249 +1643,51 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_set_Source_9;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BlurAmount_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).BlurAmount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IShadowEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BlurAmount_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).BlurAmount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BlurAmount_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).BlurAmount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Optimization_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).Optimization;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BlurAmount_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).BlurAmount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Optimization_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).Optimization = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Optimization_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization* value) => EffectAbi.Out(value, () => Find(thisPtr).Optimization);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShadowColor_4(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).ShadowColor;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Optimization_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization value) => EffectAbi.Run(() => Find(thisPtr).Optimization = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ShadowColor_5(global::System.IntPtr thisPtr, global::Windows.UI.Color value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).ShadowColor = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ShadowColor_4(global::System.IntPtr thisPtr, global::Windows.UI.Color* value) => EffectAbi.Out(value, () => Find(thisPtr).ShadowColor);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShadowColorHdr_6(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).ShadowColorHdr;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ShadowColor_5(global::System.IntPtr thisPtr, global::Windows.UI.Color value) => EffectAbi.Run(() => Find(thisPtr).ShadowColor = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ShadowColorHdr_7(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).ShadowColorHdr = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ShadowColorHdr_6(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value) => EffectAbi.Out(value, () => Find(thisPtr).ShadowColorHdr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_8(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ShadowColorHdr_7(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value) => EffectAbi.Run(() => Find(thisPtr).ShadowColorHdr = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_9(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IShadowEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_8(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_9(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IShadowEffectMethods
     {
-        public static unsafe float get_BlurAmount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BlurAmount(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectOptimization get_Optimization(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectOptimization __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Optimization(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.UI.Color get_ShadowColor(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.UI.Color __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ShadowColor(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector4 get_ShadowColorHdr(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector4 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ShadowColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4, int>**)ThisPtr)[13](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_BlurAmount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_BlurAmount(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectOptimization get_Optimization(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectOptimization>(_obj, 8);
+        public static void set_Optimization(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization value) => EffectAbi.Set(_obj, 9, value);
+        public static global::Windows.UI.Color get_ShadowColor(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.UI.Color>(_obj, 10);
+        public static void set_ShadowColor(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value) => EffectAbi.Set(_obj, 11, value);
+        public static global::System.Numerics.Vector4 get_ShadowColorHdr(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector4>(_obj, 12);
+        public static void set_ShadowColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value) => EffectAbi.Set(_obj, 13, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 14);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 15, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("fdb79c8b-ee4d-5149-9d6f-665d92ccc5b3")]
@@ -6065,159 +1707,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_Threshold_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Amount_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISharpenEffect>(thisPtr).Amount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ISharpenEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISharpenEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Amount_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISharpenEffect>(thisPtr).Amount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Amount_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Amount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISharpenEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Amount_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Amount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISharpenEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Threshold_4(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISharpenEffect>(thisPtr).Threshold;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Threshold_5(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISharpenEffect>(thisPtr).Threshold = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Threshold_4(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Threshold);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Threshold_5(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Threshold = value);
     }
 
     internal static partial class ISharpenEffectMethods
     {
-        public static unsafe float get_Amount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Amount(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe float get_Threshold(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Threshold(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[11](ThisPtr, value));
-        }
+        public static float get_Amount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Amount(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
+        public static float get_Threshold(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 10);
+        public static void set_Threshold(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("42b38529-3cf2-593d-bb32-a38445047c34")]
@@ -6239,204 +1757,43 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_set_Source_7;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Angle_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Angle;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Angle_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Angle = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Angle_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Angle);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_InterpolationMode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).InterpolationMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Angle_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Angle = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_InterpolationMode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).InterpolationMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_InterpolationMode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value) => EffectAbi.Out(value, () => Find(thisPtr).InterpolationMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_MaintainSize_4(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).MaintainSize ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_InterpolationMode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value) => EffectAbi.Run(() => Find(thisPtr).InterpolationMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_MaintainSize_5(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).MaintainSize = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_MaintainSize_4(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).MaintainSize ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_MaintainSize_5(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).MaintainSize = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IStraightenEffectMethods
     {
-        public static unsafe float get_Angle(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Angle(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasImageInterpolation get_InterpolationMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_InterpolationMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe bool get_MaintainSize(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_MaintainSize(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[11](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_Angle(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Angle(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.CanvasImageInterpolation get_InterpolationMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasImageInterpolation>(_obj, 8);
+        public static void set_InterpolationMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value) => EffectAbi.Set(_obj, 9, value);
+        public static bool get_MaintainSize(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 10) != 0;
+        public static void set_MaintainSize(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 11, (byte)(value ? 1 : 0));
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 12);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 13, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("2ea28967-b06d-4282-97bd-c4f452bad376")]
@@ -6456,175 +1813,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_Table_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AlphaMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffect>(thisPtr).AlphaMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_AlphaMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffect>(thisPtr).AlphaMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_AlphaMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode* value) => EffectAbi.Out(value, () => Find(thisPtr).AlphaMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_AlphaMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value) => EffectAbi.Run(() => Find(thisPtr).AlphaMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_2(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Table_4(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffect>(thisPtr).Table);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_3(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Table_5(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITableTransfer3DEffect>(thisPtr).Table = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Table_4(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>.FromManaged(Find(thisPtr).Table));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Table_5(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Table = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>.FromAbi(value));
     }
 
     internal static partial class ITableTransfer3DEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasAlphaMode get_AlphaMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasAlphaMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_AlphaMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D get_Table(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Table(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Microsoft.Graphics.Canvas.CanvasAlphaMode get_AlphaMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasAlphaMode>(_obj, 6);
+        public static void set_AlphaMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 8);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 9, value);
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D get_Table(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>(_obj, 10);
+        public static void set_Table(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D value) => EffectAbi.SetObject(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("eebfab4d-5be9-4b7b-a8cd-92f04e1ccbe3")]
@@ -6644,159 +1861,35 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_set_Tint_5;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Temperature_2(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect>(thisPtr).Temperature;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Temperature_3(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect>(thisPtr).Temperature = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Temperature_2(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Temperature);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Tint_4(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect>(thisPtr).Tint;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Temperature_3(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Temperature = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Tint_5(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect>(thisPtr).Tint = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Tint_4(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Tint);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Tint_5(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Tint = value);
     }
 
     internal static partial class ITemperatureAndTintEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe float get_Temperature(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Temperature(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe float get_Tint(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Tint(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[11](ThisPtr, value));
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
+        public static float get_Temperature(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 8);
+        public static void set_Temperature(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 9, value);
+        public static float get_Tint(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 10);
+        public static void set_Tint(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 11, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("fa34a4b0-6e85-4a98-b4be-7283f56e8c76")]
@@ -6814,114 +1907,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_set_SourceRectangle_3;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITileEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ITileEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITileEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITileEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_SourceRectangle_2(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITileEffect>(thisPtr).SourceRectangle;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_SourceRectangle_3(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITileEffect>(thisPtr).SourceRectangle = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_SourceRectangle_2(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value) => EffectAbi.Out(value, () => Find(thisPtr).SourceRectangle);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_SourceRectangle_3(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value) => EffectAbi.Run(() => Find(thisPtr).SourceRectangle = value);
     }
 
     internal static partial class ITileEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::Windows.Foundation.Rect get_SourceRectangle(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.Foundation.Rect __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_SourceRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[9](ThisPtr, value));
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
+        public static global::Windows.Foundation.Rect get_SourceRectangle(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.Foundation.Rect>(_obj, 8);
+        public static void set_SourceRectangle(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value) => EffectAbi.Set(_obj, 9, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("7fff6ead-05be-4e8e-892c-f2f4c967b5df")]
@@ -6943,204 +1949,43 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_set_Source_7;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ClampOutput_0(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr).ClampOutput ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ITintEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ClampOutput_1(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr).ClampOutput = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ClampOutput_0(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).ClampOutput ? (byte)1 : (byte)0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Color_2(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr).Color;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ClampOutput_1(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).ClampOutput = value != 0);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Color_3(global::System.IntPtr thisPtr, global::Windows.UI.Color value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr).Color = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Color_2(global::System.IntPtr thisPtr, global::Windows.UI.Color* value) => EffectAbi.Out(value, () => Find(thisPtr).Color);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ColorHdr_4(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr).ColorHdr;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Color_3(global::System.IntPtr thisPtr, global::Windows.UI.Color value) => EffectAbi.Run(() => Find(thisPtr).Color = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ColorHdr_5(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr).ColorHdr = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ColorHdr_4(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value) => EffectAbi.Out(value, () => Find(thisPtr).ColorHdr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ColorHdr_5(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value) => EffectAbi.Run(() => Find(thisPtr).ColorHdr = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_6(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_7(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class ITintEffectMethods
     {
-        public static unsafe bool get_ClampOutput(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_ClampOutput(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
-        }
-
-        public static unsafe global::Windows.UI.Color get_Color(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.UI.Color __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Color(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector4 get_ColorHdr(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector4 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static bool get_ClampOutput(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 6) != 0;
+        public static void set_ClampOutput(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 7, (byte)(value ? 1 : 0));
+        public static global::Windows.UI.Color get_Color(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.UI.Color>(_obj, 8);
+        public static void set_Color(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value) => EffectAbi.Set(_obj, 9, value);
+        public static global::System.Numerics.Vector4 get_ColorHdr(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector4>(_obj, 10);
+        public static void set_ColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value) => EffectAbi.Set(_obj, 11, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 12);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 13, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("7cb1e384-afed-4ed2-9443-612524285718")]
@@ -7155,32 +2000,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
         }
 
+        private static global::Microsoft.Graphics.Canvas.Effects.ITintEffectStatics Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffectStatics>(thisPtr);
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsSupported_0(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITintEffectStatics>(thisPtr).IsSupported ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_IsSupported_0(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).IsSupported ? (byte)1 : (byte)0);
     }
 
     internal static partial class ITintEffectStaticsMethods
     {
-        public static unsafe bool get_IsSupported(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval != 0;
-        }
+        public static bool get_IsSupported(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 6) != 0;
     }
 
     [global::System.Runtime.InteropServices.Guid("27E71600-14E6-4045-90F4-30264F304C50")]
@@ -7202,204 +2030,43 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Matrix4x4, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_set_TransformMatrix_7;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_BorderMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr).BorderMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_BorderMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr).BorderMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_BorderMode_0(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value) => EffectAbi.Out(value, () => Find(thisPtr).BorderMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_InterpolationMode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr).InterpolationMode;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_BorderMode_1(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Run(() => Find(thisPtr).BorderMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_InterpolationMode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr).InterpolationMode = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_InterpolationMode_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value) => EffectAbi.Out(value, () => Find(thisPtr).InterpolationMode);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_InterpolationMode_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value) => EffectAbi.Run(() => Find(thisPtr).InterpolationMode = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_4(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_TransformMatrix_6(global::System.IntPtr thisPtr, global::System.Numerics.Matrix4x4* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr).TransformMatrix;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Source_5(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_TransformMatrix_7(global::System.IntPtr thisPtr, global::System.Numerics.Matrix4x4 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(thisPtr).TransformMatrix = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_TransformMatrix_6(global::System.IntPtr thisPtr, global::System.Numerics.Matrix4x4* value) => EffectAbi.Out(value, () => Find(thisPtr).TransformMatrix);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_TransformMatrix_7(global::System.IntPtr thisPtr, global::System.Numerics.Matrix4x4 value) => EffectAbi.Run(() => Find(thisPtr).TransformMatrix = value);
     }
 
     internal static partial class ITransform3DEffectMethods
     {
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.CanvasImageInterpolation get_InterpolationMode(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_InterpolationMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
-
-        public static unsafe global::System.Numerics.Matrix4x4 get_TransformMatrix(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Matrix4x4 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Matrix4x4*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_TransformMatrix(global::WinRT.IObjectReference _obj, global::System.Numerics.Matrix4x4 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Matrix4x4, int>**)ThisPtr)[13](ThisPtr, value));
-        }
+        public static global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode get_BorderMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode>(_obj, 6);
+        public static void set_BorderMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.CanvasImageInterpolation get_InterpolationMode(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.CanvasImageInterpolation>(_obj, 8);
+        public static void set_InterpolationMode(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value) => EffectAbi.Set(_obj, 9, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 10);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 11, value);
+        public static global::System.Numerics.Matrix4x4 get_TransformMatrix(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Matrix4x4>(_obj, 12);
+        public static void set_TransformMatrix(global::WinRT.IObjectReference _obj, global::System.Numerics.Matrix4x4 value) => EffectAbi.Set(_obj, 13, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("f25797e4-6e5a-42de-997d-d0f08f5f7e91")]
@@ -7427,323 +2094,67 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_set_Tileable_13;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Frequency_0(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Frequency;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Frequency_1(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Frequency = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Frequency_0(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value) => EffectAbi.Out(value, () => Find(thisPtr).Frequency);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Noise_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Noise;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Frequency_1(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value) => EffectAbi.Run(() => Find(thisPtr).Frequency = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Noise_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Noise = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Noise_2(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise* value) => EffectAbi.Out(value, () => Find(thisPtr).Noise);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Octaves_4(global::System.IntPtr thisPtr, int* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Octaves;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Noise_3(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise value) => EffectAbi.Run(() => Find(thisPtr).Noise = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Octaves_5(global::System.IntPtr thisPtr, int value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Octaves = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Octaves_4(global::System.IntPtr thisPtr, int* value) => EffectAbi.Out(value, () => Find(thisPtr).Octaves);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Offset_6(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Offset;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Octaves_5(global::System.IntPtr thisPtr, int value) => EffectAbi.Run(() => Find(thisPtr).Octaves = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Offset_7(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Offset = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Offset_6(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value) => EffectAbi.Out(value, () => Find(thisPtr).Offset);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Seed_8(global::System.IntPtr thisPtr, int* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Seed;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Offset_7(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value) => EffectAbi.Run(() => Find(thisPtr).Offset = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Seed_9(global::System.IntPtr thisPtr, int value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Seed = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Seed_8(global::System.IntPtr thisPtr, int* value) => EffectAbi.Out(value, () => Find(thisPtr).Seed);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Size_10(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Size;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Seed_9(global::System.IntPtr thisPtr, int value) => EffectAbi.Run(() => Find(thisPtr).Seed = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Size_11(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Size = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Size_10(global::System.IntPtr thisPtr, global::System.Numerics.Vector2* value) => EffectAbi.Out(value, () => Find(thisPtr).Size);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Tileable_12(global::System.IntPtr thisPtr, byte* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Tileable ? (byte)1 : (byte)0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Size_11(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 value) => EffectAbi.Run(() => Find(thisPtr).Size = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Tileable_13(global::System.IntPtr thisPtr, byte value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Tileable = value != 0;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Tileable_12(global::System.IntPtr thisPtr, byte* value) => EffectAbi.Out(value, () => Find(thisPtr).Tileable ? (byte)1 : (byte)0);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Tileable_13(global::System.IntPtr thisPtr, byte value) => EffectAbi.Run(() => Find(thisPtr).Tileable = value != 0);
     }
 
     internal static partial class ITurbulenceEffectMethods
     {
-        public static unsafe global::System.Numerics.Vector2 get_Frequency(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector2 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Frequency(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise get_Noise(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Noise(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe int get_Octaves(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Octaves(global::WinRT.IObjectReference _obj, int value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector2 get_Offset(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector2 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Offset(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>**)ThisPtr)[13](ThisPtr, value));
-        }
-
-        public static unsafe int get_Seed(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[14](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Seed(global::WinRT.IObjectReference _obj, int value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[15](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector2 get_Size(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector2 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2*, int>**)ThisPtr)[16](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Size(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>**)ThisPtr)[17](ThisPtr, value));
-        }
-
-        public static unsafe bool get_Tileable(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[18](ThisPtr, &__retval));
-            return __retval != 0;
-        }
-
-        public static unsafe void set_Tileable(global::WinRT.IObjectReference _obj, bool value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[19](ThisPtr, (byte)(value ? 1 : 0)));
-        }
+        public static global::System.Numerics.Vector2 get_Frequency(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector2>(_obj, 6);
+        public static void set_Frequency(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise get_Noise(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise>(_obj, 8);
+        public static void set_Noise(global::WinRT.IObjectReference _obj, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise value) => EffectAbi.Set(_obj, 9, value);
+        public static int get_Octaves(global::WinRT.IObjectReference _obj) => EffectAbi.Get<int>(_obj, 10);
+        public static void set_Octaves(global::WinRT.IObjectReference _obj, int value) => EffectAbi.Set(_obj, 11, value);
+        public static global::System.Numerics.Vector2 get_Offset(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector2>(_obj, 12);
+        public static void set_Offset(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value) => EffectAbi.Set(_obj, 13, value);
+        public static int get_Seed(global::WinRT.IObjectReference _obj) => EffectAbi.Get<int>(_obj, 14);
+        public static void set_Seed(global::WinRT.IObjectReference _obj, int value) => EffectAbi.Set(_obj, 15, value);
+        public static global::System.Numerics.Vector2 get_Size(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector2>(_obj, 16);
+        public static void set_Size(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector2 value) => EffectAbi.Set(_obj, 17, value);
+        public static bool get_Tileable(global::WinRT.IObjectReference _obj) => EffectAbi.Get<byte>(_obj, 18) != 0;
+        public static void set_Tileable(global::WinRT.IObjectReference _obj, bool value) => EffectAbi.Set(_obj, 19, (byte)(value ? 1 : 0));
     }
 
     [global::System.Runtime.InteropServices.Guid("9D39C2C3-BE3D-40EC-99B9-E425F6F3233C")]
@@ -7759,69 +2170,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_set_Source_1;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_0(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_1(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IUnPremultiplyEffectMethods
     {
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 6);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 7, value);
     }
 
     [global::System.Runtime.InteropServices.Guid("d34697b7-82b8-41d9-86c5-4337d974c3ef")]
@@ -7845,248 +2206,50 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_set_Source_9;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Amount_0(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Amount;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect Find(global::System.IntPtr thisPtr) => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Amount_1(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Amount = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Amount_0(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Amount);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Color_2(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Color;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Amount_1(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Amount = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Color_3(global::System.IntPtr thisPtr, global::Windows.UI.Color value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Color = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Color_2(global::System.IntPtr thisPtr, global::Windows.UI.Color* value) => EffectAbi.Out(value, () => Find(thisPtr).Color);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ColorHdr_4(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).ColorHdr;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Color_3(global::System.IntPtr thisPtr, global::Windows.UI.Color value) => EffectAbi.Run(() => Find(thisPtr).Color = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_ColorHdr_5(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).ColorHdr = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_ColorHdr_4(global::System.IntPtr thisPtr, global::System.Numerics.Vector4* value) => EffectAbi.Out(value, () => Find(thisPtr).ColorHdr);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Curve_6(global::System.IntPtr thisPtr, float* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Curve;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_ColorHdr_5(global::System.IntPtr thisPtr, global::System.Numerics.Vector4 value) => EffectAbi.Run(() => Find(thisPtr).ColorHdr = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Curve_7(global::System.IntPtr thisPtr, float value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Curve = value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Curve_6(global::System.IntPtr thisPtr, float* value) => EffectAbi.Out(value, () => Find(thisPtr).Curve);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Source_8(global::System.IntPtr thisPtr, global::System.IntPtr* value)
-        {
-            *value = default;
-            try
-            {
-                *value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Source);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static int Do_Abi_set_Curve_7(global::System.IntPtr thisPtr, float value) => EffectAbi.Run(() => Find(thisPtr).Curve = value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_set_Source_9(global::System.IntPtr thisPtr, global::System.IntPtr value)
-        {
-            try
-            {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
+        private static unsafe int Do_Abi_get_Source_8(global::System.IntPtr thisPtr, global::System.IntPtr* value) => EffectAbi.Out(value, () => global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(Find(thisPtr).Source));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_set_Source_9(global::System.IntPtr thisPtr, global::System.IntPtr value) => EffectAbi.Run(() => Find(thisPtr).Source = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(value));
     }
 
     internal static partial class IVignetteEffectMethods
     {
-        public static unsafe float get_Amount(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Amount(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[7](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.UI.Color get_Color(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::Windows.UI.Color __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Color(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color, int>**)ThisPtr)[9](ThisPtr, value));
-        }
-
-        public static unsafe global::System.Numerics.Vector4 get_ColorHdr(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.Numerics.Vector4 __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_ColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4, int>**)ThisPtr)[11](ThisPtr, value));
-        }
-
-        public static unsafe float get_Curve(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            float __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>**)ThisPtr)[12](ThisPtr, &__retval));
-            return __retval;
-        }
-
-        public static unsafe void set_Curve(global::WinRT.IObjectReference _obj, float value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>**)ThisPtr)[13](ThisPtr, value));
-        }
-
-        public static unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
-                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        public static unsafe void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, __value));
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
-            }
-        }
+        public static float get_Amount(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 6);
+        public static void set_Amount(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 7, value);
+        public static global::Windows.UI.Color get_Color(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::Windows.UI.Color>(_obj, 8);
+        public static void set_Color(global::WinRT.IObjectReference _obj, global::Windows.UI.Color value) => EffectAbi.Set(_obj, 9, value);
+        public static global::System.Numerics.Vector4 get_ColorHdr(global::WinRT.IObjectReference _obj) => EffectAbi.Get<global::System.Numerics.Vector4>(_obj, 10);
+        public static void set_ColorHdr(global::WinRT.IObjectReference _obj, global::System.Numerics.Vector4 value) => EffectAbi.Set(_obj, 11, value);
+        public static float get_Curve(global::WinRT.IObjectReference _obj) => EffectAbi.Get<float>(_obj, 12);
+        public static void set_Curve(global::WinRT.IObjectReference _obj, float value) => EffectAbi.Set(_obj, 13, value);
+        public static global::Windows.Graphics.Effects.IGraphicsEffectSource get_Source(global::WinRT.IObjectReference _obj) => EffectAbi.GetObject<global::Windows.Graphics.Effects.IGraphicsEffectSource>(_obj, 14);
+        public static void set_Source(global::WinRT.IObjectReference _obj, global::Windows.Graphics.Effects.IGraphicsEffectSource value) => EffectAbi.SetObject(_obj, 15, value);
     }
 }

@@ -1,17 +1,5 @@
 namespace ABI.Microsoft.Graphics.Canvas
 {
-    [global::System.Runtime.InteropServices.Guid("a286ff91-dfc3-4d18-8914-0132e9dd2f17")]
-    internal interface ICanvasResourceCreator : global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
-    {
-        public static global::System.IntPtr AbiToProjectionVftablePtr;
-
-        static unsafe ICanvasResourceCreator()
-        {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasResourceCreator), sizeof(global::WinRT.Interop.IInspectableVftbl));
-            *(global::WinRT.Interop.IInspectableVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IInspectableVftbl.AbiToProjectionVftable;
-        }
-    }
-
     [global::System.Runtime.InteropServices.Guid("da1242be-a9f4-43c2-b951-5bcfd63f25bb")]
     internal interface ICanvasImage : global::Microsoft.Graphics.Canvas.ICanvasImage
     {

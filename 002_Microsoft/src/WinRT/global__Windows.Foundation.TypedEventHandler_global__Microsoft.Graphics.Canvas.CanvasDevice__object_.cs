@@ -15,22 +15,17 @@ namespace WinRT
     /// </summary>
     internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Graphics_Canvas_CanvasDevice__object_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object>>
     {
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Graphics_Canvas_CanvasDevice__object_(global::WinRT.IObjectReference obj,
+            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
+            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index)
+            : base(obj, addHandler, removeHandler, index)
+        {
+        }
 
         /// <summary>
         /// A null handler gets no marshaler, so nothing native is created for it.
         /// </summary>
-        protected override global::WinRT.IObjectReference CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object> del) => del is null ? null : ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object>.CreateMarshaler(del);
-
-        /// <summary>
-        /// Each marshaler made by CreateMarshaler is released here; skipping this leaks the native
-        /// delegate.
-        /// </summary>
-        protected override void DisposeMarshaler(global::WinRT.IObjectReference marshaler) { ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object>.DisposeMarshaler(marshaler); }
-
-        /// <summary>
-        /// A null marshaler maps to IntPtr.Zero, the native null pointer, rather than failing.
-        /// </summary>
-        protected override global::System.IntPtr GetAbi(global::WinRT.IObjectReference marshaler) => marshaler is null ? global::System.IntPtr.Zero : ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object>.GetAbi(marshaler);
+        protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object> del) => ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object>.CreateMarshaler2(del);
 
         /// <summary>
         /// State is keyed by the native object pointer and event index, so each event on each

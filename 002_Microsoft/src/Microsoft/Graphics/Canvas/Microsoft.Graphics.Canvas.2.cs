@@ -15,6 +15,8 @@
 #pragma warning disable 1591 // Missing XML comment for publicly visible type or member.
 #nullable enable
 #nullable disable warnings
+using WinRT;
+
 namespace Microsoft.Graphics.Canvas
 {
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
@@ -65,7 +67,7 @@ namespace Microsoft.Graphics.Canvas
         }
         internal CanvasSpriteBatch(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(Guid_global__Windows_Foundation_IClosable);
+            _inner = objRef.As(Guid_global__Microsoft_Graphics_Canvas_ICanvasSpriteBatch);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>(1)
             {
                 [typeof(global::System.IDisposable)] = new global::System.Lazy<global::System.IDisposable>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)),

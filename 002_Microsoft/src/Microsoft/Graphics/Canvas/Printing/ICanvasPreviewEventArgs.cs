@@ -46,7 +46,7 @@ namespace Microsoft.Graphics.Canvas.Printing
         {
             // Throws unless the native object exposes ICanvasPreviewEventArgs. Unlike the SVG
             // types, this class has no Dispose.
-            _inner = objRef.As(new Guid(global::ABI.Microsoft.Graphics.Canvas.Printing.ICanvasPreviewEventArgs.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Printing.ICanvasPreviewEventArgs.IID);
         }
 
         /// <summary>

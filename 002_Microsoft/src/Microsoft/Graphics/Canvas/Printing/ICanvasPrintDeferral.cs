@@ -47,7 +47,7 @@ namespace Microsoft.Graphics.Canvas.Printing
         {
             // Requires the native object to implement ICanvasPrintDeferral, otherwise construction
             // fails.
-            _inner = objRef.As(new Guid(global::ABI.Microsoft.Graphics.Canvas.Printing.ICanvasPrintDeferral.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Printing.ICanvasPrintDeferral.IID);
         }
 
         /// <summary>

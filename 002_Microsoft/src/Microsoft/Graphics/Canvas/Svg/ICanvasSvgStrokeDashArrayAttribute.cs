@@ -59,7 +59,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         {
             // The constructor fails if the native object does not expose
             // ICanvasSvgStrokeDashArrayAttribute, so every instance holds that interface.
-            _inner = objRef.As(new Guid(global::ABI.Microsoft.Graphics.Canvas.Svg.ICanvasSvgStrokeDashArrayAttribute.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Svg.ICanvasSvgStrokeDashArrayAttribute.IID);
             // IDisposable is resolved lazily through a single-interface wrapper, so no query
             // happens until Dispose is first called.
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>(1)

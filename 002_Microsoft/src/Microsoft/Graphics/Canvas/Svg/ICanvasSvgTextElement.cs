@@ -50,7 +50,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         internal CanvasSvgTextElement(global::WinRT.IObjectReference objRef)
         {
             // Construction fails unless the native object implements ICanvasSvgTextElement.
-            _inner = objRef.As(new Guid(global::ABI.Microsoft.Graphics.Canvas.Svg.ICanvasSvgTextElement.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.Svg.ICanvasSvgTextElement.IID);
             // The IDisposable wrapper is created only on the first Dispose call.
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>(1)
             {

@@ -1795,7 +1795,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, float, float, float, int>*)AbiToProjectionVftablePtr)[49] = &Do_Abi_SetCharacterSpacing_43;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[50] = &Do_Abi_get_ClusterMetrics_44;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[51] = &Do_Abi_get_CustomTrimmingSign_45;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[52] = &Do_Abi_put_CustomTrimmingSign_46;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[52] = &Do_Abi_set_CustomTrimmingSign_46;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[53] = &Do_Abi_get_DefaultFontFamily_47;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[54] = &Do_Abi_get_DefaultFontSize_48;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.FontStretch*, int>*)AbiToProjectionVftablePtr)[55] = &Do_Abi_get_DefaultFontStretch_49;
@@ -1804,45 +1804,45 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[58] = &Do_Abi_get_DefaultLocaleName_52;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[59] = &Do_Abi_get_Device_53;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection*, int>*)AbiToProjectionVftablePtr)[60] = &Do_Abi_get_Direction_54;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, int>*)AbiToProjectionVftablePtr)[61] = &Do_Abi_put_Direction_55;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, int>*)AbiToProjectionVftablePtr)[61] = &Do_Abi_set_Direction_55;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[62] = &Do_Abi_get_DrawBounds_56;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment*, int>*)AbiToProjectionVftablePtr)[63] = &Do_Abi_get_HorizontalAlignment_57;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment, int>*)AbiToProjectionVftablePtr)[64] = &Do_Abi_put_HorizontalAlignment_58;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment, int>*)AbiToProjectionVftablePtr)[64] = &Do_Abi_set_HorizontalAlignment_58;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[65] = &Do_Abi_get_IncrementalTabStop_59;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[66] = &Do_Abi_put_IncrementalTabStop_60;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[66] = &Do_Abi_set_IncrementalTabStop_60;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[67] = &Do_Abi_get_LastLineWrapping_61;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[68] = &Do_Abi_put_LastLineWrapping_62;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[68] = &Do_Abi_set_LastLineWrapping_62;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[69] = &Do_Abi_get_LayoutBounds_63;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[70] = &Do_Abi_get_LayoutBoundsIncludingTrailingWhitespace_64;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[71] = &Do_Abi_get_LineCount_65;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[72] = &Do_Abi_get_LineMetrics_66;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[73] = &Do_Abi_get_LineSpacing_67;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[74] = &Do_Abi_put_LineSpacing_68;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[74] = &Do_Abi_set_LineSpacing_68;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[75] = &Do_Abi_get_LineSpacingBaseline_69;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[76] = &Do_Abi_put_LineSpacingBaseline_70;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[76] = &Do_Abi_set_LineSpacingBaseline_70;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasLineSpacingMode*, int>*)AbiToProjectionVftablePtr)[77] = &Do_Abi_get_LineSpacingMode_71;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasLineSpacingMode, int>*)AbiToProjectionVftablePtr)[78] = &Do_Abi_put_LineSpacingMode_72;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasLineSpacingMode, int>*)AbiToProjectionVftablePtr)[78] = &Do_Abi_set_LineSpacingMode_72;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[79] = &Do_Abi_get_MaximumBidiReorderingDepth_73;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment*, int>*)AbiToProjectionVftablePtr)[80] = &Do_Abi_get_OpticalAlignment_74;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment, int>*)AbiToProjectionVftablePtr)[81] = &Do_Abi_put_OpticalAlignment_75;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment, int>*)AbiToProjectionVftablePtr)[81] = &Do_Abi_set_OpticalAlignment_75;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions*, int>*)AbiToProjectionVftablePtr)[82] = &Do_Abi_get_Options_76;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions, int>*)AbiToProjectionVftablePtr)[83] = &Do_Abi_put_Options_77;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions, int>*)AbiToProjectionVftablePtr)[83] = &Do_Abi_set_Options_77;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>*)AbiToProjectionVftablePtr)[84] = &Do_Abi_get_RequestedSize_78;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size, int>*)AbiToProjectionVftablePtr)[85] = &Do_Abi_put_RequestedSize_79;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size, int>*)AbiToProjectionVftablePtr)[85] = &Do_Abi_set_RequestedSize_79;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[86] = &Do_Abi_get_TrimmingDelimiter_80;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[87] = &Do_Abi_put_TrimmingDelimiter_81;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[87] = &Do_Abi_set_TrimmingDelimiter_81;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[88] = &Do_Abi_get_TrimmingDelimiterCount_82;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[89] = &Do_Abi_put_TrimmingDelimiterCount_83;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[89] = &Do_Abi_set_TrimmingDelimiterCount_83;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextTrimmingGranularity*, int>*)AbiToProjectionVftablePtr)[90] = &Do_Abi_get_TrimmingGranularity_84;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextTrimmingGranularity, int>*)AbiToProjectionVftablePtr)[91] = &Do_Abi_put_TrimmingGranularity_85;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextTrimmingGranularity, int>*)AbiToProjectionVftablePtr)[91] = &Do_Abi_set_TrimmingGranularity_85;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTrimmingSign*, int>*)AbiToProjectionVftablePtr)[92] = &Do_Abi_get_TrimmingSign_86;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTrimmingSign, int>*)AbiToProjectionVftablePtr)[93] = &Do_Abi_put_TrimmingSign_87;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTrimmingSign, int>*)AbiToProjectionVftablePtr)[93] = &Do_Abi_set_TrimmingSign_87;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment*, int>*)AbiToProjectionVftablePtr)[94] = &Do_Abi_get_VerticalAlignment_88;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment, int>*)AbiToProjectionVftablePtr)[95] = &Do_Abi_put_VerticalAlignment_89;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment, int>*)AbiToProjectionVftablePtr)[95] = &Do_Abi_set_VerticalAlignment_89;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation*, int>*)AbiToProjectionVftablePtr)[96] = &Do_Abi_get_VerticalGlyphOrientation_90;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation, int>*)AbiToProjectionVftablePtr)[97] = &Do_Abi_put_VerticalGlyphOrientation_91;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation, int>*)AbiToProjectionVftablePtr)[97] = &Do_Abi_set_VerticalGlyphOrientation_91;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping*, int>*)AbiToProjectionVftablePtr)[98] = &Do_Abi_get_WordWrapping_92;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping, int>*)AbiToProjectionVftablePtr)[99] = &Do_Abi_put_WordWrapping_93;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping, int>*)AbiToProjectionVftablePtr)[99] = &Do_Abi_set_WordWrapping_93;
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -2589,7 +2589,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_CustomTrimmingSign_46(global::System.IntPtr thisPtr, global::System.IntPtr value)
+        private static unsafe int Do_Abi_set_CustomTrimmingSign_46(global::System.IntPtr thisPtr, global::System.IntPtr value)
         {
             try
             {
@@ -2732,7 +2732,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_Direction_55(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection value)
+        private static unsafe int Do_Abi_set_Direction_55(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection value)
         {
             try
             {
@@ -2779,7 +2779,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_HorizontalAlignment_58(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment value)
+        private static unsafe int Do_Abi_set_HorizontalAlignment_58(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment value)
         {
             try
             {
@@ -2810,7 +2810,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_IncrementalTabStop_60(global::System.IntPtr thisPtr, float value)
+        private static unsafe int Do_Abi_set_IncrementalTabStop_60(global::System.IntPtr thisPtr, float value)
         {
             try
             {
@@ -2841,7 +2841,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_LastLineWrapping_62(global::System.IntPtr thisPtr, byte value)
+        private static unsafe int Do_Abi_set_LastLineWrapping_62(global::System.IntPtr thisPtr, byte value)
         {
             try
             {
@@ -2937,7 +2937,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_LineSpacing_68(global::System.IntPtr thisPtr, float value)
+        private static unsafe int Do_Abi_set_LineSpacing_68(global::System.IntPtr thisPtr, float value)
         {
             try
             {
@@ -2968,7 +2968,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_LineSpacingBaseline_70(global::System.IntPtr thisPtr, float value)
+        private static unsafe int Do_Abi_set_LineSpacingBaseline_70(global::System.IntPtr thisPtr, float value)
         {
             try
             {
@@ -2999,7 +2999,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_LineSpacingMode_72(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasLineSpacingMode value)
+        private static unsafe int Do_Abi_set_LineSpacingMode_72(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasLineSpacingMode value)
         {
             try
             {
@@ -3046,7 +3046,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_OpticalAlignment_75(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment value)
+        private static unsafe int Do_Abi_set_OpticalAlignment_75(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment value)
         {
             try
             {
@@ -3077,7 +3077,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_Options_77(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions value)
+        private static unsafe int Do_Abi_set_Options_77(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions value)
         {
             try
             {
@@ -3108,7 +3108,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_RequestedSize_79(global::System.IntPtr thisPtr, global::Windows.Foundation.Size value)
+        private static unsafe int Do_Abi_set_RequestedSize_79(global::System.IntPtr thisPtr, global::Windows.Foundation.Size value)
         {
             try
             {
@@ -3139,7 +3139,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_TrimmingDelimiter_81(global::System.IntPtr thisPtr, global::System.IntPtr value)
+        private static unsafe int Do_Abi_set_TrimmingDelimiter_81(global::System.IntPtr thisPtr, global::System.IntPtr value)
         {
             try
             {
@@ -3170,7 +3170,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_TrimmingDelimiterCount_83(global::System.IntPtr thisPtr, int value)
+        private static unsafe int Do_Abi_set_TrimmingDelimiterCount_83(global::System.IntPtr thisPtr, int value)
         {
             try
             {
@@ -3201,7 +3201,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_TrimmingGranularity_85(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextTrimmingGranularity value)
+        private static unsafe int Do_Abi_set_TrimmingGranularity_85(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextTrimmingGranularity value)
         {
             try
             {
@@ -3232,7 +3232,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_TrimmingSign_87(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTrimmingSign value)
+        private static unsafe int Do_Abi_set_TrimmingSign_87(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTrimmingSign value)
         {
             try
             {
@@ -3263,7 +3263,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_VerticalAlignment_89(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment value)
+        private static unsafe int Do_Abi_set_VerticalAlignment_89(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment value)
         {
             try
             {
@@ -3294,7 +3294,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_VerticalGlyphOrientation_91(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation value)
+        private static unsafe int Do_Abi_set_VerticalGlyphOrientation_91(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation value)
         {
             try
             {
@@ -3325,7 +3325,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_WordWrapping_93(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping value)
+        private static unsafe int Do_Abi_set_WordWrapping_93(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping value)
         {
             try
             {

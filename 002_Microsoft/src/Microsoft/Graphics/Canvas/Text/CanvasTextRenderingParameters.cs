@@ -1,3 +1,5 @@
+using WinRT;
+
 namespace Microsoft.Graphics.Canvas.Text
 {
     [global::WinRT.WindowsRuntimeTypeAttribute("Microsoft.Graphics.Canvas")]

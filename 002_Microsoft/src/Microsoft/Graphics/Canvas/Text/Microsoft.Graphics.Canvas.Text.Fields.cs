@@ -95,17 +95,9 @@ namespace Microsoft.Graphics.Canvas.Text
     }
 
     /// <summary>
-    /// Finds the ABI twin of a projected interface for the text files that call it as an extension
-    /// method without importing the platform's namespace.
-    /// </summary>
-    internal static class TypeExtensions
-    {
-        internal static global::System.Type GetHelperType(this global::System.Type type) => global::WinRT.TypeExtensions.GetHelperType(type);
-    }
-
-    /// <summary>
     /// The text classes' interface IDs in string form, each read from its interface's [Guid]. The
-    /// effect classes' helper of the same name is global; this one sits nearer the text files.
+    /// effect classes have a helper of the same name in the global namespace; the text files find
+    /// this one first.
     /// </summary>
     internal static class InterfaceIIDs
     {
