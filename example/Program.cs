@@ -28,7 +28,7 @@ switch (args.Length > 0 ? args[0] : null)
     case "notifications":
         return NotificationsExample.Run();
     case "canvas":
-        return CanvasExample.Run() | CanvasTextExample.Run();
+        return CanvasExample.Run() | CanvasTextExample.Run() | CanvasDrawingExample.Run() | CanvasPrintingExample.Run();
     case "web":
         return WebExample.Run();
     default:
