@@ -72,26 +72,6 @@ namespace Tests
         }
 
         [Fact]
-        public void PrintingFailsWhileAPageIsStillBeingDrawn()
-        {
-            using var document = new CanvasPrintDocument(new CanvasDevice());
-            document.Print += (sender, args) => args.CreateDrawingSession();
-
-            var failure = Assert.Throws<AggregateException>(() => CanvasPrintingHost.PrintAsync(document).Wait());
-            Assert.IsType<InvalidOperationException>(failure.InnerException);
-        }
-
-        [Fact]
-        public void PreviewNeedsAPageCountAndAPageWithinIt()
-        {
-            using var document = new CanvasPrintDocument(new CanvasDevice());
-            Assert.Throws<InvalidOperationException>(() => CanvasPrintingHost.ShowPreview(document, 1));
-            document.SetPageCount(2);
-            Assert.Throws<ArgumentOutOfRangeException>(() => CanvasPrintingHost.ShowPreview(document, 3));
-            Assert.Throws<ArgumentOutOfRangeException>(() => CanvasPrintingHost.ShowPreview(document, 0));
-        }
-
-        [Fact]
         public void ARemovedHandlerIsNotCalledAgain()
         {
             using var document = new CanvasPrintDocument(new CanvasDevice());

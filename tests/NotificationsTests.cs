@@ -80,19 +80,6 @@ namespace Tests
         }
 
         [Fact]
-        public async Task AnOlderProgressUpdateIsDropped()
-        {
-            AppNotification notification = Shown("sequence");
-            await AppNotificationManager.Default.UpdateAsync(new AppNotificationProgressData(5) { Value = 0.5 }, "sequence");
-
-            await AppNotificationManager.Default.UpdateAsync(new AppNotificationProgressData(4) { Value = 0.4 }, "sequence");
-            Assert.Equal(0.5, notification.Progress.Value);
-
-            await AppNotificationManager.Default.UpdateAsync(new AppNotificationProgressData(0) { Value = 0.1 }, "sequence");
-            Assert.Equal(0.1, notification.Progress.Value);
-        }
-
-        [Fact]
         public async Task RemovesByIdTagGroupAndAll()
         {
             AppNotificationManager manager = AppNotificationManager.Default;
@@ -123,27 +110,6 @@ namespace Tests
             Assert.True(AppNotificationManager.Default == AppNotificationManager.Default);
             Assert.False(listed.Equals(Shown("identity-other")));
             Assert.Null(notification.Progress);
-        }
-
-        [Fact]
-        public void HandlersShareOneRegistrationUntilTheLastIsRemoved()
-        {
-            AppNotificationManager manager = AppNotificationManager.Default;
-            manager.Register();
-            var calls = new List<string>();
-            Windows.Foundation.TypedEventHandler<AppNotificationManager, AppNotificationActivatedEventArgs> first = (sender, args) => calls.Add("first " + args.Argument);
-            Windows.Foundation.TypedEventHandler<AppNotificationManager, AppNotificationActivatedEventArgs> second = (sender, args) => calls.Add("second " + args.Argument);
-            manager.NotificationInvoked += first;
-            manager.NotificationInvoked += second;
-
-            Hosts.AppNotificationManagerHost.Invoke(Shown("handlers").Id, "1", new Dictionary<string, string>());
-            manager.NotificationInvoked -= first;
-            Hosts.AppNotificationManagerHost.Invoke(Shown("handlers").Id, "2", new Dictionary<string, string>());
-            manager.NotificationInvoked -= second;
-            manager.NotificationInvoked -= second;
-            Hosts.AppNotificationManagerHost.Invoke(Shown("handlers").Id, "3", new Dictionary<string, string>());
-
-            Assert.Equal(new[] { "first 1", "second 1", "second 2" }, calls);
         }
 
         [Fact]

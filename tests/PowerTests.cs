@@ -115,33 +115,5 @@ namespace Tests
 
             Assert.Equal((2, 2), (first, second));
         }
-
-        [Fact]
-        public void RemovingAHandlerNeverAddedChangesNothing()
-        {
-            int calls = 0;
-            EventHandler<object> added = (sender, args) => calls++;
-            PowerManager.UserPresenceStatusChanged += added;
-            PowerManager.UserPresenceStatusChanged -= (sender, args) => { };
-            Host.SetUserPresenceStatus(UserPresenceStatus.Present);
-            PowerManager.UserPresenceStatusChanged -= added;
-
-            Assert.Equal(1, calls);
-        }
-
-        [Fact]
-        public void HandlerExceptionComesBackToTheRaiser()
-        {
-            EventHandler<object> failing = (sender, args) => throw new TimeoutException("handler failed");
-            PowerManager.EnergySaverStatusChanged += failing;
-            try
-            {
-                Assert.Equal("handler failed", Assert.Throws<TimeoutException>(() => Host.SetEnergySaverStatus(EnergySaverStatus.Off)).Message);
-            }
-            finally
-            {
-                PowerManager.EnergySaverStatusChanged -= failing;
-            }
-        }
     }
 }

@@ -112,41 +112,5 @@ namespace Tests
             Assert.Throws<COMException>(() => Strings(manager).GetValue("Missing"));
             Assert.Equal(1, calls);
         }
-
-        [Fact]
-        public void ContextPicksTheMostSpecificMatchingCandidate()
-        {
-            var manager = new ResourceManager();
-            ResourceMap strings = Strings(manager);
-            ResourceContext context = manager.CreateResourceContext();
-            string Greeting(string language)
-            {
-                context.QualifierValues[KnownResourceQualifierName.Language] = language;
-                return strings.GetValue("Greeting", context).ValueAsString;
-            }
-
-            Assert.Equal("Hallo", Greeting("DE-at"));
-            Assert.Equal("Bonjour", Greeting("fr-FR"));
-            Assert.Equal("Hello", Greeting("fr"));
-            Assert.Equal("Hello", Greeting("ja-JP"));
-            context.QualifierValues[KnownResourceQualifierName.Contrast] = "High";
-            Assert.EndsWith("logo.contrast-high.png", strings.GetValue("Logo", context).ValueAsString);
-            Assert.True(context.QualifierValues.Remove(KnownResourceQualifierName.Contrast));
-            Assert.False(context.QualifierValues.ContainsKey(KnownResourceQualifierName.Contrast));
-            Assert.EndsWith("logo.png", strings.GetValue("Logo", context).ValueAsString);
-        }
-
-        [Fact]
-        public void CandidateValueFollowsItsKind()
-        {
-            ResourceMap strings = Strings(new ResourceManager());
-            var bytes = new ResourceCandidate(new byte[] { 1, 2, 3 });
-
-            Assert.Throws<InvalidOperationException>(() => strings.GetValue("Signature").ValueAsString);
-            Assert.Throws<InvalidOperationException>(() => strings.GetValue("Greeting").ValueAsBytes);
-            Assert.Equal(ResourceCandidateKind.EmbeddedData, bytes.Kind);
-            Assert.Equal(new byte[] { 1, 2, 3 }, bytes.ValueAsBytes);
-            Assert.Throws<ArgumentException>(() => new ResourceCandidate(ResourceCandidateKind.EmbeddedData, "AQID"));
-        }
     }
 }

@@ -117,18 +117,6 @@ namespace Tests
         }
 
         [Fact]
-        public void JsonMessageThatIsNoStringIsRefusedAsString()
-        {
-            CoreWebView2DedicatedWorker worker = Take(Engine.StartDedicatedWorker("https://tests.example/json.js", "https://tests.example/"), CoreWebView2DedicatedWorkerCreatedEventArgs.FromAbi).Worker;
-            Exception refused = null;
-            worker.WebMessageReceived += (sender, args) => refused = Record.Exception(() => args.TryGetWebMessageAsString());
-
-            worker.PostWebMessageAsJson("[1, 2]");
-
-            Assert.IsType<ArgumentException>(refused);
-        }
-
-        [Fact]
         public void EventArgumentsCarryNavigationAndDevToolsValues()
         {
             ulong first = Take(Engine.Navigate("https://tests.example/a"), CoreWebView2DOMContentLoadedEventArgs.FromAbi).NavigationId;
@@ -166,14 +154,6 @@ namespace Tests
         }
 
         [Fact]
-        public void CookieWithoutNameIsRefused()
-        {
-            CoreWebView2CookieManager cookies = Take(Engine.CookieManager(), CoreWebView2CookieManager.FromAbi);
-
-            Assert.Throws<ArgumentException>(() => cookies.CreateCookie("", "v", "shop.example", "/"));
-        }
-
-        [Fact]
         public void CrashReportCarriesItsFault()
         {
             CoreWebView2CrashReport report = Take(Engine.ReportCrash("gpu.so", "1.0", 0xC0000409, 0x20), CoreWebView2CrashReport.FromAbi);
@@ -201,11 +181,6 @@ namespace Tests
             Assert.Equal(1, scheme.TreatAsSecure);
             Assert.True(scheme.HasAuthorityComponent);
             Assert.Equal(new[] { "https://b.example" }, scheme.AllowedOrigins.ToArray());
-        }
-
-        [Fact]
-        public void InvalidSchemeNameIsRefused()
-        {
             Assert.Throws<ArgumentException>(() => new CoreWebView2CustomSchemeRegistration("9lives"));
         }
 

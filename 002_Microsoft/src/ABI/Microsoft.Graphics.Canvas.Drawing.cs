@@ -28,7 +28,7 @@ namespace ABI.Microsoft.Graphics.Canvas
 
     internal static class ICanvasActiveLayerMethods
     {
-        public const string IID = "07353e0e-d170-4563-b642-ec0ef8c2a687";
+        public static readonly global::System.Guid IID = typeof(ICanvasActiveLayer).GUID;
     }
 
     [global::System.Runtime.InteropServices.Guid("1E5B57DE-AA74-45BB-9457-67226F9D8D3D")]
@@ -1532,7 +1532,7 @@ namespace ABI.Microsoft.Graphics.Canvas
 
     internal static class ICanvasCommandListMethods
     {
-        public const string IID = "098293c0-8809-42cb-b3eb-611440620fa5";
+        public static readonly global::System.Guid IID = typeof(ICanvasCommandList).GUID;
 
         public static unsafe global::Microsoft.Graphics.Canvas.CanvasDrawingSession CreateDrawingSession(global::WinRT.IObjectReference _obj)
         {
@@ -2444,7 +2444,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
 
-        public const string IID = "ee9267eb-03fe-4833-b2b6-f1db7773f836";
+        public static readonly global::System.Guid IID = typeof(ICanvasStrokeStyle).GUID;
 
         static unsafe ICanvasStrokeStyle()
         {

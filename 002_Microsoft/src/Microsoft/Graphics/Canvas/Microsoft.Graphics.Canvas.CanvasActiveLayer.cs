@@ -28,7 +28,7 @@ namespace Microsoft.Graphics.Canvas
         {
             // Narrows the given reference to the active-layer interface; construction fails if the
             // native object does not expose it.
-            _inner = objRef.As(new System.Guid(global::ABI.Microsoft.Graphics.Canvas.ICanvasActiveLayerMethods.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.ICanvasActiveLayerMethods.IID);
             // The IDisposable wrapper is built lazily on first Dispose, using _inner when set.
             _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
             {

@@ -87,7 +87,7 @@ namespace Microsoft.Graphics.Canvas
         {
             // _inner is the ICanvasCommandList view of the given reference. ThisPtr, equality and
             // NativeObject all depend on it.
-            _inner = objRef.As(new Guid(global::ABI.Microsoft.Graphics.Canvas.ICanvasCommandListMethods.IID));
+            _inner = objRef.As(global::ABI.Microsoft.Graphics.Canvas.ICanvasCommandListMethods.IID);
             // The IDisposable view is built lazily on first Dispose. The capacity is 1 because
             // this is the only entry.
             _lazyInterfaces = new Dictionary<Type, object>(1) { { typeof(System.IDisposable), new Lazy<System.IDisposable>(() => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) } };

@@ -102,7 +102,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         }
         internal ScaleEffect(global::WinRT.IObjectReference objRef)
         {
-            // Holds the object through its IInspectable reference; every other interface reference
+            // Holds the object through its IScaleEffect reference; every other interface reference
             // is derived lazily from this one.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.FindHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IScaleEffect))));
             _lazyInterfaces = new();

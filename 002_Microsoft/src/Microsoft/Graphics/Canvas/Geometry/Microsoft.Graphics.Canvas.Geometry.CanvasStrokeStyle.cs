@@ -43,7 +43,7 @@ namespace Microsoft.Graphics.Canvas.Geometry
         {
             // Every property call below goes through this interface reference; As fails here
             // rather than on first use if the object lacks the interface.
-            _inner = objRef.As(new Guid(ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasStrokeStyle.IID));
+            _inner = objRef.As(ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasStrokeStyle.IID);
             _lazyInterfaces = new Dictionary<Type, object>(1);
             // Dispose is resolved lazily and only once, on first call, through a single-interface
             // wrapper.

@@ -177,8 +177,7 @@ namespace ABI.Microsoft.Windows.System.Power
         }
 
         /// <summary>
-        /// Table for EffectivePowerModeChanged. No getter is shown for it here, but the same weak
-        /// keying applies.
+        /// Table for EffectivePowerModeChanged; the same weak keying applies.
         /// </summary>
         private static volatile ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _EffectivePowerModeChanged_tokenTables;
 
@@ -493,7 +492,7 @@ namespace ABI.Microsoft.Windows.System.Power
         }
 
         /// <summary>
-        /// Table for RemainingDischargeTimeChanged. No getter for this value appears here.
+        /// Table for RemainingDischargeTimeChanged.
         /// </summary>
         private static volatile ConditionalWeakTable<global::Microsoft.Windows.System.Power.IPowerManagerStatics, EventRegistrationTokenTable<EventHandler<object>>> _RemainingDischargeTimeChanged_tokenTables;
 
@@ -717,10 +716,6 @@ namespace ABI.Microsoft.Windows.System.Power
         }
 
         /// <summary>
-        /// Holds the address of the vtable through which native callers reach these static entry
-        /// points.
-        /// </summary>
-        /// <summary>
         /// Addition handler shared by every event: the native delegate becomes a managed handler,
         /// which is stored under a new token in the event's table and then subscribed.
         /// </summary>
@@ -741,6 +736,10 @@ namespace ABI.Microsoft.Windows.System.Power
             }
         }
 
+        /// <summary>
+        /// Holds the address of the vtable through which native callers reach these static entry
+        /// points.
+        /// </summary>
         public static nint AbiToProjectionVftablePtr;
 
         static IPowerManagerStatics()
