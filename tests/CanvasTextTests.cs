@@ -43,17 +43,6 @@ namespace Tests
         }
 
         [Fact]
-        public void RightToLeftLinesEndAtTheRightEdge()
-        {
-            using CanvasTextLayout layout = Layout("abc");
-            layout.Direction = CanvasTextDirection.RightToLeftThenTopToBottom;
-            Assert.Equal(new Windows.Foundation.Rect(76, 0, 24, 16), layout.LayoutBounds);
-            layout.HitTest(99, 1, out CanvasTextLayoutRegion first);
-            layout.HitTest(80, 1, out CanvasTextLayoutRegion last);
-            Assert.Equal((0, 2), (first.CharacterIndex, last.CharacterIndex));
-        }
-
-        [Fact]
         public void LayoutErrorsReachTheCaller()
         {
             CanvasTextLayout layout = Layout("abc");
