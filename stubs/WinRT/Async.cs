@@ -236,20 +236,6 @@ namespace WinRT
             return vtable;
         }
 
-        private static int Call(Action call)
-        {
-            try
-            {
-                call();
-            }
-            catch (Exception e)
-            {
-                ExceptionHelpers.SetErrorInfo(e);
-                return ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
-
         private static IAsyncInfo Info(IntPtr thisPtr) => ComWrappersSupport.FindObject<IAsyncInfo>(thisPtr);
 
         /// <summary>The result type's marshaling, found from the operation interface the object implements.</summary>
@@ -261,39 +247,39 @@ namespace WinRT
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Id_0(IntPtr thisPtr, uint* id) => Call(() => *id = Info(thisPtr).Id);
+        private static int Do_Abi_get_Id_0(IntPtr thisPtr, uint* id) => ExceptionHelpers.Run(() => *id = Info(thisPtr).Id);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Status_1(IntPtr thisPtr, AsyncStatus* status) => Call(() => *status = Info(thisPtr).Status);
+        private static int Do_Abi_get_Status_1(IntPtr thisPtr, AsyncStatus* status) => ExceptionHelpers.Run(() => *status = Info(thisPtr).Status);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_ErrorCode_2(IntPtr thisPtr, int* errorCode) => Call(() => *errorCode = Info(thisPtr).ErrorCode is Exception e ? ExceptionHelpers.GetHRForException(e) : 0);
+        private static int Do_Abi_get_ErrorCode_2(IntPtr thisPtr, int* errorCode) => ExceptionHelpers.Run(() => *errorCode = Info(thisPtr).ErrorCode is Exception e ? ExceptionHelpers.GetHRForException(e) : 0);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Cancel_3(IntPtr thisPtr) => Call(() => Info(thisPtr).Cancel());
+        private static int Do_Abi_Cancel_3(IntPtr thisPtr) => ExceptionHelpers.Run(() => Info(thisPtr).Cancel());
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Close_4(IntPtr thisPtr) => Call(() => Info(thisPtr).Close());
+        private static int Do_Abi_Close_4(IntPtr thisPtr) => ExceptionHelpers.Run(() => Info(thisPtr).Close());
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_put_Completed_0(IntPtr thisPtr, IntPtr handler) => Call(() => For(thisPtr, out object operation).SetCompleted(operation, handler));
+        private static int Do_Abi_put_Completed_0(IntPtr thisPtr, IntPtr handler) => ExceptionHelpers.Run(() => For(thisPtr, out object operation).SetCompleted(operation, handler));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Completed_1(IntPtr thisPtr, IntPtr* handler) => Call(() => *handler = For(thisPtr, out object operation).GetCompleted(operation));
+        private static int Do_Abi_get_Completed_1(IntPtr thisPtr, IntPtr* handler) => ExceptionHelpers.Run(() => *handler = For(thisPtr, out object operation).GetCompleted(operation));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_GetResults_2(IntPtr thisPtr, void* result) => Call(() => For(thisPtr, out object operation).Write(operation, result));
+        private static int Do_Abi_GetResults_2(IntPtr thisPtr, void* result) => ExceptionHelpers.Run(() => For(thisPtr, out object operation).Write(operation, result));
 
         private static IAsyncAction Action(IntPtr thisPtr) => ComWrappersSupport.FindObject<IAsyncAction>(thisPtr);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_put_Completed_Action_0(IntPtr thisPtr, IntPtr handler) => Call(() => Action(thisPtr).Completed = MarshalDelegate<AsyncActionCompletedHandler>.FromAbi(handler));
+        private static int Do_Abi_put_Completed_Action_0(IntPtr thisPtr, IntPtr handler) => ExceptionHelpers.Run(() => Action(thisPtr).Completed = MarshalDelegate<AsyncActionCompletedHandler>.FromAbi(handler));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Completed_Action_1(IntPtr thisPtr, IntPtr* handler) => Call(() => *handler = MarshalDelegate<AsyncActionCompletedHandler>.FromManaged(Action(thisPtr).Completed));
+        private static int Do_Abi_get_Completed_Action_1(IntPtr thisPtr, IntPtr* handler) => ExceptionHelpers.Run(() => *handler = MarshalDelegate<AsyncActionCompletedHandler>.FromManaged(Action(thisPtr).Completed));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_GetResults_Action_2(IntPtr thisPtr) => Call(() => Action(thisPtr).GetResults());
+        private static int Do_Abi_GetResults_Action_2(IntPtr thisPtr) => ExceptionHelpers.Run(() => Action(thisPtr).GetResults());
 
         private abstract class Results
         {

@@ -74,16 +74,7 @@ namespace WinRT
         private static int Return<T>(T* result, Func<T> get) where T : unmanaged
         {
             *result = default;
-            try
-            {
-                *result = get();
-            }
-            catch (Exception e)
-            {
-                ExceptionHelpers.SetErrorInfo(e);
-                return ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
+            return ExceptionHelpers.Run(() => *result = get());
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

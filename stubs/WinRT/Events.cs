@@ -266,20 +266,11 @@ namespace System.Runtime.InteropServices.WindowsRuntime
         private static int Do_Abi_Invoke_PI(IntPtr thisPtr, IntPtr sender, int args) =>
             Call(thisPtr, parameters => new[] { FromAbi(parameters[0], sender), parameters[1].IsEnum ? Enum.ToObject(parameters[1], args) : Convert.ChangeType(args, parameters[1]) });
 
-        private static int Call(IntPtr thisPtr, Func<Type[], object[]> arguments)
+        private static int Call(IntPtr thisPtr, Func<Type[], object[]> arguments) => ExceptionHelpers.Run(() =>
         {
-            try
-            {
-                Delegate target = ComWrappersSupport.FindObject<Delegate>(thisPtr);
-                DynamicInvoke(target, arguments(target.GetType().GetMethod("Invoke").GetParameters().Select(p => p.ParameterType).ToArray()));
-            }
-            catch (Exception e)
-            {
-                ExceptionHelpers.SetErrorInfo(e);
-                return ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
+            Delegate target = ComWrappersSupport.FindObject<Delegate>(thisPtr);
+            DynamicInvoke(target, arguments(target.GetType().GetMethod("Invoke").GetParameters().Select(p => p.ParameterType).ToArray()));
+        });
 
         /// <summary>Calls a delegate of any type; what it throws comes out as itself.</summary>
         internal static void DynamicInvoke(Delegate target, object[] args)

@@ -49,20 +49,6 @@ namespace WinRT
 
         private static IDictionary<string, string> MutableMap(IntPtr thisPtr) => ComWrappersSupport.FindObject<IDictionary<string, string>>(thisPtr);
 
-        private static int Run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception e)
-            {
-                ExceptionHelpers.SetErrorInfo(e);
-                return ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
-
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_MapLookup_0(IntPtr thisPtr, IntPtr key, IntPtr* value) => Return(value, () => MarshalString.FromManaged(MutableMap(thisPtr)[MarshalString.FromAbi(key)]));
 
@@ -87,7 +73,7 @@ namespace WinRT
         });
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Remove_5(IntPtr thisPtr, IntPtr key) => Run(() =>
+        private static int Do_Abi_Remove_5(IntPtr thisPtr, IntPtr key) => ExceptionHelpers.Run(() =>
         {
             if (!MutableMap(thisPtr).Remove(MarshalString.FromAbi(key)))
             {
@@ -96,7 +82,7 @@ namespace WinRT
         });
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Clear_6(IntPtr thisPtr) => Run(() => MutableMap(thisPtr).Clear());
+        private static int Do_Abi_Clear_6(IntPtr thisPtr) => ExceptionHelpers.Run(() => MutableMap(thisPtr).Clear());
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_ObjectKey_0(IntPtr thisPtr, IntPtr* key) => Return(key, () => MarshalString.FromManaged((string)PairPart(thisPtr, "Key")));

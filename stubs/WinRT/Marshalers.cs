@@ -202,6 +202,21 @@ namespace WinRT
 
         public static int GetHRForException(Exception exception) => exception.HResult < 0 ? exception.HResult : E_FAIL;
 
+        /// <summary>Runs a native-callable entry's work: 0, or its exception as this thread's error info and an HRESULT.</summary>
+        internal static int Run(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e)
+            {
+                SetErrorInfo(e);
+                return GetHRForException(e);
+            }
+            return 0;
+        }
+
         public static void ThrowExceptionForHR(int hr)
         {
             if (hr >= 0)

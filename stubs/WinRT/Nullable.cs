@@ -62,18 +62,7 @@ namespace WinRT
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Value_0(IntPtr thisPtr, void* value)
-        {
-            try
-            {
-                ComWrappersSupport.FindObject<IBoxedValue>(thisPtr).CopyTo(value);
-            }
-            catch (Exception e)
-            {
-                ExceptionHelpers.SetErrorInfo(e);
-                return ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
+        private static int Do_Abi_get_Value_0(IntPtr thisPtr, void* value) =>
+            ExceptionHelpers.Run(() => ComWrappersSupport.FindObject<IBoxedValue>(thisPtr).CopyTo(value));
     }
 }

@@ -99,32 +99,14 @@ namespace WinRT
         private static int Do_Abi_GetAt_0(IntPtr thisPtr, uint index, IntPtr* item)
         {
             *item = IntPtr.Zero;
-            try
-            {
-                *item = ItemToAbi(ComWrappersSupport.FindObject<IList>(thisPtr)[(int)index]);
-            }
-            catch (Exception e)
-            {
-                ExceptionHelpers.SetErrorInfo(e);
-                return ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
+            return ExceptionHelpers.Run(() => *item = ItemToAbi(ComWrappersSupport.FindObject<IList>(thisPtr)[(int)index]));
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Size_1(IntPtr thisPtr, uint* size)
         {
             *size = 0;
-            try
-            {
-                *size = (uint)ComWrappersSupport.FindObject<ICollection>(thisPtr).Count;
-            }
-            catch (Exception e)
-            {
-                ExceptionHelpers.SetErrorInfo(e);
-                return ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
+            return ExceptionHelpers.Run(() => *size = (uint)ComWrappersSupport.FindObject<ICollection>(thisPtr).Count);
         }
             /// <summary>Runs a change of the list behind a native vector; an item comes in as the list's item type.</summary>
         private static int Change(IntPtr thisPtr, Action<IList, Func<IntPtr, object>> change)
