@@ -45,24 +45,24 @@ namespace Hosts
         /// <summary>The page the preview shows, 0 before any.</summary>
         public static uint PreviewPage(CanvasPrintDocument document) => Host(document).PreviewPage;
 
-        public static CanvasSvgPaintAttribute CreatePaintAttribute(CanvasDevice device) => CanvasTextHost.Wrap<CanvasSvgPaintAttribute>(new SvgPaintAttributeHost(device));
+        public static CanvasSvgPaintAttribute CreatePaintAttribute(CanvasDevice device) => Native.Wrap<CanvasSvgPaintAttribute>(new SvgPaintAttributeHost(device));
 
-        public static CanvasSvgPathAttribute CreatePathAttribute(CanvasDevice device) => CanvasTextHost.Wrap<CanvasSvgPathAttribute>(new SvgPathAttributeHost(device));
+        public static CanvasSvgPathAttribute CreatePathAttribute(CanvasDevice device) => Native.Wrap<CanvasSvgPathAttribute>(new SvgPathAttributeHost(device));
 
-        public static CanvasSvgPointsAttribute CreatePointsAttribute(CanvasDevice device) => CanvasTextHost.Wrap<CanvasSvgPointsAttribute>(new SvgPointsAttributeHost(device));
+        public static CanvasSvgPointsAttribute CreatePointsAttribute(CanvasDevice device) => Native.Wrap<CanvasSvgPointsAttribute>(new SvgPointsAttributeHost(device));
 
-        public static CanvasSvgStrokeDashArrayAttribute CreateStrokeDashArrayAttribute(CanvasDevice device) => CanvasTextHost.Wrap<CanvasSvgStrokeDashArrayAttribute>(new SvgStrokeDashArrayAttributeHost(device));
+        public static CanvasSvgStrokeDashArrayAttribute CreateStrokeDashArrayAttribute(CanvasDevice device) => Native.Wrap<CanvasSvgStrokeDashArrayAttribute>(new SvgStrokeDashArrayAttributeHost(device));
 
-        public static CanvasSvgTextElement CreateTextElement() => CanvasTextHost.Wrap<CanvasSvgTextElement>(new SvgTextElementHost());
+        public static CanvasSvgTextElement CreateTextElement() => Native.Wrap<CanvasSvgTextElement>(new SvgTextElementHost());
 
         /// <summary>A control about to draw: a drawing session on its surface, handed to the part's CanvasDrawEventArgs.</summary>
-        public static CanvasDrawEventArgs BeginDraw() => new CanvasDrawEventArgs(CanvasTextHost.Wrap<CanvasDrawingSession>(new PageSessionHost()));
+        public static CanvasDrawEventArgs BeginDraw() => new CanvasDrawEventArgs(Native.Wrap<CanvasDrawingSession>(new PageSessionHost()));
 
         /// <summary>A virtual control whose regions need drawing again.</summary>
         public static CanvasRegionsInvalidatedEventArgs InvalidateRegions(Rect visibleRegion, params Rect[] invalidatedRegions) =>
-            CanvasTextHost.Wrap<CanvasRegionsInvalidatedEventArgs>(new RegionsInvalidatedEventArgsHost(visibleRegion, invalidatedRegions));
+            Native.Wrap<CanvasRegionsInvalidatedEventArgs>(new RegionsInvalidatedEventArgsHost(visibleRegion, invalidatedRegions));
 
-        public static CanvasImageSource CreateImageSource(CanvasDevice device, float dpi) => CanvasTextHost.Wrap<CanvasImageSource>(new ImageSourceHost(device, dpi));
+        public static CanvasImageSource CreateImageSource(CanvasDevice device, float dpi) => Native.Wrap<CanvasImageSource>(new ImageSourceHost(device, dpi));
 
         /// <summary>Whether the drawing session a part's object hands out has been closed.</summary>
         public static bool IsClosed(CanvasDrawingSession session) => CanvasTextHost.Unwrap<PageSessionHost>(session)?.Closed ?? throw new ArgumentException("Not a session of this host.", nameof(session));
@@ -76,7 +76,7 @@ namespace Hosts
         public object ActivateInstance() => new PrintDocumentHost(new CanvasDevice());
 
         public CanvasPrintDocument CreateWithDevice(CanvasDevice device) =>
-            CanvasTextHost.Wrap<CanvasPrintDocument>(new PrintDocumentHost(device ?? throw new ArgumentNullException(nameof(device))));
+            Native.Wrap<CanvasPrintDocument>(new PrintDocumentHost(device ?? throw new ArgumentNullException(nameof(device))));
     }
 
     internal sealed class PrintDocumentHost : ClosableHost, ICanvasPrintDocument, ICanvasResourceCreator
@@ -138,7 +138,7 @@ namespace Hosts
             PreviewPage = page;
             var session = new PageSessionHost();
             var step = new PrintStep(session.Close);
-            Raise(Preview, CanvasTextHost.Wrap<CanvasPreviewEventArgs>(new PreviewEventArgsHost(step, CanvasTextHost.Wrap<CanvasDrawingSession>(session), page, _options)), step);
+            Raise(Preview, Native.Wrap<CanvasPreviewEventArgs>(new PreviewEventArgsHost(step, Native.Wrap<CanvasDrawingSession>(session), page, _options)), step);
         }
 
         /// <summary>Once handled, the preview moves to the page the handlers left as the new one.</summary>
@@ -148,7 +148,7 @@ namespace Hosts
             PrintTaskOptionsChangedEventArgsHost args = null;
             var step = new PrintStep(() => ShowPreview(args.NewPreviewPageNumber));
             args = new PrintTaskOptionsChangedEventArgsHost(step, PreviewPage, newPreviewPage, _options);
-            Raise(PrintTaskOptionsChanged, CanvasTextHost.Wrap<CanvasPrintTaskOptionsChangedEventArgs>(args), step);
+            Raise(PrintTaskOptionsChanged, Native.Wrap<CanvasPrintTaskOptionsChangedEventArgs>(args), step);
         }
 
         /// <summary>Each drawing session opened on the args prints a page; every one must be closed by the time the event is handled.</summary>
@@ -170,13 +170,13 @@ namespace Hosts
                 }
             });
             args = new PrintEventArgsHost(step, _options);
-            Raise(Print, CanvasTextHost.Wrap<CanvasPrintEventArgs>(args), step);
+            Raise(Print, Native.Wrap<CanvasPrintEventArgs>(args), step);
             return printed.Task;
         }
 
         private void Raise<TArgs>(TypedEventHandler<CanvasPrintDocument, TArgs> handlers, TArgs args, PrintStep step)
         {
-            handlers?.Invoke(CanvasTextHost.Wrap<CanvasPrintDocument>(this), args);
+            handlers?.Invoke(Native.Wrap<CanvasPrintDocument>(this), args);
             step.Release();
         }
     }
@@ -199,7 +199,7 @@ namespace Hosts
                 }
                 _pending++;
             }
-            return CanvasTextHost.Wrap<CanvasPrintDeferral>(new PrintDeferralHost(this));
+            return Native.Wrap<CanvasPrintDeferral>(new PrintDeferralHost(this));
         }
 
         internal void Release()
@@ -282,7 +282,7 @@ namespace Hosts
             {
                 Pages.Add(page);
             }
-            return CanvasTextHost.Wrap<CanvasDrawingSession>(page);
+            return Native.Wrap<CanvasDrawingSession>(page);
         }
     }
 
@@ -421,7 +421,7 @@ namespace Hosts
             float[] data = _segmentData.All;
             var figure = new Figure();
             figure.Points.AddRange(Enumerable.Range(0, data.Length / 2).Select(i => new Vector2(data[2 * i], data[2 * i + 1])));
-            return CanvasTextHost.Wrap<CanvasGeometry>(new GeometryHost(Device, new[] { figure }, fill));
+            return Native.Wrap<CanvasGeometry>(new GeometryHost(Device, new[] { figure }, fill));
         }
 
         public override ICanvasSvgAttribute Clone()
@@ -515,7 +515,7 @@ namespace Hosts
     internal sealed class CreateResourcesEventArgsFactory : ICanvasCreateResourcesEventArgsFactory
     {
         public CanvasCreateResourcesEventArgs Create(CanvasCreateResourcesReason createResourcesReason) =>
-            CanvasTextHost.Wrap<CanvasCreateResourcesEventArgs>(new CreateResourcesEventArgsHost(createResourcesReason));
+            Native.Wrap<CanvasCreateResourcesEventArgs>(new CreateResourcesEventArgsHost(createResourcesReason));
     }
 
     /// <summary>The control waits for one tracked action before it draws.</summary>
@@ -546,7 +546,7 @@ namespace Hosts
     internal sealed class DrawEventArgsFactory : ICanvasDrawEventArgsFactory
     {
         public CanvasDrawEventArgs Create(CanvasDrawingSession canvasDrawingSession) =>
-            CanvasTextHost.Wrap<CanvasDrawEventArgs>(new DrawEventArgsHost(canvasDrawingSession ?? throw new ArgumentNullException(nameof(canvasDrawingSession))));
+            Native.Wrap<CanvasDrawEventArgs>(new DrawEventArgsHost(canvasDrawingSession ?? throw new ArgumentNullException(nameof(canvasDrawingSession))));
     }
 
     internal sealed class DrawEventArgsHost : ICanvasDrawEventArgs

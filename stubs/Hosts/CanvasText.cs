@@ -31,9 +31,6 @@ namespace Hosts
             ActivationFactory.Register("Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters", new TextRenderingParametersFactory());
         }
 
-        /// <summary>The projected class over a stand-in object, as a native caller would receive it.</summary>
-        internal static T Wrap<T>(object host) => Native.Wrap(host, MarshalInspectable<T>.FromAbi);
-
         /// <summary>The stand-in object behind a projected object handed in, or null.</summary>
         internal static T Unwrap<T>(object projected) where T : class =>
             projected is IWinRTObject winrt ? MarshalInspectable<object>.FromAbi(winrt.NativeObject.ThisPtr) as T : null;
@@ -58,7 +55,7 @@ namespace Hosts
     internal sealed class TextLayoutFactory : ICanvasTextLayoutFactory, ICanvasTextLayoutStatics
     {
         public CanvasTextLayout Create(ICanvasResourceCreator resourceCreator, string textString, CanvasTextFormat textFormat, float requestedWidth, float requestedHeight) =>
-            CanvasTextHost.Wrap<CanvasTextLayout>(new TextLayoutHost(resourceCreator ?? throw new ArgumentNullException(nameof(resourceCreator)), textString, new Size(requestedWidth, requestedHeight)));
+            Native.Wrap<CanvasTextLayout>(new TextLayoutHost(resourceCreator ?? throw new ArgumentNullException(nameof(resourceCreator)), textString, new Size(requestedWidth, requestedHeight)));
 
         public Matrix3x2 GetGlyphOrientationTransform(CanvasGlyphOrientation glyphOrientation, bool isSideways, Vector2 position)
         {
@@ -475,14 +472,14 @@ namespace Hosts
     internal sealed class TextAnalyzerFactory : ICanvasTextAnalyzerFactory
     {
         public CanvasTextAnalyzer Create(string text, CanvasTextDirection textDirection) =>
-            CanvasTextHost.Wrap<CanvasTextAnalyzer>(new TextAnalyzerHost(text, textDirection, null, CanvasVerticalGlyphOrientation.Default, BaseLevel(textDirection)));
+            Native.Wrap<CanvasTextAnalyzer>(new TextAnalyzerHost(text, textDirection, null, CanvasVerticalGlyphOrientation.Default, BaseLevel(textDirection)));
 
         public CanvasTextAnalyzer CreateWithNumberSubstitutionAndVerticalGlyphOrientationAndBidiLevel(string text, CanvasTextDirection textDirection, CanvasNumberSubstitution numberSubstitution, CanvasVerticalGlyphOrientation verticalGlyphOrientation, uint bidiLevel) =>
-            CanvasTextHost.Wrap<CanvasTextAnalyzer>(new TextAnalyzerHost(text, textDirection, numberSubstitution, verticalGlyphOrientation, bidiLevel));
+            Native.Wrap<CanvasTextAnalyzer>(new TextAnalyzerHost(text, textDirection, numberSubstitution, verticalGlyphOrientation, bidiLevel));
 
         /// <summary>The options interface has no members to ask, so the analysis takes the direction's defaults.</summary>
         public CanvasTextAnalyzer CreateWithOptions(string text, CanvasTextDirection textDirection, ICanvasTextAnalyzerOptions options) =>
-            CanvasTextHost.Wrap<CanvasTextAnalyzer>(new TextAnalyzerHost(text, textDirection, null, CanvasVerticalGlyphOrientation.Default, BaseLevel(textDirection)));
+            Native.Wrap<CanvasTextAnalyzer>(new TextAnalyzerHost(text, textDirection, null, CanvasVerticalGlyphOrientation.Default, BaseLevel(textDirection)));
 
         private static uint BaseLevel(CanvasTextDirection direction) => direction == CanvasTextDirection.RightToLeftThenTopToBottom ? 1u : 0u;
     }
@@ -577,7 +574,7 @@ namespace Hosts
         {
             FontFaceHost[] set = CanvasTextHost.Unwrap<FontSetHost>(fontSet)?.Faces ?? FontSetHost.SystemFaces;
             FontFaceHost[] faces = Scripts().Select(script => set.FirstOrDefault(f => f.Scripts.Contains(script)) ?? set[0]).ToArray();
-            return Runs(faces, i => CanvasTextHost.Wrap<CanvasScaledFont>(new ScaledFontHost(CanvasTextHost.Wrap<CanvasFontFace>(faces[i]), 1)));
+            return Runs(faces, i => Native.Wrap<CanvasScaledFont>(new ScaledFontHost(Native.Wrap<CanvasFontFace>(faces[i]), 1)));
         }
 
         public IReadOnlyList<KeyValuePair<CanvasCharacterRange, CanvasAnalyzedBidi>> GetBidi() => GetBidi(null);
@@ -751,10 +748,10 @@ namespace Hosts
                 throw new FileNotFoundException("No font file here.", uri.LocalPath);
             }
             var face = new FontFaceHost(Path.GetFileNameWithoutExtension(uri.LocalPath), "Regular", 400, FontStretch.Normal, FontStyle.Normal, TextAnalyzerHost.Latin, TextAnalyzerHost.Common);
-            return CanvasTextHost.Wrap<CanvasFontSet>(new FontSetHost(new[] { face }));
+            return Native.Wrap<CanvasFontSet>(new FontSetHost(new[] { face }));
         }
 
-        public CanvasFontSet GetSystemFontSet() => CanvasTextHost.Wrap<CanvasFontSet>(new FontSetHost(FontSetHost.SystemFaces));
+        public CanvasFontSet GetSystemFontSet() => Native.Wrap<CanvasFontSet>(new FontSetHost(FontSetHost.SystemFaces));
     }
 
     internal sealed class FontSetHost : ClosableHost, ICanvasFontSet
@@ -788,7 +785,7 @@ namespace Hosts
             }
         }
 
-        public IReadOnlyList<CanvasFontFace> Fonts => Faces.Select(CanvasTextHost.Wrap<CanvasFontFace>).ToList();
+        public IReadOnlyList<CanvasFontFace> Fonts => Faces.Select(Native.Wrap<CanvasFontFace>).ToList();
 
         public bool TryFindFontFace(CanvasFontFace fontFace, out int index)
         {
@@ -826,7 +823,7 @@ namespace Hosts
         private static bool Matches(FontFaceHost face, CanvasFontProperty property) => string.Equals(face.Property(property.Identifier), property.Value, StringComparison.OrdinalIgnoreCase);
 
         /// <summary>A new set over some of these faces.</summary>
-        private static CanvasFontSet Subset(IEnumerable<FontFaceHost> faces) => CanvasTextHost.Wrap<CanvasFontSet>(new FontSetHost(faces.ToArray()));
+        private static CanvasFontSet Subset(IEnumerable<FontFaceHost> faces) => Native.Wrap<CanvasFontSet>(new FontSetHost(faces.ToArray()));
     }
 
     internal sealed class ScaledFontHost : ICanvasScaledFont
@@ -846,7 +843,7 @@ namespace Hosts
         public CanvasNumberSubstitution Create(CanvasNumberSubstitutionMethod method) => CreateWithLocaleAndIgnoreOverrides(method, string.Empty, false);
 
         public CanvasNumberSubstitution CreateWithLocaleAndIgnoreOverrides(CanvasNumberSubstitutionMethod method, string localeName, bool ignoreEnvironmentOverrides) =>
-            Enum.IsDefined(method) ? CanvasTextHost.Wrap<CanvasNumberSubstitution>(new NumberSubstitutionHost(method, localeName, ignoreEnvironmentOverrides))
+            Enum.IsDefined(method) ? Native.Wrap<CanvasNumberSubstitution>(new NumberSubstitutionHost(method, localeName, ignoreEnvironmentOverrides))
             : throw new ArgumentOutOfRangeException(nameof(method));
     }
 
@@ -892,7 +889,7 @@ namespace Hosts
     internal sealed class TextRenderingParametersFactory : ICanvasTextRenderingParametersFactory
     {
         public CanvasTextRenderingParameters Create(CanvasTextRenderingMode textRenderingMode, CanvasTextGridFit gridFit) =>
-            CanvasTextHost.Wrap<CanvasTextRenderingParameters>(new TextRenderingParametersHost(textRenderingMode, gridFit));
+            Native.Wrap<CanvasTextRenderingParameters>(new TextRenderingParametersHost(textRenderingMode, gridFit));
     }
 
     internal sealed class TextRenderingParametersHost : ICanvasTextRenderingParameters

@@ -38,14 +38,8 @@ namespace Hosts
 
     internal sealed class DeploymentResultFactory : IDeploymentResultFactory
     {
-        public DeploymentResult CreateInstance(DeploymentStatus status, Exception extendedError)
-        {
-            IntPtr native = MarshalInspectable<object>.FromManaged(new Result(status, extendedError));
-            using (IObjectReference.Attach(native))
-            {
-                return DeploymentResult.FromAbi(native);
-            }
-        }
+        public DeploymentResult CreateInstance(DeploymentStatus status, Exception extendedError) =>
+            Native.Wrap(new Result(status, extendedError), DeploymentResult.FromAbi);
 
         private sealed record Result(DeploymentStatus Status, Exception ExtendedError) : IDeploymentResult;
     }

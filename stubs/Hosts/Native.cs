@@ -19,5 +19,7 @@ namespace Hosts
                 MarshalInspectable<object>.DisposeAbi(native);
             }
         }
+
+        internal static T Wrap<T>(object managed) => Wrap(managed, MarshalInspectable<T>.FromAbi);
     }
 }
