@@ -57,7 +57,7 @@ namespace ABI.Microsoft.Windows.System.Power
             var eventSource = _BatteryStatusChanged.GetValue(_thisObj, (key) => CreateBatteryStatusChangedEventSource(_obj));
             // Callers get the add and remove actions of the shared source, so removing a handler
             // must go through the same object that added it.
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _DisplayStatusChanged_;
@@ -76,7 +76,7 @@ namespace ABI.Microsoft.Windows.System.Power
             // Same per-object caching as for battery status; the source is built from the _obj of
             // the first call.
             var eventSource = _DisplayStatusChanged.GetValue(_thisObj, (key) => CreateDisplayStatusChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _EffectivePowerModeChanged_;
@@ -94,7 +94,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _EffectivePowerModeChanged.GetValue(_thisObj, (key) => CreateEffectivePowerModeChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _EnergySaverStatusChanged_;
@@ -112,7 +112,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _EnergySaverStatusChanged.GetValue(_thisObj, (key) => CreateEnergySaverStatusChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _PowerSourceKindChanged_;
@@ -130,7 +130,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _PowerSourceKindChanged.GetValue(_thisObj, (key) => CreatePowerSourceKindChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _PowerSupplyStatusChanged_;
@@ -148,7 +148,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _PowerSupplyStatusChanged.GetValue(_thisObj, (key) => CreatePowerSupplyStatusChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _RemainingChargePercentChanged_;
@@ -166,7 +166,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _RemainingChargePercentChanged.GetValue(_thisObj, (key) => CreateRemainingChargePercentChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _RemainingDischargeTimeChanged_;
@@ -184,7 +184,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _RemainingDischargeTimeChanged.GetValue(_thisObj, (key) => CreateRemainingDischargeTimeChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _SystemIdleStatusChanged_;
@@ -202,7 +202,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _SystemIdleStatusChanged.GetValue(_thisObj, (key) => CreateSystemIdleStatusChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _SystemSuspendStatusChanged_;
@@ -220,7 +220,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _SystemSuspendStatusChanged.GetValue(_thisObj, (key) => CreateSystemSuspendStatusChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
 
         private static volatile ConditionalWeakTable<object, EventSource<EventHandler<object>>> _UserPresenceStatusChanged_;
@@ -238,7 +238,7 @@ namespace ABI.Microsoft.Windows.System.Power
         {
             // Same per-object caching as for battery status.
             var eventSource = _UserPresenceStatusChanged.GetValue(_thisObj, (key) => CreateUserPresenceStatusChangedEventSource(_obj));
-            return (eventSource.Subscribe, eventSource.Unsubscribe);
+            return eventSource.EventActions;
         }
     }
 }
