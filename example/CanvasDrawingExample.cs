@@ -93,7 +93,7 @@ public static class CanvasDrawingExample
         Console.WriteLine($"[commands] after two sprites: bounds {commands.GetBounds(device)}, moved by (100, 0): {commands.GetBounds(device, Matrix3x2.CreateTranslation(100, 0))}; {CanvasDrawingHost.Describe(commands)}");
     }
 
-    /// <summary>Loads a PNG file written here, by name and by URI, and a file that is not there.</summary>
+    /// <summary>Loads a PNG file written here, by name and by URI, a PNG from a stream, and a file that is not there.</summary>
     private static async Task RunVirtualBitmap(CanvasDevice device)
     {
         string path = Path.Combine(Path.GetTempPath(), $"canvas-example-{Environment.ProcessId}.png");
@@ -104,6 +104,9 @@ public static class CanvasDrawingExample
             Console.WriteLine($"[virtual bitmap] LoadAsync({Path.GetFileName(path)}): Size {bitmap.Size}, SizeInPixels {bitmap.SizeInPixels}, Bounds {bitmap.Bounds}, cached on demand: {bitmap.IsCachedOnDemand}, same device: {bitmap.Device == device}");
             using CanvasVirtualBitmap cached = await CanvasVirtualBitmap.LoadAsync(device, new Uri(path), CacheOnDemand);
             Console.WriteLine($"[virtual bitmap] LoadAsync(file URI, cache on demand): cached on demand: {cached.IsCachedOnDemand}, bounds scaled by 2: {cached.GetBounds(device, Matrix3x2.CreateScale(2))}");
+            using var stream = new MemoryStream(Png(73, 19));
+            using CanvasVirtualBitmap streamed = await CanvasVirtualBitmap.LoadAsync(device, stream.AsRandomAccessStream());
+            Console.WriteLine($"[virtual bitmap] LoadAsync(stream of {stream.Length} bytes): Size {streamed.Size}");
         }
         finally
         {

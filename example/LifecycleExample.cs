@@ -20,7 +20,7 @@ public static class LifecycleExample
         Console.WriteLine($"FindOrRegisterForKey(main) -> ProcessId = {mine.ProcessId}, IsCurrent = {mine.IsCurrent}, Key = \"{mine.Key}\"");
 
         AppInstance other = AppLifecycleHost.StartInstance("document", ExtendedActivationKind.Protocol, "example://document");
-        other.Activated += (sender, args) => Console.WriteLine($"  [instance {other.ProcessId}] Activated: Kind = {args.Kind}, Data = \"{args.Data}\"");
+        other.Activated += (sender, args) => Console.WriteLine($"  [instance {other.ProcessId}] Activated: sender ProcessId = {((AppInstance)sender).ProcessId}, Kind = {args.Kind}, Data = \"{args.Data}\"");
         Console.WriteLine($"started another instance: ProcessId = {other.ProcessId}, Key = \"{other.Key}\", activated by {other.GetActivatedEventArgs().Kind}");
         AppInstance owner = AppInstance.FindOrRegisterForKey("document");
         Console.WriteLine($"FindOrRegisterForKey(document) -> ProcessId = {owner.ProcessId}, IsCurrent = {owner.IsCurrent}");

@@ -12,7 +12,7 @@ public static class NotificationsExample
         Hosts.AppNotificationManagerHost.Register();
         AppNotificationManager manager = AppNotificationManager.Default;
         manager.NotificationInvoked += (sender, args) =>
-            Console.WriteLine($"NotificationInvoked: Argument = \"{args.Argument}\", UserInput = {{{string.Join(", ", args.UserInput.Select(pair => $"{pair.Key}: {pair.Value}"))}}}");
+            Console.WriteLine($"NotificationInvoked: Argument = \"{args.Argument}\", UserInput = {{{string.Join(", ", args.UserInput.Select(pair => $"{pair.Key}: {pair.Value}"))}}}, copied with ToList(): {string.Join(", ", args.UserInput.ToList())}");
         manager.Register();
         Console.WriteLine($"Register() -> Setting = {manager.Setting}");
 

@@ -22,7 +22,9 @@ public static class PushExample
         Console.WriteLine($"CreateChannelAsync before Register -> Status = {early.Status}, ExtendedError = {early.ExtendedError?.GetType().Name} (0x{early.ExtendedError?.HResult:X8}), Channel = {(early.Channel is null ? "none" : "some")}");
 
         manager.Register();
-        PushNotificationCreateChannelResult result = manager.CreateChannelAsync(remoteId).AsTask().Result;
+        IAsyncOperationWithProgress<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus> request = manager.CreateChannelAsync(remoteId);
+        request.Progress = (operation, progress) => Console.WriteLine($"  Progress: status = {progress.status}, retryCount = {progress.retryCount}, extendedError = {progress.extendedError?.GetType().Name ?? "none"}");
+        PushNotificationCreateChannelResult result = request.AsTask().Result;
         PushNotificationChannel channel = result.Channel;
         Console.WriteLine($"Register(); CreateChannelAsync -> Status = {result.Status}, Uri = {channel.Uri}, ExpirationTime = {channel.ExpirationTime.ToUniversalTime():u}");
 

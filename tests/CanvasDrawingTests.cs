@@ -102,7 +102,7 @@ namespace Tests
         }
 
         [Fact]
-        public async Task VirtualBitmapsLoadThePngFileNamedByPathOrUri()
+        public async Task VirtualBitmapsLoadThePngFileNamedByPathOrUriOrAStream()
         {
             string path = Path.Combine(Path.GetTempPath(), $"canvas-test-{Guid.NewGuid()}.png");
             byte[] header = new byte[24];
@@ -115,6 +115,8 @@ namespace Tests
                 Assert.True(bitmap.Device == Device);
                 using CanvasVirtualBitmap cached = await CanvasVirtualBitmap.LoadAsync(Device, new Uri(path), (CanvasVirtualBitmapOptions)2);
                 Assert.Equal((true, new Rect(0, 0, 512, 6)), (cached.IsCachedOnDemand, cached.GetBounds(Device, Matrix3x2.CreateScale(2))));
+                using CanvasVirtualBitmap streamed = await CanvasVirtualBitmap.LoadAsync(Device, new MemoryStream(header).AsRandomAccessStream());
+                Assert.Equal(new Rect(0, 0, 256, 3), streamed.Bounds);
                 File.WriteAllBytes(path, new byte[30]);
                 await Assert.ThrowsAsync<NotSupportedException>(async () => await CanvasVirtualBitmap.LoadAsync(Device, path));
             }

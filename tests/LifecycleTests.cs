@@ -48,7 +48,8 @@ namespace Tests
         {
             AppInstance target = AppLifecycleHost.StartInstance("tests-redirect", ExtendedActivationKind.Launch, "");
             AppActivationArguments received = null;
-            EventHandler<AppActivationArguments> handler = (sender, args) => received = args;
+            uint senderProcessId = 0;
+            EventHandler<AppActivationArguments> handler = (sender, args) => (received, senderProcessId) = (args, ((AppInstance)sender).ProcessId);
             AppActivationArguments mine = AppInstance.GetCurrent().GetActivatedEventArgs();
 
             target.Activated += handler;
@@ -56,6 +57,7 @@ namespace Tests
 
             Assert.Equal(mine, received);
             Assert.Equal(ExtendedActivationKind.Launch, received.Kind);
+            Assert.Equal(target.ProcessId, senderProcessId);
 
             received = null;
             target.Activated -= handler;

@@ -118,7 +118,7 @@ namespace Tests
             AppNotificationManager manager = AppNotificationManager.Default;
             manager.Register();
             var received = new List<(AppNotificationManager, string, string)>();
-            Windows.Foundation.TypedEventHandler<AppNotificationManager, AppNotificationActivatedEventArgs> handler = (sender, args) => received.Add((sender, args.Argument, args.UserInput["reply"]));
+            Windows.Foundation.TypedEventHandler<AppNotificationManager, AppNotificationActivatedEventArgs> handler = (sender, args) => received.Add((sender, args.Argument, string.Join(", ", args.UserInput.ToList())));
             manager.NotificationInvoked += handler;
 
             AppNotification notification = Shown("invoke");
@@ -127,7 +127,7 @@ namespace Tests
             manager.NotificationInvoked -= handler;
             Assert.True(Hosts.AppNotificationManagerHost.Invoke(Shown("invoke").Id, "action=late", new Dictionary<string, string> { ["reply"] = "no" }));
 
-            Assert.Equal(new[] { (manager, "action=open", "yes") }, received);
+            Assert.Equal(new[] { (manager, "action=open", "[reply, yes]") }, received);
         }
     }
 }

@@ -5,7 +5,7 @@
 // Geometry.CanvasGradientMesh and Geometry.CanvasPathBuilder. It keeps what is set on each object
 // in memory, hands back the objects the calls return and works out bounds from the coordinates it
 // is given (curves and arcs by sampling); no pixel is rendered. A virtual bitmap reads only the
-// size of a PNG file the caller names. The engine's own calls that this part's classes do not
+// size of a PNG file the caller names or streams. The engine's own calls that this part's classes do not
 // carry (the device's lock, a session's sprite batch and layer, closing a path into a geometry)
 // are the static methods of CanvasDrawingHost, as a native caller would hand these objects in.
 using System;
@@ -408,9 +408,14 @@ namespace Hosts
         public IAsyncOperation<CanvasVirtualBitmap> LoadAsync(ICanvasResourceCreator resourceCreator, IRandomAccessStream stream) => LoadAsync(resourceCreator, stream, default);
         public IAsyncOperation<CanvasVirtualBitmap> LoadAsync(ICanvasResourceCreator resourceCreator, IRandomAccessStream stream, CanvasVirtualBitmapOptions options) => LoadAsync(resourceCreator, stream, options, default);
 
-        /// <summary>The platform's stream carries only its size here, so the stand-in cannot read an image from it.</summary>
+        /// <summary>The stream is read from where it stands to its end.</summary>
         public IAsyncOperation<CanvasVirtualBitmap> LoadAsync(ICanvasResourceCreator resourceCreator, IRandomAccessStream stream, CanvasVirtualBitmapOptions options, CanvasAlphaMode alpha) =>
-            Load(resourceCreator, () => throw new NotSupportedException("The stand-in reads images from files only."), options);
+            Load(resourceCreator, () =>
+            {
+                using var bytes = new MemoryStream();
+                stream.AsStream().CopyTo(bytes);
+                return bytes.ToArray();
+            }, options);
 
         private static IAsyncOperation<CanvasVirtualBitmap> Load(ICanvasResourceCreator resourceCreator, Func<byte[]> read, CanvasVirtualBitmapOptions options)
         {

@@ -173,10 +173,16 @@ namespace Hosts
 
     internal sealed record PushChannelResult(PushNotificationChannel Channel, Exception ExtendedError, PushNotificationChannelStatus Status) : IPushNotificationCreateChannelResult;
 
-    /// <summary>A request for a channel: the task's operation, seen with the result and progress types of the part.</summary>
+    /// <summary>
+    /// A request for a channel: a task's operation, seen with the result and progress types of the
+    /// part. Its progress is in progress, with no retry, until its result: a progress handler is
+    /// told so when it is set.
+    /// </summary>
     internal sealed class PushChannelRequest : IAsyncOperationWithProgress<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus>
     {
         private readonly IAsyncOperation<PushNotificationCreateChannelResult> _operation;
+        private readonly PushNotificationCreateChannelStatus _progress = new PushNotificationCreateChannelStatus(PushNotificationChannelStatus.InProgress, null, 0);
+        private AsyncOperationProgressHandler<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus> _progressHandler;
         private AsyncOperationWithProgressCompletedHandler<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus> _completed;
 
         internal PushChannelRequest(Task<PushNotificationCreateChannelResult> task) => _operation = task.AsAsyncOperation();
@@ -184,6 +190,16 @@ namespace Hosts
         public uint Id => _operation.Id;
         public AsyncStatus Status => _operation.Status;
         public Exception ErrorCode => _operation.ErrorCode;
+
+        public AsyncOperationProgressHandler<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus> Progress
+        {
+            get => _progressHandler;
+            set
+            {
+                _progressHandler = value;
+                value?.Invoke(this, _progress);
+            }
+        }
 
         public AsyncOperationWithProgressCompletedHandler<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus> Completed
         {

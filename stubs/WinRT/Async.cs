@@ -51,9 +51,12 @@ namespace Windows.Foundation
 
     public delegate void AsyncOperationWithProgressCompletedHandler<TResult, TProgress>(IAsyncOperationWithProgress<TResult, TProgress> asyncInfo, AsyncStatus asyncStatus);
 
+    public delegate void AsyncOperationProgressHandler<TResult, TProgress>(IAsyncOperationWithProgress<TResult, TProgress> asyncInfo, TProgress progressInfo);
+
     /// <summary>An operation that reports progress of type TProgress on its way to its result.</summary>
     public interface IAsyncOperationWithProgress<TResult, TProgress> : IAsyncInfo
     {
+        AsyncOperationProgressHandler<TResult, TProgress> Progress { get; set; }
         AsyncOperationWithProgressCompletedHandler<TResult, TProgress> Completed { get; set; }
         TResult GetResults();
     }

@@ -1,6 +1,7 @@
 // Part of the stand-in for the platform library: the interface IDs generated code compares a query
 // against, and the buffer and stream interfaces a shared buffer hands out (with their sizes, which
-// is all their callers read), each with the native-callable vtable of its ABI twin.
+// is all their native callers read), each with the native-callable vtable of its ABI twin; a .NET
+// stream seen as a stream of the platform and back.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -91,6 +92,27 @@ namespace ABI.Windows.Storage.Streams
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+    }
+}
+
+namespace System.IO
+{
+    public static class WindowsRuntimeStreamExtensions
+    {
+        public static global::Windows.Storage.Streams.IRandomAccessStream AsRandomAccessStream(this Stream stream) => new NetRandomAccessStream(stream ?? throw new ArgumentNullException(nameof(stream)));
+
+        /// <summary>The .NET stream a platform stream was made from; one the platform did not make from a .NET stream can't be read here.</summary>
+        public static Stream AsStream(this global::Windows.Storage.Streams.IRandomAccessStream windowsRuntimeStream) =>
+            windowsRuntimeStream is NetRandomAccessStream adapter ? adapter.Stream : throw new NotSupportedException("Only a stream made from a .NET stream can be read on this platform.");
+
+        private sealed class NetRandomAccessStream : global::Windows.Storage.Streams.IRandomAccessStream
+        {
+            internal NetRandomAccessStream(Stream stream) => Stream = stream;
+
+            internal Stream Stream { get; }
+
+            public ulong Size => (ulong)Stream.Length;
         }
     }
 }

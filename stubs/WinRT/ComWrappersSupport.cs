@@ -148,12 +148,14 @@ namespace WinRT
         /// <summary>The managed object behind a wrapper this platform made, or null.</summary>
         internal static object TryUnwrap(IntPtr ptr) => ComWrappers.TryGetObject(ptr, out object obj) ? obj : null;
 
-        /// <summary>A projected class over a native pointer, made through its (IObjectReference) constructor.</summary>
+        /// <summary>A projected class over a native pointer, made through its (IObjectReference) constructor and registered for it.</summary>
         internal static object CreateProjected(Type type, IObjectReference objRef)
         {
             ConstructorInfo constructor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, new[] { typeof(IObjectReference) })
                 ?? throw new InvalidCastException($"{type} has no constructor over a native object.");
-            return constructor.Invoke(new object[] { objRef });
+            object projected = constructor.Invoke(new object[] { objRef });
+            RegisterObjectForInterface(projected, objRef.ThisPtr);
+            return projected;
         }
 
         private static readonly Guid IUnknownIID = new Guid("00000000-0000-0000-C000-000000000046");

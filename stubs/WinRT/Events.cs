@@ -291,6 +291,10 @@ namespace System.Runtime.InteropServices.WindowsRuntime
             {
                 return null;
             }
+            if (ComWrappersSupport.FindRegistered(ptr) is object registered && type.IsInstanceOfType(registered))
+            {
+                return registered;
+            }
             object managed = ComWrappersSupport.TryUnwrap(ptr);
             return type.IsInstanceOfType(managed) ? managed : ComWrappersSupport.CreateProjected(type, IObjectReference.FromAbi(ptr));
         }

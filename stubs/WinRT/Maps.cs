@@ -158,7 +158,7 @@ namespace WinRT
 
             public bool ContainsKey(string key) => _view.ContainsKey(key);
 
-            public void CopyTo(KeyValuePair<string, string>[] array, int arrayIndex) => this.ToList().CopyTo(array, arrayIndex);
+            public void CopyTo(KeyValuePair<string, string>[] array, int arrayIndex) => _view.ToList().CopyTo(array, arrayIndex);
 
             public bool Remove(string key)
             {
