@@ -83,7 +83,7 @@ public static class CanvasTextExample
         Console.WriteLine($"[fonts] Sans nearest bold first: {string.Join(", ", Enumerable.Range(0, bold.Fonts.Count).Select(i => bold.GetPropertyValues((uint)i, CanvasFontPropertyIdentifier.FaceName)["en-us"]))}");
         var sans = new CanvasFontProperty { Identifier = CanvasFontPropertyIdentifier.FamilyName, Value = "Sans" };
         var italic = new CanvasFontProperty { Identifier = CanvasFontPropertyIdentifier.Style, Value = ((int)FontStyle.Italic).ToString() };
-        Console.WriteLine($"[fonts] {system.CountFontsMatchingProperty(sans)} Sans fonts, {system.GetMatchingFonts(new[] { sans, italic }).Fonts.Count} of them italic; weights named in de-de: {string.Join(", ", system.GetPropertyValues(CanvasFontPropertyIdentifier.Weight, "de-de;en-us").Select(p => $"{p.Value} ({p.Locale})"))}");
+        Console.WriteLine($"[fonts] {system.CountFontsMatchingProperty(sans)} Sans fonts, {system.GetMatchingFonts(new[] { sans, italic }).Fonts.Count} of them italic; weights asked for in de-de;en-us: {string.Join(", ", system.GetPropertyValues(CanvasFontPropertyIdentifier.Weight, "de-de;en-us").Select(p => $"{p.Value} ({p.Locale})"))}");
         string file = Path.Combine(Path.GetTempPath(), "ExampleFace.ttf");
         File.WriteAllBytes(file, new byte[4]);
         using var fromFile = new CanvasFontSet(new Uri(file));

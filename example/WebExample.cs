@@ -95,6 +95,8 @@ public static class WebExample
         Console.WriteLine($"  created: {worker.ScriptUri} from frame {created.OriginalSourceFrameInfo.Source}");
         worker.WebMessageReceived += (w, message) => Console.WriteLine($"  message from {w.ScriptUri}: {message.WebMessageAsJson}");
         worker.Destroying += (w, _) => Console.WriteLine($"  destroying: {w.ScriptUri}");
+        worker.DedicatedWorkerCreated += (w, nested) => Console.WriteLine($"  {w.ScriptUri} created {nested.Worker.ScriptUri} from frame {nested.OriginalSourceFrameInfo.Source}");
+        engine.StartNestedDedicatedWorker("https://app.example/resize.js", "https://app.example/resize-tile.js");
         worker.PostWebMessageAsJson("{\"width\":640,\"height\":480}");
         worker.PostWebMessageAsString("stop");
         engine.Terminate("https://app.example/resize.js");

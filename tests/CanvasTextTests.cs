@@ -95,7 +95,7 @@ namespace Tests
             var italic = new CanvasFontProperty { Identifier = CanvasFontPropertyIdentifier.Style, Value = "2" };
             Assert.Equal(1u, system.CountFontsMatchingProperty(italic));
             Assert.Equal("Italic", system.GetMatchingFonts(new[] { italic }).GetPropertyValues(CanvasFontPropertyIdentifier.FaceName).Single().Value);
-            Assert.Equal(new[] { ("400", "fr-fr"), ("700", "fr-fr") }, system.GetPropertyValues(CanvasFontPropertyIdentifier.Weight, "fr-fr;en-us").Select(p => (p.Value, p.Locale)));
+            Assert.Equal(new[] { ("400", "en-us"), ("700", "en-us") }, system.GetPropertyValues(CanvasFontPropertyIdentifier.Weight, "fr-fr;en-us").Select(p => (p.Value, p.Locale)));
             Assert.Throws<ArgumentOutOfRangeException>(() => system.GetPropertyValues(99, CanvasFontPropertyIdentifier.FamilyName));
             system.Dispose();
             Assert.Throws<ObjectDisposedException>(() => system.Fonts);

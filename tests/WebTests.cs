@@ -117,6 +117,18 @@ namespace Tests
         }
 
         [Fact]
+        public void DedicatedWorkerStartingANestedWorkerRaisesItsCreatedEvent()
+        {
+            CoreWebView2DedicatedWorker parent = Take(Engine.StartDedicatedWorker("https://tests.example/parent.js", "https://tests.example/frame.html"), CoreWebView2DedicatedWorkerCreatedEventArgs.FromAbi).Worker;
+            var created = new List<string>();
+            parent.DedicatedWorkerCreated += (sender, args) => created.Add($"{sender.ScriptUri} -> {args.Worker.ScriptUri} from {args.OriginalSourceFrameInfo.Source}");
+
+            Engine.StartNestedDedicatedWorker("https://tests.example/parent.js", "https://tests.example/nested.js");
+
+            Assert.Equal(new[] { "https://tests.example/parent.js -> https://tests.example/nested.js from https://tests.example/frame.html" }, created);
+        }
+
+        [Fact]
         public void EventArgumentsCarryNavigationAndDevToolsValues()
         {
             ulong first = Take(Engine.Navigate("https://tests.example/a"), CoreWebView2DOMContentLoadedEventArgs.FromAbi).NavigationId;

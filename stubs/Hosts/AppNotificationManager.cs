@@ -59,13 +59,13 @@ namespace Hosts
             _ = Remove(_ => true);
         }
 
-        /// <summary>Gives the notification its id; one shown before with the same tag and group is replaced.</summary>
+        /// <summary>Gives the notification its id; it replaces itself if shown before, and one with the same tag and group.</summary>
         public void Show(AppNotification notification)
         {
             NotificationRecord state = ComWrappersSupport.FindObject<NotificationRecord>(((IWinRTObject)notification).NativeObject.ThisPtr);
             lock (_shown)
             {
-                _shown.RemoveAll(shown => state.Tag.Length > 0 && shown.State.Tag == state.Tag && shown.State.Group == state.Group);
+                _shown.RemoveAll(shown => shown.State == state || (state.Tag.Length > 0 && shown.State.Tag == state.Tag && shown.State.Group == state.Group));
                 state.Id = ++_lastId;
                 _shown.Add((notification, state));
             }

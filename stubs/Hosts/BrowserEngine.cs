@@ -69,9 +69,17 @@ namespace Hosts
         /// <summary>A frame starts a dedicated worker: the arguments of its created event.</summary>
         public IntPtr StartDedicatedWorker(string scriptUri, string frameSource)
         {
-            var worker = new DedicatedWorker(scriptUri);
+            var worker = new DedicatedWorker(scriptUri, frameSource);
             _dedicatedWorkers.Add(worker);
             return Engine.Pointer(new DedicatedWorkerCreatedArgs(worker, frameSource));
+        }
+
+        /// <summary>A running dedicated worker starts a nested one: the parent's created event is raised.</summary>
+        public void StartNestedDedicatedWorker(string parentScriptUri, string scriptUri)
+        {
+            DedicatedWorker parent = _dedicatedWorkers.OfType<DedicatedWorker>().FirstOrDefault(w => w.ScriptUri == parentScriptUri)
+                ?? throw new ArgumentException($"No dedicated worker runs {parentScriptUri}.", nameof(parentScriptUri));
+            _dedicatedWorkers.Add(parent.Start(scriptUri));
         }
 
         /// <summary>Ends every shared or dedicated worker running the script.</summary>
@@ -161,9 +169,10 @@ namespace Hosts
 
     internal sealed class DedicatedWorker : Worker, ICoreWebView2DedicatedWorker
     {
-        public DedicatedWorker(string scriptUri) : base(scriptUri)
-        {
-        }
+        public DedicatedWorker(string scriptUri, string frameSource) : base(scriptUri) => FrameSource = frameSource;
+
+        /// <summary>The source of the frame that started the first worker of its line.</summary>
+        internal string FrameSource { get; }
 
         public event TypedEventHandler<CoreWebView2DedicatedWorker, CoreWebView2DedicatedWorkerCreatedEventArgs> DedicatedWorkerCreated;
 
@@ -174,6 +183,14 @@ namespace Hosts
         protected override void RaiseWebMessageReceived(CoreWebView2WebMessageReceivedEventArgs args) => WebMessageReceived?.Invoke(Native.Wrap(this, CoreWebView2DedicatedWorker.FromAbi), args);
 
         protected override void RaiseDestroying() => Destroying?.Invoke(Native.Wrap(this, CoreWebView2DedicatedWorker.FromAbi), null);
+
+        /// <summary>The worker's script starts a nested dedicated worker, raising DedicatedWorkerCreated.</summary>
+        internal DedicatedWorker Start(string scriptUri)
+        {
+            var worker = new DedicatedWorker(scriptUri, FrameSource);
+            DedicatedWorkerCreated?.Invoke(Native.Wrap(this, CoreWebView2DedicatedWorker.FromAbi), Native.Wrap(new DedicatedWorkerCreatedArgs(worker, FrameSource), CoreWebView2DedicatedWorkerCreatedEventArgs.FromAbi));
+            return worker;
+        }
     }
 
     internal sealed class SharedWorker : Worker, ICoreWebView2SharedWorker
@@ -439,11 +456,12 @@ namespace Hosts
         public string Domain { get; }
         public string Path { get; }
 
-        /// <summary>A request to uri carries the cookie where its host is the domain or under it, and its path is under the cookie's.</summary>
+        /// <summary>A request to uri carries the cookie where its host is the domain or under it (without case), and its path is the cookie's or under it.</summary>
         internal bool Matches(Uri uri)
         {
             string domain = Domain.TrimStart('.');
-            return (uri.Host == domain || uri.Host.EndsWith("." + domain, StringComparison.OrdinalIgnoreCase)) && uri.AbsolutePath.StartsWith(Path, StringComparison.Ordinal);
+            return (string.Equals(uri.Host, domain, StringComparison.OrdinalIgnoreCase) || uri.Host.EndsWith("." + domain, StringComparison.OrdinalIgnoreCase))
+                && (uri.AbsolutePath == Path || uri.AbsolutePath.StartsWith(Path.TrimEnd('/') + "/", StringComparison.Ordinal));
         }
     }
 

@@ -102,7 +102,7 @@ namespace Hosts
             {
                 return (Rect)sourceRectangle;
             }
-            Rect[] bounds = Inputs.OfType<ICanvasImage>().Select(input => input.GetBounds(resourceCreator)).ToArray();
+            Rect[] bounds = Inputs.OfType<ICanvasImage>().Select(input => input.GetBounds(resourceCreator)).Where(rect => rect.Width > 0 || rect.Height > 0).ToArray();
             return bounds.Length == 0 ? default : bounds.Aggregate(Union);
         }
 
@@ -308,13 +308,13 @@ namespace Hosts
 
     internal sealed class ColorManagementProfileFactory : IColorManagementProfileStatics, IColorManagementProfileFactory
     {
-        public ColorManagementProfile Create(CanvasColorSpace colorSpace) => Wrap(new ColorProfile { ColorSpace = colorSpace });
+        public ColorManagementProfile Create(CanvasColorSpace colorSpace) => Wrap(new ColorProfile { ColorSpace = colorSpace, Type = (ColorManagementProfileType)0 });
 
-        public ColorManagementProfile CreateCustom(byte[] iccProfile) => Wrap(new ColorProfile { IccProfile = iccProfile });
+        public ColorManagementProfile CreateCustom(byte[] iccProfile) => Wrap(new ColorProfile { IccProfile = iccProfile, Type = (ColorManagementProfileType)1 });
 
-        public ColorManagementProfile CreateSimple(ColorManagementSimpleProfile simpleProfile) => Wrap(new ColorProfile { SimpleProfile = simpleProfile });
+        public ColorManagementProfile CreateSimple(ColorManagementSimpleProfile simpleProfile) => Wrap(new ColorProfile { SimpleProfile = simpleProfile, Type = (ColorManagementProfileType)2 });
 
-        public ColorManagementProfile CreateExtended(ExtendedColorSpace colorSpace) => Wrap(new ColorProfile { ExtendedColorSpace = colorSpace });
+        public ColorManagementProfile CreateExtended(ExtendedColorSpace colorSpace) => Wrap(new ColorProfile { ExtendedColorSpace = colorSpace, Type = (ColorManagementProfileType)3 });
 
         public bool IsSupported(ColorManagementProfileType type, CanvasDevice device) => true;
 

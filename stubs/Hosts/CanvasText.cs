@@ -810,12 +810,11 @@ namespace Hosts
             return value is null ? new Dictionary<string, string>() : new Dictionary<string, string> { [DefaultLocale] = value };
         }
 
-        /// <summary>Each value the set's fonts hold, once, named in the first locale the caller prefers.</summary>
+        /// <summary>Each value the set's fonts hold, once, labelled with the locale it is held under: the faces hold only en-us names.</summary>
         public CanvasFontProperty[] GetPropertyValues(CanvasFontPropertyIdentifier propertyIdentifier, string preferredLocaleNames)
         {
-            string locale = (preferredLocaleNames ?? string.Empty).Split(';', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries).FirstOrDefault() ?? DefaultLocale;
             return Faces.Select(f => f.Property(propertyIdentifier)).Where(v => v != null).Distinct()
-                .Select(v => new CanvasFontProperty { Identifier = propertyIdentifier, Value = v, Locale = locale }).ToArray();
+                .Select(v => new CanvasFontProperty { Identifier = propertyIdentifier, Value = v, Locale = DefaultLocale }).ToArray();
         }
 
         public CanvasFontProperty[] GetPropertyValues(CanvasFontPropertyIdentifier propertyIdentifier) => GetPropertyValues(propertyIdentifier, DefaultLocale);

@@ -81,6 +81,10 @@ namespace Hosts
         /// </summary>
         internal PackageDependencyContext Add(Declaration declaration, AddPackageDependencyOptions options)
         {
+            if (!_user.ContainsKey(declaration.Id) && !_system.ContainsKey(declaration.Id))
+            {
+                throw new ArgumentException($"Package dependency {declaration.Id} is not declared.", nameof(declaration));
+            }
             options ??= new AddPackageDependencyOptions();
             int rank = options.Rank;
             bool prepend = options.PrependIfRankCollision;
