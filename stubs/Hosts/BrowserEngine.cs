@@ -22,7 +22,7 @@ namespace Hosts
         private readonly ServiceWorkerManager _serviceWorkers = new ServiceWorkerManager();
         private readonly SharedWorkerManager _sharedWorkers = new SharedWorkerManager();
         private readonly CookieManager _cookies = new CookieManager();
-        private readonly List<Worker> _dedicatedWorkers = new List<Worker>();
+        private readonly List<DedicatedWorker> _dedicatedWorkers = new List<DedicatedWorker>();
         private ulong _lastNavigationId;
 
         public static BrowserEngineHost Register()
@@ -71,13 +71,13 @@ namespace Hosts
         {
             var worker = new DedicatedWorker(scriptUri, frameSource);
             _dedicatedWorkers.Add(worker);
-            return Engine.Pointer(new DedicatedWorkerCreatedArgs(worker, frameSource));
+            return Engine.Pointer(new DedicatedWorkerCreatedArgs(worker));
         }
 
         /// <summary>A running dedicated worker starts a nested one: the parent's created event is raised.</summary>
         public void StartNestedDedicatedWorker(string parentScriptUri, string scriptUri)
         {
-            DedicatedWorker parent = _dedicatedWorkers.OfType<DedicatedWorker>().FirstOrDefault(w => w.ScriptUri == parentScriptUri)
+            DedicatedWorker parent = _dedicatedWorkers.FirstOrDefault(w => w.ScriptUri == parentScriptUri)
                 ?? throw new ArgumentException($"No dedicated worker runs {parentScriptUri}.", nameof(parentScriptUri));
             _dedicatedWorkers.Add(parent.Start(scriptUri));
         }
@@ -85,7 +85,7 @@ namespace Hosts
         /// <summary>Ends every shared or dedicated worker running the script.</summary>
         public void Terminate(string scriptUri)
         {
-            foreach (Worker worker in _dedicatedWorkers.Where(w => w.ScriptUri == scriptUri).ToList())
+            foreach (DedicatedWorker worker in _dedicatedWorkers.Where(w => w.ScriptUri == scriptUri).ToList())
             {
                 _dedicatedWorkers.Remove(worker);
                 worker.Destroy();
@@ -188,7 +188,7 @@ namespace Hosts
         internal DedicatedWorker Start(string scriptUri)
         {
             var worker = new DedicatedWorker(scriptUri, FrameSource);
-            DedicatedWorkerCreated?.Invoke(Native.Wrap(this, CoreWebView2DedicatedWorker.FromAbi), Native.Wrap(new DedicatedWorkerCreatedArgs(worker, FrameSource), CoreWebView2DedicatedWorkerCreatedEventArgs.FromAbi));
+            DedicatedWorkerCreated?.Invoke(Native.Wrap(this, CoreWebView2DedicatedWorker.FromAbi), Native.Wrap(new DedicatedWorkerCreatedArgs(worker), CoreWebView2DedicatedWorkerCreatedEventArgs.FromAbi));
             return worker;
         }
     }
@@ -346,15 +346,10 @@ namespace Hosts
     internal sealed class DedicatedWorkerCreatedArgs : ICoreWebView2DedicatedWorkerCreatedEventArgs
     {
         private readonly DedicatedWorker _worker;
-        private readonly string _frameSource;
 
-        public DedicatedWorkerCreatedArgs(DedicatedWorker worker, string frameSource)
-        {
-            _worker = worker;
-            _frameSource = frameSource;
-        }
+        public DedicatedWorkerCreatedArgs(DedicatedWorker worker) => _worker = worker;
 
-        public CoreWebView2FrameInfo OriginalSourceFrameInfo => Native.Wrap(new FrameInfo(_frameSource), CoreWebView2FrameInfo.FromAbi);
+        public CoreWebView2FrameInfo OriginalSourceFrameInfo => Native.Wrap(new FrameInfo(_worker.FrameSource), CoreWebView2FrameInfo.FromAbi);
 
         public CoreWebView2DedicatedWorker Worker => Native.Wrap(_worker, CoreWebView2DedicatedWorker.FromAbi);
     }

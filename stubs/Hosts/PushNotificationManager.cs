@@ -181,7 +181,7 @@ namespace Hosts
     internal sealed class PushChannelRequest : IAsyncOperationWithProgress<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus>
     {
         private readonly IAsyncOperation<PushNotificationCreateChannelResult> _operation;
-        private readonly PushNotificationCreateChannelStatus _progress = new PushNotificationCreateChannelStatus(PushNotificationChannelStatus.InProgress, null, 0);
+        private static readonly PushNotificationCreateChannelStatus InProgress = new PushNotificationCreateChannelStatus(PushNotificationChannelStatus.InProgress, null, 0);
         private AsyncOperationProgressHandler<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus> _progressHandler;
         private AsyncOperationWithProgressCompletedHandler<PushNotificationCreateChannelResult, PushNotificationCreateChannelStatus> _completed;
 
@@ -197,7 +197,7 @@ namespace Hosts
             set
             {
                 _progressHandler = value;
-                value?.Invoke(this, _progress);
+                value?.Invoke(this, InProgress);
             }
         }
 
