@@ -99,7 +99,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
         }
 
         /// <summary>
-        /// IInspectable is refused here so the runtime supplies its own; other interfaces are
+        /// IInspectable is left to the runtime so it supplies its own; other interfaces are
         /// answered by querying the wrapped native object.
         /// </summary>
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
@@ -107,17 +107,17 @@ namespace Microsoft.Windows.ApplicationModel.Resources
             ppv = IntPtr.Zero;
             if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             
             var nativeObject = ((global::WinRT.IWinRTObject)this).NativeObject;
             // A negative result from the query means the native object lacks the interface, so the
-            // request fails.
+            // request is left to the runtime.
             if (nativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
         private global::Microsoft.Windows.ApplicationModel.Resources.IResourceCandidate AsDefaultInterface() => (global::Microsoft.Windows.ApplicationModel.Resources.IResourceCandidate)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Windows.ApplicationModel.Resources.IResourceCandidate), _inner);
