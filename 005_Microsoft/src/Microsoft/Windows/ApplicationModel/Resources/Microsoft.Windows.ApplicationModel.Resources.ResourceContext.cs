@@ -54,7 +54,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
         }
 
         /// <summary>
-        /// IInspectable requests fail so the runtime answers them; anything else is forwarded to
+        /// IInspectable requests are not handled here so the runtime answers them; anything else is forwarded to
         /// the native object.
         /// </summary>
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
@@ -62,7 +62,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
             ppv = IntPtr.Zero;
             if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             
             var nativeObject = ((global::WinRT.IWinRTObject)this).NativeObject;
@@ -72,7 +72,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
         private global::Microsoft.Windows.ApplicationModel.Resources.IResourceContext AsDefaultInterface() => (global::Microsoft.Windows.ApplicationModel.Resources.IResourceContext)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Windows.ApplicationModel.Resources.IResourceContext), _inner);
