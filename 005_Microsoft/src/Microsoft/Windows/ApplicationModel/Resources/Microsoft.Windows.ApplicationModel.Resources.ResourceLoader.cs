@@ -118,14 +118,14 @@ namespace Microsoft.Windows.ApplicationModel.Resources
 
         /// <summary>
         /// Apart from IInspectable, interface queries go to the native loader, and a failed query
-        /// is reported as Failed.
+        /// is reported as NotHandled.
         /// </summary>
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = IntPtr.Zero;
             if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             
             var nativeObject = ((global::WinRT.IWinRTObject)this).NativeObject;
@@ -133,7 +133,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
         private global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoader AsDefaultInterface() => (global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoader)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Windows.ApplicationModel.Resources.IResourceLoader), _inner);
