@@ -92,7 +92,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
             ppv = IntPtr.Zero;
             if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             
             var nativeObject = ((global::WinRT.IWinRTObject)this).NativeObject;
@@ -100,7 +100,7 @@ namespace Microsoft.Windows.ApplicationModel.Resources
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
         private global::Microsoft.Windows.ApplicationModel.Resources.IResourceManager AsDefaultInterface() => (global::Microsoft.Windows.ApplicationModel.Resources.IResourceManager)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Windows.ApplicationModel.Resources.IResourceManager), _inner);
