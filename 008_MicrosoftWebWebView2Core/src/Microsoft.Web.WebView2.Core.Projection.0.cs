@@ -133,16 +133,16 @@ namespace Microsoft.Web.WebView2.Core
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            // Requests for IInspectable are refused here so the runtime uses its own
+            // Requests for IInspectable are left unhandled here so the runtime uses its own
             // implementation instead of handing out the native one.
             if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             var result = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             // A negative HRESULT from TryAs means the native object lacks the interface, which is
-            // reported as Failed.
-            return (result >= 0) ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            // reported as NotHandled.
+            return (result >= 0) ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
