@@ -56,7 +56,7 @@ namespace Microsoft.Web.WebView2.Core
             ppv = default;
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
@@ -64,7 +64,7 @@ namespace Microsoft.Web.WebView2.Core
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
 
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }

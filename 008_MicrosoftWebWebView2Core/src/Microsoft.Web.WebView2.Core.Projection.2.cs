@@ -158,14 +158,14 @@ namespace Microsoft.Web.WebView2.Core
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            // IInspectable is refused so the runtime uses its own implementation; TryAs handles
+            // IInspectable is left unhandled so the runtime uses its own implementation; TryAs handles
             // everything else.
             if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             var result = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
-            return (result >= 0) ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return (result >= 0) ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }

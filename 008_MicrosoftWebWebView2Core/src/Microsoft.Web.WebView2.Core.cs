@@ -162,12 +162,12 @@ namespace Microsoft.Web.WebView2.Core
         {
             ppv = default;
 
-            // IInspectable is refused here even though the native object supports it. Returning
-            // Failed lets the runtime answer with its own IInspectable instead of handing out the
+            // IInspectable is left unhandled here even though the native object supports it. Returning
+            // NotHandled lets the runtime answer with its own IInspectable instead of handing out the
             // native pointer.
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
             // A non-negative HRESULT from TryAs means the native object supplied the interface.
@@ -177,9 +177,9 @@ namespace Microsoft.Web.WebView2.Core
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
 
-            // Failed lets the runtime fall back to its default lookup. ppv stays at the default
+            // NotHandled lets the runtime fall back to its default lookup. ppv stays at the default
             // set at the top of the method.
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
@@ -285,21 +285,21 @@ namespace Microsoft.Web.WebView2.Core
         {
             ppv = default;
 
-            // IInspectable is refused here so the runtime can supply its own. Everything else is
+            // IInspectable is left unhandled here so the runtime can supply its own. Everything else is
             // sent to the native worker.
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
             // Only a non-negative HRESULT counts as success. Any failure code falls through to
-            // Failed.
+            // NotHandled.
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
 
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
@@ -398,11 +398,11 @@ namespace Microsoft.Web.WebView2.Core
         {
             ppv = default;
 
-            // IInspectable is refused here so the runtime answers it itself. Other interfaces come
+            // IInspectable is left unhandled here so the runtime answers it itself. Other interfaces come
             // from the native arguments object.
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
@@ -410,7 +410,7 @@ namespace Microsoft.Web.WebView2.Core
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
 
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
@@ -518,7 +518,7 @@ namespace Microsoft.Web.WebView2.Core
             // manager.
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
             // The pointer from a successful TryAs is returned as is, and Handled stops any further
@@ -528,7 +528,7 @@ namespace Microsoft.Web.WebView2.Core
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
 
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
