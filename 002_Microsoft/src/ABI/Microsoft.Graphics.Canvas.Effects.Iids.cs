@@ -1,14 +1,10 @@
 // Interface IDs that the effect classes name through these helpers, as strings for new Guid(...).
-internal static partial class fv
-{
-    internal static string apn() => "3b283db8-088a-4cb7-82fa-35f6df32efdc";
-    internal static string apv() => "4559a7a9-6078-41f2-b2ff-b62f237c6496";
-    internal static string aqh() => "42c006ab-c75c-4c00-aa7c-b598552784f5";
-    internal static string arv() => "9c5f28c7-1363-469a-8103-663e42c21998";
-}
-
 internal static partial class InterfaceIIDs
 {
+    internal static string IEmbossEffectIID() => "3b283db8-088a-4cb7-82fa-35f6df32efdc";
+    internal static string IInvertEffectIID() => "4559a7a9-6078-41f2-b2ff-b62f237c6496";
+    internal static string ISaturationEffectIID() => "42c006ab-c75c-4c00-aa7c-b598552784f5";
+    internal static string IColorManagementProfileStaticsIID() => "9c5f28c7-1363-469a-8103-663e42c21998";
     internal static string IOpacityEffectIID() => "d54e8f5f-7b71-4cd3-b250-e61b981d7d52";
     internal static string IOpacityEffectStaticsIID() => "b61d5e3f-8deb-4218-b6c0-065ff8780aa1";
 }

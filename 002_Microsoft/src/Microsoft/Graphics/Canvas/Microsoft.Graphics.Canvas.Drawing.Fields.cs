@@ -220,10 +220,10 @@ namespace Microsoft.Graphics.Canvas.Geometry
     }
 }
 
-internal static partial class fv
+internal static partial class InterfaceIIDs
 {
-    internal static string arc() => "28ce0dc1-74e0-4f91-aa6e-25511e6c7791";
-    internal static string asc() => "9726ead6-2125-48c8-8806-4684515fc741";
+    internal static string ICanvasSolidColorBrushIID() => "28ce0dc1-74e0-4f91-aa6e-25511e6c7791";
+    internal static string ICanvasSolidColorBrushStaticsIID() => "9726ead6-2125-48c8-8806-4684515fc741";
 }
 
 internal static partial class InterfaceIds

@@ -67,7 +67,7 @@ finally
         /// The statics interface is obtained from the activation factory once and shared by every
         /// CreateHdr call across threads.
         /// </summary>
-        private static global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics() => global::System.Threading.Volatile.Read(ref ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics) ?? global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics, global::WinRT.ActivationFactory<CanvasSolidColorBrush>.As(new global::System.Guid(fv.asc())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics;
+        private static global::WinRT.IObjectReference Make___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics() => global::System.Threading.Volatile.Read(ref ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics) ?? global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics, global::WinRT.ActivationFactory<CanvasSolidColorBrush>.As(new global::System.Guid(InterfaceIIDs.ICanvasSolidColorBrushStaticsIID())), null) ?? ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics;
         private static global::WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics => ___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics ?? Make___objRef_global__Microsoft_Graphics_Canvas_Brushes_ICanvasSolidColorBrushStatics();
         public static global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush CreateHdr(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Vector4 colorHdr)
         {
@@ -91,7 +91,7 @@ finally
             // The inner reference is fixed to one interface here; every member that goes through
             // ThisPtr, equality, hashing and NativeObject depends on this assignment happening
             // before anything else in the constructor reads _inner.
-            _inner = objRef.As(new global::System.Guid(fv.arc()));
+            _inner = objRef.As(new global::System.Guid(InterfaceIIDs.ICanvasSolidColorBrushIID()));
             // Dispose is resolved lazily through this table, so the disposable wrapper is built
             // only when Dispose is first called.
             _lazyInterfaces = new()

@@ -121,7 +121,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             // The statics reference is created once and shared by CreateCustom, CreateSimple,
             // CreateExtended and IsSupported; CompareExchange keeps the first one stored if
             // threads race.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_IColorManagementProfileStatics, global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfile>.As(new global::System.Guid(fv.arv())), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Graphics_Canvas_Effects_IColorManagementProfileStatics, global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfile>.As(new global::System.Guid(InterfaceIIDs.IColorManagementProfileStaticsIID())), null);
             return ___objRef_global__Microsoft_Graphics_Canvas_Effects_IColorManagementProfileStatics;
         }
         private static WinRT.IObjectReference _objRef_global__Microsoft_Graphics_Canvas_Effects_IColorManagementProfileStatics => ___objRef_global__Microsoft_Graphics_Canvas_Effects_IColorManagementProfileStatics ?? Make___objRef_global__Microsoft_Graphics_Canvas_Effects_IColorManagementProfileStatics();

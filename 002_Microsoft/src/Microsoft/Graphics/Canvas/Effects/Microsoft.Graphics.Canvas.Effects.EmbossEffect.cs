@@ -48,9 +48,9 @@ namespace Microsoft.Graphics.Canvas.Effects
         
         internal EmbossEffect(global::WinRT.IObjectReference objRef)
         {
-            // Narrows the incoming reference to the interface whose identifier fv.apn() yields;
+            // Narrows the incoming reference to the interface whose identifier InterfaceIIDs.IEmbossEffectIID() yields;
             // the cast fails here if the native object lacks it.
-            _inner = objRef.As(new global::System.Guid(fv.apn()));
+            _inner = objRef.As(new global::System.Guid(InterfaceIIDs.IEmbossEffectIID()));
             // Dispose goes through a lazily built single-interface wrapper, created on first use
             // and reused after that.
             _lazyInterfaces = new() { [typeof(global::System.IDisposable)] = new global::System.Lazy<global::System.IDisposable>(() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) };

@@ -92,7 +92,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         {
             // Every member call below depends on _inner being set here. If the As query fails, the
             // object is not constructed.
-            _inner = objRef.As(new global::System.Guid(fv.apv()));
+            _inner = objRef.As(new global::System.Guid(InterfaceIIDs.IInvertEffectIID()));
             // IDisposable is created lazily, on first Dispose, over _inner. If _inner is null it
             // falls back to NativeObject.
             _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>(1)

@@ -95,10 +95,10 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         internal SaturationEffect(global::WinRT.IObjectReference objRef)
         {
-            // The interface ID comes from fv.aqh(); if the native object does not support that
+            // The interface ID comes from InterfaceIIDs.ISaturationEffectIID(); if the native object does not support that
             // interface, the As call fails here, so no wrapper is built around an unsupported
             // object.
-            _inner = objRef.As(new global::System.Guid(global::fv.aqh()));
+            _inner = objRef.As(new global::System.Guid(global::InterfaceIIDs.ISaturationEffectIID()));
             // Only IDisposable is listed, and it is wrapped in Lazy, so its interface wrapper is
             // built on first Dispose rather than in the constructor.
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>(1)
